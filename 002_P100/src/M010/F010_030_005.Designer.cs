@@ -1,0 +1,927 @@
+namespace P100.M010
+{
+    partial class F010_030_005
+    {
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(F010_030_005));
+            this.gc_StockReport_1 = new DevExpress.XtraGrid.GridControl();
+            this.cms = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.导出CsvToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.导出ExcelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.清除表格样式ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gv_StockReport_1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colOrgCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOrgName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRegionCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRegionName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAreaCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAreaName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLocCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLocName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStoCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStoName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGoodsCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGCodeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGoodsName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colColor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSizeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colShowOrder = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBalQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rite_Quantity = new P001.M080.RepositoryItemTextEditDecimal();
+            this.colPrice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rite_Price = new P001.M080.RepositoryItemTextEditDecimal();
+            this.colAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rite_Amount = new P001.M080.RepositoryItemTextEditDecimal();
+            this.colAccDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rite_DateTime = new P001.M080.RepositoryItemTextEditDateTime();
+            this.colBrandCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBrandName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDivisionCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDivisionName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBBTypeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBBTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBMTypeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBMTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBSTypeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBSTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSeriesCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSeriesName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPostSeasonCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDecadeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSeasonCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGenderCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOnLineDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colUnit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFabricCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFabricName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.pceb_Fabirc = new P001.M010.PopupContainerEditBase();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.pceb_Loc = new P001.M010.PopupContainerEditBase();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.pceb_Org = new P001.M010.PopupContainerEditBase();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.pcbe_StoCode = new P001.M010.PopupContainerEditBase();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_GoodsCode = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.gc_StockReport_1)).BeginInit();
+            this.cms.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gv_StockReport_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Quantity)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Price)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Amount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_DateTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Fabirc.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Loc.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Org.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pcbe_StoCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GoodsCode.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // gc_StockReport_1
+            // 
+            this.gc_StockReport_1.ContextMenuStrip = this.cms;
+            this.gc_StockReport_1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gc_StockReport_1.EmbeddedNavigator.Name = "";
+            this.gc_StockReport_1.Location = new System.Drawing.Point(0, 46);
+            this.gc_StockReport_1.MainView = this.gv_StockReport_1;
+            this.gc_StockReport_1.Name = "gc_StockReport_1";
+            this.gc_StockReport_1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.rite_Price,
+            this.rite_Amount,
+            this.rite_Quantity,
+            this.rite_DateTime});
+            this.gc_StockReport_1.Size = new System.Drawing.Size(837, 606);
+            this.gc_StockReport_1.TabIndex = 7;
+            this.gc_StockReport_1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gv_StockReport_1});
+            // 
+            // cms
+            // 
+            this.cms.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.导出CsvToolStripMenuItem,
+            this.导出ExcelToolStripMenuItem,
+            this.清除表格样式ToolStripMenuItem});
+            this.cms.Name = "cms";
+            this.cms.Size = new System.Drawing.Size(143, 70);
+            // 
+            // 导出CsvToolStripMenuItem
+            // 
+            this.导出CsvToolStripMenuItem.Name = "导出CsvToolStripMenuItem";
+            this.导出CsvToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
+            this.导出CsvToolStripMenuItem.Text = "导出Csv";
+            // 
+            // 导出ExcelToolStripMenuItem
+            // 
+            this.导出ExcelToolStripMenuItem.Name = "导出ExcelToolStripMenuItem";
+            this.导出ExcelToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
+            this.导出ExcelToolStripMenuItem.Text = "导出Excel";
+            // 
+            // 清除表格样式ToolStripMenuItem
+            // 
+            this.清除表格样式ToolStripMenuItem.Name = "清除表格样式ToolStripMenuItem";
+            this.清除表格样式ToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
+            this.清除表格样式ToolStripMenuItem.Text = "清除表格样式";
+            // 
+            // gv_StockReport_1
+            // 
+            this.gv_StockReport_1.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.gv_StockReport_1.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gv_StockReport_1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colOrgCode,
+            this.colOrgName,
+            this.colRegionCode,
+            this.colRegionName,
+            this.colAreaCode,
+            this.colAreaName,
+            this.colLocCode,
+            this.colLocName,
+            this.colStoCode,
+            this.colStoName,
+            this.colGoodsCode,
+            this.colGCodeCode,
+            this.colGoodsName,
+            this.colColor,
+            this.colSizeCode,
+            this.colShowOrder,
+            this.colBalQuantity,
+            this.colPrice,
+            this.colAmount,
+            this.colAccDate,
+            this.colBrandCode,
+            this.colBrandName,
+            this.colDivisionCode,
+            this.colDivisionName,
+            this.colBBTypeCode,
+            this.colBBTypeName,
+            this.colBMTypeCode,
+            this.colBMTypeName,
+            this.colBSTypeCode,
+            this.colBSTypeName,
+            this.colSeriesCode,
+            this.colSeriesName,
+            this.colPostSeasonCode,
+            this.colDecadeCode,
+            this.colSeasonCode,
+            this.colGenderCode,
+            this.colOnLineDate,
+            this.colUnit,
+            this.colFabricCode,
+            this.colFabricName});
+            this.gv_StockReport_1.GridControl = this.gc_StockReport_1;
+            this.gv_StockReport_1.Name = "gv_StockReport_1";
+            this.gv_StockReport_1.OptionsView.ColumnAutoWidth = false;
+            this.gv_StockReport_1.OptionsView.ShowGroupPanel = false;
+            // 
+            // colOrgCode
+            // 
+            this.colOrgCode.Caption = "组织编号";
+            this.colOrgCode.FieldName = "OrgCode";
+            this.colOrgCode.Name = "colOrgCode";
+            this.colOrgCode.OptionsColumn.ReadOnly = true;
+            this.colOrgCode.Visible = true;
+            this.colOrgCode.VisibleIndex = 0;
+            // 
+            // colOrgName
+            // 
+            this.colOrgName.Caption = "组织名称";
+            this.colOrgName.FieldName = "OrgName";
+            this.colOrgName.Name = "colOrgName";
+            this.colOrgName.OptionsColumn.ReadOnly = true;
+            this.colOrgName.Visible = true;
+            this.colOrgName.VisibleIndex = 1;
+            // 
+            // colRegionCode
+            // 
+            this.colRegionCode.Caption = "大区编号";
+            this.colRegionCode.FieldName = "RegionCode";
+            this.colRegionCode.Name = "colRegionCode";
+            this.colRegionCode.OptionsColumn.ReadOnly = true;
+            this.colRegionCode.Visible = true;
+            this.colRegionCode.VisibleIndex = 2;
+            // 
+            // colRegionName
+            // 
+            this.colRegionName.Caption = "大区名称";
+            this.colRegionName.FieldName = "RegionName";
+            this.colRegionName.Name = "colRegionName";
+            this.colRegionName.OptionsColumn.ReadOnly = true;
+            this.colRegionName.Visible = true;
+            this.colRegionName.VisibleIndex = 3;
+            // 
+            // colAreaCode
+            // 
+            this.colAreaCode.Caption = "地区编号";
+            this.colAreaCode.FieldName = "AreaCode";
+            this.colAreaCode.Name = "colAreaCode";
+            this.colAreaCode.OptionsColumn.ReadOnly = true;
+            this.colAreaCode.Visible = true;
+            this.colAreaCode.VisibleIndex = 4;
+            // 
+            // colAreaName
+            // 
+            this.colAreaName.Caption = "地区名称";
+            this.colAreaName.FieldName = "AreaName";
+            this.colAreaName.Name = "colAreaName";
+            this.colAreaName.OptionsColumn.ReadOnly = true;
+            this.colAreaName.Visible = true;
+            this.colAreaName.VisibleIndex = 5;
+            // 
+            // colLocCode
+            // 
+            this.colLocCode.Caption = "地点编号";
+            this.colLocCode.FieldName = "LocCode";
+            this.colLocCode.Name = "colLocCode";
+            this.colLocCode.OptionsColumn.ReadOnly = true;
+            this.colLocCode.Visible = true;
+            this.colLocCode.VisibleIndex = 6;
+            // 
+            // colLocName
+            // 
+            this.colLocName.Caption = "地点名称";
+            this.colLocName.FieldName = "LocName";
+            this.colLocName.Name = "colLocName";
+            this.colLocName.OptionsColumn.ReadOnly = true;
+            this.colLocName.Visible = true;
+            this.colLocName.VisibleIndex = 7;
+            // 
+            // colStoCode
+            // 
+            this.colStoCode.Caption = "仓库编码";
+            this.colStoCode.FieldName = "StoCode";
+            this.colStoCode.Name = "colStoCode";
+            this.colStoCode.OptionsColumn.ReadOnly = true;
+            this.colStoCode.Visible = true;
+            this.colStoCode.VisibleIndex = 8;
+            // 
+            // colStoName
+            // 
+            this.colStoName.Caption = "仓库名称";
+            this.colStoName.FieldName = "StoName";
+            this.colStoName.Name = "colStoName";
+            this.colStoName.OptionsColumn.ReadOnly = true;
+            this.colStoName.Visible = true;
+            this.colStoName.VisibleIndex = 9;
+            // 
+            // colGoodsCode
+            // 
+            this.colGoodsCode.Caption = "款号";
+            this.colGoodsCode.FieldName = "GoodsCode";
+            this.colGoodsCode.Name = "colGoodsCode";
+            this.colGoodsCode.OptionsColumn.ReadOnly = true;
+            this.colGoodsCode.Visible = true;
+            this.colGoodsCode.VisibleIndex = 10;
+            // 
+            // colGCodeCode
+            // 
+            this.colGCodeCode.Caption = "编码";
+            this.colGCodeCode.FieldName = "GCodeCode";
+            this.colGCodeCode.Name = "colGCodeCode";
+            this.colGCodeCode.OptionsColumn.ReadOnly = true;
+            this.colGCodeCode.Visible = true;
+            this.colGCodeCode.VisibleIndex = 11;
+            // 
+            // colGoodsName
+            // 
+            this.colGoodsName.Caption = "款名";
+            this.colGoodsName.FieldName = "GoodsName";
+            this.colGoodsName.Name = "colGoodsName";
+            this.colGoodsName.OptionsColumn.ReadOnly = true;
+            this.colGoodsName.Visible = true;
+            this.colGoodsName.VisibleIndex = 12;
+            // 
+            // colColor
+            // 
+            this.colColor.Caption = "颜色";
+            this.colColor.FieldName = "Color";
+            this.colColor.Name = "colColor";
+            this.colColor.OptionsColumn.ReadOnly = true;
+            this.colColor.Visible = true;
+            this.colColor.VisibleIndex = 13;
+            // 
+            // colSizeCode
+            // 
+            this.colSizeCode.Caption = "尺码";
+            this.colSizeCode.FieldName = "SizeCode";
+            this.colSizeCode.Name = "colSizeCode";
+            this.colSizeCode.OptionsColumn.ReadOnly = true;
+            this.colSizeCode.Visible = true;
+            this.colSizeCode.VisibleIndex = 14;
+            // 
+            // colShowOrder
+            // 
+            this.colShowOrder.Caption = "尺码排序";
+            this.colShowOrder.FieldName = "ShowOrder";
+            this.colShowOrder.Name = "colShowOrder";
+            this.colShowOrder.OptionsColumn.ReadOnly = true;
+            this.colShowOrder.Visible = true;
+            this.colShowOrder.VisibleIndex = 15;
+            // 
+            // colBalQuantity
+            // 
+            this.colBalQuantity.Caption = "库存数量";
+            this.colBalQuantity.ColumnEdit = this.rite_Quantity;
+            this.colBalQuantity.FieldName = "BalQuantity";
+            this.colBalQuantity.Name = "colBalQuantity";
+            this.colBalQuantity.OptionsColumn.ReadOnly = true;
+            this.colBalQuantity.Visible = true;
+            this.colBalQuantity.VisibleIndex = 16;
+            // 
+            // rite_Quantity
+            // 
+            this.rite_Quantity.Appearance.Options.UseTextOptions = true;
+            this.rite_Quantity.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.rite_Quantity.AutoHeight = false;
+            this.rite_Quantity.DecimalType = "";
+            this.rite_Quantity.Dot = -1;
+            this.rite_Quantity.Mask.EditMask = "f2";
+            this.rite_Quantity.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.rite_Quantity.Mask.UseMaskAsDisplayFormat = true;
+            this.rite_Quantity.MaskType = "f";
+            this.rite_Quantity.Name = "rite_Quantity";
+            this.rite_Quantity.Rounding = "A";
+            // 
+            // colPrice
+            // 
+            this.colPrice.Caption = "零售单价";
+            this.colPrice.ColumnEdit = this.rite_Price;
+            this.colPrice.FieldName = "Price";
+            this.colPrice.Name = "colPrice";
+            this.colPrice.OptionsColumn.ReadOnly = true;
+            this.colPrice.Visible = true;
+            this.colPrice.VisibleIndex = 17;
+            // 
+            // rite_Price
+            // 
+            this.rite_Price.Appearance.Options.UseTextOptions = true;
+            this.rite_Price.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.rite_Price.AutoHeight = false;
+            this.rite_Price.DecimalType = "";
+            this.rite_Price.Dot = -1;
+            this.rite_Price.Mask.EditMask = "f2";
+            this.rite_Price.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.rite_Price.Mask.UseMaskAsDisplayFormat = true;
+            this.rite_Price.MaskType = "f";
+            this.rite_Price.Name = "rite_Price";
+            this.rite_Price.Rounding = "A";
+            // 
+            // colAmount
+            // 
+            this.colAmount.Caption = "零售金额";
+            this.colAmount.ColumnEdit = this.rite_Amount;
+            this.colAmount.FieldName = "Amount";
+            this.colAmount.Name = "colAmount";
+            this.colAmount.OptionsColumn.ReadOnly = true;
+            this.colAmount.Visible = true;
+            this.colAmount.VisibleIndex = 18;
+            // 
+            // rite_Amount
+            // 
+            this.rite_Amount.Appearance.Options.UseTextOptions = true;
+            this.rite_Amount.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.rite_Amount.AutoHeight = false;
+            this.rite_Amount.DecimalType = "";
+            this.rite_Amount.Dot = -1;
+            this.rite_Amount.Mask.EditMask = "f2";
+            this.rite_Amount.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.rite_Amount.Mask.UseMaskAsDisplayFormat = true;
+            this.rite_Amount.MaskType = "f";
+            this.rite_Amount.Name = "rite_Amount";
+            this.rite_Amount.Rounding = "A";
+            // 
+            // colAccDate
+            // 
+            this.colAccDate.Caption = "首次进仓日期";
+            this.colAccDate.ColumnEdit = this.rite_DateTime;
+            this.colAccDate.FieldName = "AccDate";
+            this.colAccDate.Name = "colAccDate";
+            this.colAccDate.OptionsColumn.ReadOnly = true;
+            this.colAccDate.Visible = true;
+            this.colAccDate.VisibleIndex = 19;
+            // 
+            // rite_DateTime
+            // 
+            this.rite_DateTime.AutoHeight = false;
+            this.rite_DateTime.DecimalType = "d";
+            this.rite_DateTime.Mask.EditMask = "yyyy-MM-dd";
+            this.rite_DateTime.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
+            this.rite_DateTime.Mask.UseMaskAsDisplayFormat = true;
+            this.rite_DateTime.Name = "rite_DateTime";
+            // 
+            // colBrandCode
+            // 
+            this.colBrandCode.Caption = "品牌号";
+            this.colBrandCode.FieldName = "BrandCode";
+            this.colBrandCode.Name = "colBrandCode";
+            this.colBrandCode.OptionsColumn.ReadOnly = true;
+            this.colBrandCode.Visible = true;
+            this.colBrandCode.VisibleIndex = 20;
+            // 
+            // colBrandName
+            // 
+            this.colBrandName.Caption = "品牌名";
+            this.colBrandName.FieldName = "BrandName";
+            this.colBrandName.Name = "colBrandName";
+            this.colBrandName.OptionsColumn.ReadOnly = true;
+            this.colBrandName.Visible = true;
+            this.colBrandName.VisibleIndex = 21;
+            // 
+            // colDivisionCode
+            // 
+            this.colDivisionCode.Caption = "事业部号";
+            this.colDivisionCode.FieldName = "DivisionCode";
+            this.colDivisionCode.Name = "colDivisionCode";
+            this.colDivisionCode.OptionsColumn.ReadOnly = true;
+            this.colDivisionCode.Visible = true;
+            this.colDivisionCode.VisibleIndex = 22;
+            // 
+            // colDivisionName
+            // 
+            this.colDivisionName.Caption = "事业部名";
+            this.colDivisionName.FieldName = "DivisionName";
+            this.colDivisionName.Name = "colDivisionName";
+            this.colDivisionName.OptionsColumn.ReadOnly = true;
+            this.colDivisionName.Visible = true;
+            this.colDivisionName.VisibleIndex = 23;
+            // 
+            // colBBTypeCode
+            // 
+            this.colBBTypeCode.Caption = "大类号";
+            this.colBBTypeCode.FieldName = "BBTypeCode";
+            this.colBBTypeCode.Name = "colBBTypeCode";
+            this.colBBTypeCode.OptionsColumn.ReadOnly = true;
+            this.colBBTypeCode.Visible = true;
+            this.colBBTypeCode.VisibleIndex = 24;
+            // 
+            // colBBTypeName
+            // 
+            this.colBBTypeName.Caption = "大类名";
+            this.colBBTypeName.FieldName = "BBTypeName";
+            this.colBBTypeName.Name = "colBBTypeName";
+            this.colBBTypeName.OptionsColumn.ReadOnly = true;
+            this.colBBTypeName.Visible = true;
+            this.colBBTypeName.VisibleIndex = 25;
+            // 
+            // colBMTypeCode
+            // 
+            this.colBMTypeCode.Caption = "中类号";
+            this.colBMTypeCode.FieldName = "BMTypeCode";
+            this.colBMTypeCode.Name = "colBMTypeCode";
+            this.colBMTypeCode.OptionsColumn.ReadOnly = true;
+            this.colBMTypeCode.Visible = true;
+            this.colBMTypeCode.VisibleIndex = 26;
+            // 
+            // colBMTypeName
+            // 
+            this.colBMTypeName.Caption = "中类名";
+            this.colBMTypeName.FieldName = "BMTypeName";
+            this.colBMTypeName.Name = "colBMTypeName";
+            this.colBMTypeName.OptionsColumn.ReadOnly = true;
+            this.colBMTypeName.Visible = true;
+            this.colBMTypeName.VisibleIndex = 27;
+            // 
+            // colBSTypeCode
+            // 
+            this.colBSTypeCode.Caption = "小类号";
+            this.colBSTypeCode.FieldName = "BSTypeCode";
+            this.colBSTypeCode.Name = "colBSTypeCode";
+            this.colBSTypeCode.OptionsColumn.ReadOnly = true;
+            this.colBSTypeCode.Visible = true;
+            this.colBSTypeCode.VisibleIndex = 28;
+            // 
+            // colBSTypeName
+            // 
+            this.colBSTypeName.Caption = "小类名";
+            this.colBSTypeName.FieldName = "BSTypeName";
+            this.colBSTypeName.Name = "colBSTypeName";
+            this.colBSTypeName.OptionsColumn.ReadOnly = true;
+            this.colBSTypeName.Visible = true;
+            this.colBSTypeName.VisibleIndex = 29;
+            // 
+            // colSeriesCode
+            // 
+            this.colSeriesCode.Caption = "系列号";
+            this.colSeriesCode.FieldName = "SeriesCode";
+            this.colSeriesCode.Name = "colSeriesCode";
+            this.colSeriesCode.OptionsColumn.ReadOnly = true;
+            this.colSeriesCode.Visible = true;
+            this.colSeriesCode.VisibleIndex = 30;
+            // 
+            // colSeriesName
+            // 
+            this.colSeriesName.Caption = "系列名";
+            this.colSeriesName.FieldName = "SeriesName";
+            this.colSeriesName.Name = "colSeriesName";
+            this.colSeriesName.OptionsColumn.ReadOnly = true;
+            this.colSeriesName.Visible = true;
+            this.colSeriesName.VisibleIndex = 31;
+            // 
+            // colPostSeasonCode
+            // 
+            this.colPostSeasonCode.Caption = "发布季";
+            this.colPostSeasonCode.FieldName = "PostSeasonCode";
+            this.colPostSeasonCode.Name = "colPostSeasonCode";
+            this.colPostSeasonCode.OptionsColumn.ReadOnly = true;
+            this.colPostSeasonCode.Visible = true;
+            this.colPostSeasonCode.VisibleIndex = 32;
+            // 
+            // colDecadeCode
+            // 
+            this.colDecadeCode.Caption = "年代";
+            this.colDecadeCode.FieldName = "DecadeCode";
+            this.colDecadeCode.Name = "colDecadeCode";
+            this.colDecadeCode.OptionsColumn.ReadOnly = true;
+            this.colDecadeCode.Visible = true;
+            this.colDecadeCode.VisibleIndex = 33;
+            // 
+            // colSeasonCode
+            // 
+            this.colSeasonCode.Caption = "季节";
+            this.colSeasonCode.FieldName = "SeasonCode";
+            this.colSeasonCode.Name = "colSeasonCode";
+            this.colSeasonCode.OptionsColumn.ReadOnly = true;
+            this.colSeasonCode.Visible = true;
+            this.colSeasonCode.VisibleIndex = 34;
+            // 
+            // colGenderCode
+            // 
+            this.colGenderCode.Caption = "性别";
+            this.colGenderCode.FieldName = "GenderCode";
+            this.colGenderCode.Name = "colGenderCode";
+            this.colGenderCode.OptionsColumn.ReadOnly = true;
+            this.colGenderCode.Visible = true;
+            this.colGenderCode.VisibleIndex = 36;
+            // 
+            // colOnLineDate
+            // 
+            this.colOnLineDate.Caption = "上市日期";
+            this.colOnLineDate.ColumnEdit = this.rite_DateTime;
+            this.colOnLineDate.FieldName = "OnLineDate";
+            this.colOnLineDate.Name = "colOnLineDate";
+            this.colOnLineDate.OptionsColumn.ReadOnly = true;
+            this.colOnLineDate.Visible = true;
+            this.colOnLineDate.VisibleIndex = 35;
+            // 
+            // colUnit
+            // 
+            this.colUnit.Caption = "单位";
+            this.colUnit.FieldName = "Unit";
+            this.colUnit.Name = "colUnit";
+            this.colUnit.OptionsColumn.ReadOnly = true;
+            this.colUnit.Visible = true;
+            this.colUnit.VisibleIndex = 37;
+            // 
+            // colFabricCode
+            // 
+            this.colFabricCode.Caption = "面料号";
+            this.colFabricCode.FieldName = "FabricCode";
+            this.colFabricCode.Name = "colFabricCode";
+            this.colFabricCode.Visible = true;
+            this.colFabricCode.VisibleIndex = 38;
+            // 
+            // colFabricName
+            // 
+            this.colFabricName.Caption = "面料名称";
+            this.colFabricName.FieldName = "FabricName";
+            this.colFabricName.Name = "colFabricName";
+            this.colFabricName.Visible = true;
+            this.colFabricName.VisibleIndex = 39;
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Controls.Add(this.pceb_Fabirc);
+            this.panelControl1.Controls.Add(this.labelControl6);
+            this.panelControl1.Controls.Add(this.pceb_Loc);
+            this.panelControl1.Controls.Add(this.labelControl2);
+            this.panelControl1.Controls.Add(this.pceb_Org);
+            this.panelControl1.Controls.Add(this.labelControl7);
+            this.panelControl1.Controls.Add(this.pcbe_StoCode);
+            this.panelControl1.Controls.Add(this.labelControl5);
+            this.panelControl1.Controls.Add(this.txt_GoodsCode);
+            this.panelControl1.Controls.Add(this.labelControl3);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Location = new System.Drawing.Point(0, 0);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(837, 46);
+            this.panelControl1.TabIndex = 6;
+            this.panelControl1.Text = "panelControl1";
+            // 
+            // pceb_Fabirc
+            // 
+            this.pceb_Fabirc.DataMember = "";
+            this.pceb_Fabirc.DataSource = null;
+            this.pceb_Fabirc.FieldsList = null;
+            this.pceb_Fabirc.FilterString = "";
+            this.pceb_Fabirc.InitDataSet = null;
+            this.pceb_Fabirc.Location = new System.Drawing.Point(746, 12);
+            this.pceb_Fabirc.Name = "pceb_Fabirc";
+            this.pceb_Fabirc.PopupTypeStyle = P001.M010.PopupType.FGT_Fabric;
+            // 
+            // 
+            // 
+            this.pceb_Fabirc.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_Fabirc.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Fabirc.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_Fabirc.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_Fabirc.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_Fabirc.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Fabirc.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_Fabirc.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_Fabirc.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_Fabirc.Properties.CloseOnOuterMouseClick = false;
+            this.pceb_Fabirc.Properties.PopupSizeable = false;
+            this.pceb_Fabirc.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_Fabirc.Properties.ShowPopupCloseButton = false;
+            this.pceb_Fabirc.Properties.ShowPopupShadow = false;
+            this.pceb_Fabirc.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_Fabirc.Size = new System.Drawing.Size(134, 23);
+            this.pceb_Fabirc.TabIndex = 82;
+            this.pceb_Fabirc.Tag = "";
+            this.pceb_Fabirc.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_Fabirc.ValueList")));
+            this.pceb_Fabirc.WhereString = "";
+            // 
+            // labelControl6
+            // 
+            this.labelControl6.Location = new System.Drawing.Point(704, 16);
+            this.labelControl6.Name = "labelControl6";
+            this.labelControl6.Size = new System.Drawing.Size(36, 14);
+            this.labelControl6.TabIndex = 81;
+            this.labelControl6.Text = "面料：";
+            // 
+            // pceb_Loc
+            // 
+            this.pceb_Loc.DataMember = "";
+            this.pceb_Loc.DataSource = null;
+            this.pceb_Loc.FieldsList = null;
+            this.pceb_Loc.FilterString = "";
+            this.pceb_Loc.InitDataSet = null;
+            this.pceb_Loc.Location = new System.Drawing.Point(257, 13);
+            this.pceb_Loc.Name = "pceb_Loc";
+            this.pceb_Loc.PopupTypeStyle = P001.M010.PopupType.FOT_Location;
+            // 
+            // 
+            // 
+            this.pceb_Loc.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_Loc.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Loc.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_Loc.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_Loc.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_Loc.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Loc.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_Loc.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_Loc.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_Loc.Properties.CloseOnOuterMouseClick = false;
+            this.pceb_Loc.Properties.PopupSizeable = false;
+            this.pceb_Loc.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_Loc.Properties.ShowPopupCloseButton = false;
+            this.pceb_Loc.Properties.ShowPopupShadow = false;
+            this.pceb_Loc.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_Loc.Size = new System.Drawing.Size(115, 23);
+            this.pceb_Loc.TabIndex = 69;
+            this.pceb_Loc.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_Loc.ValueList")));
+            this.pceb_Loc.WhereString = "";
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(215, 18);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(36, 14);
+            this.labelControl2.TabIndex = 70;
+            this.labelControl2.Text = "地点：";
+            // 
+            // pceb_Org
+            // 
+            this.pceb_Org.DataMember = "";
+            this.pceb_Org.DataSource = null;
+            this.pceb_Org.FieldsList = null;
+            this.pceb_Org.FilterString = "";
+            this.pceb_Org.InitDataSet = null;
+            this.pceb_Org.Location = new System.Drawing.Point(94, 14);
+            this.pceb_Org.Name = "pceb_Org";
+            this.pceb_Org.PopupTypeStyle = P001.M010.PopupType.FOT_Organization;
+            // 
+            // 
+            // 
+            this.pceb_Org.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_Org.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Org.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_Org.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_Org.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_Org.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Org.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_Org.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_Org.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_Org.Properties.CloseOnOuterMouseClick = false;
+            this.pceb_Org.Properties.PopupSizeable = false;
+            this.pceb_Org.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_Org.Properties.ShowPopupCloseButton = false;
+            this.pceb_Org.Properties.ShowPopupShadow = false;
+            this.pceb_Org.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_Org.Size = new System.Drawing.Size(115, 23);
+            this.pceb_Org.TabIndex = 67;
+            this.pceb_Org.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_Org.ValueList")));
+            this.pceb_Org.WhereString = "";
+            // 
+            // labelControl7
+            // 
+            this.labelControl7.Location = new System.Drawing.Point(52, 18);
+            this.labelControl7.Name = "labelControl7";
+            this.labelControl7.Size = new System.Drawing.Size(36, 14);
+            this.labelControl7.TabIndex = 68;
+            this.labelControl7.Text = "组织：";
+            // 
+            // pcbe_StoCode
+            // 
+            this.pcbe_StoCode.DataMember = "";
+            this.pcbe_StoCode.DataSource = null;
+            this.pcbe_StoCode.FieldsList = null;
+            this.pcbe_StoCode.FilterString = "";
+            this.pcbe_StoCode.InitDataSet = null;
+            this.pcbe_StoCode.Location = new System.Drawing.Point(444, 13);
+            this.pcbe_StoCode.Name = "pcbe_StoCode";
+            this.pcbe_StoCode.PopupTypeStyle = P001.M010.PopupType.FOT_Storage;
+            // 
+            // 
+            // 
+            this.pcbe_StoCode.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pcbe_StoCode.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pcbe_StoCode.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pcbe_StoCode.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pcbe_StoCode.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pcbe_StoCode.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pcbe_StoCode.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pcbe_StoCode.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pcbe_StoCode.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pcbe_StoCode.Properties.CloseOnOuterMouseClick = false;
+            this.pcbe_StoCode.Properties.PopupSizeable = false;
+            this.pcbe_StoCode.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pcbe_StoCode.Properties.ShowPopupCloseButton = false;
+            this.pcbe_StoCode.Properties.ShowPopupShadow = false;
+            this.pcbe_StoCode.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pcbe_StoCode.Size = new System.Drawing.Size(100, 23);
+            this.pcbe_StoCode.TabIndex = 66;
+            this.pcbe_StoCode.Tag = "";
+            this.pcbe_StoCode.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pcbe_StoCode.ValueList")));
+            this.pcbe_StoCode.WhereString = "";
+            // 
+            // labelControl5
+            // 
+            this.labelControl5.Location = new System.Drawing.Point(550, 16);
+            this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Size = new System.Drawing.Size(36, 14);
+            this.labelControl5.TabIndex = 65;
+            this.labelControl5.Text = "款号：";
+            // 
+            // txt_GoodsCode
+            // 
+            this.txt_GoodsCode.Location = new System.Drawing.Point(592, 12);
+            this.txt_GoodsCode.Name = "txt_GoodsCode";
+            this.txt_GoodsCode.Size = new System.Drawing.Size(100, 23);
+            this.txt_GoodsCode.TabIndex = 64;
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(378, 16);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(60, 14);
+            this.labelControl3.TabIndex = 63;
+            this.labelControl3.Text = "仓库编号：";
+            // 
+            // F010_030_005
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.gc_StockReport_1);
+            this.Controls.Add(this.panelControl1);
+            this.Name = "F010_030_005";
+            this.Size = new System.Drawing.Size(837, 652);
+            ((System.ComponentModel.ISupportInitialize)(this.gc_StockReport_1)).EndInit();
+            this.cms.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gv_StockReport_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Quantity)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Price)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Amount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_DateTime)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            this.panelControl1.ResumeLayout(false);
+            this.panelControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Fabirc.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Loc.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Org.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pcbe_StoCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GoodsCode.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+		}
+
+        #endregion   
+
+        private System.Data.DataSet dsOrgAndLoc;
+
+        private DevExpress.XtraGrid.GridControl gc_StockReport_1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_StockReport_1;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrgCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrgName;
+        private DevExpress.XtraGrid.Columns.GridColumn colRegionCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colRegionName;
+        private DevExpress.XtraGrid.Columns.GridColumn colAreaCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colAreaName;
+        private DevExpress.XtraGrid.Columns.GridColumn colLocCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colLocName;
+        private DevExpress.XtraGrid.Columns.GridColumn colStoCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colStoName;
+        private DevExpress.XtraGrid.Columns.GridColumn colGoodsCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colGCodeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colGoodsName;
+        private DevExpress.XtraGrid.Columns.GridColumn colColor;
+        private DevExpress.XtraGrid.Columns.GridColumn colSizeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colShowOrder;
+        private DevExpress.XtraGrid.Columns.GridColumn colBalQuantity;
+
+        private P001.M080.RepositoryItemTextEditDecimal rite_Quantity;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colPrice;
+
+        private P001.M080.RepositoryItemTextEditDecimal rite_Price;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colAmount;
+
+        private P001.M080.RepositoryItemTextEditDecimal rite_Amount;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colAccDate;
+
+        private P001.M080.RepositoryItemTextEditDateTime rite_DateTime;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colBrandCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colBrandName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDivisionCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colDivisionName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBBTypeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colBBTypeName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBMTypeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colBMTypeName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBSTypeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colBSTypeName;
+        private DevExpress.XtraGrid.Columns.GridColumn colSeriesCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colSeriesName;
+        private DevExpress.XtraGrid.Columns.GridColumn colPostSeasonCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colDecadeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colSeasonCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colGenderCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colOnLineDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colUnit;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+
+        private P001.M010.PopupContainerEditBase pcbe_StoCode;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.TextEdit txt_GoodsCode;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+
+        private P001.M010.PopupContainerEditBase pceb_Loc;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private P001.M010.PopupContainerEditBase pceb_Org;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private System.Windows.Forms.ContextMenuStrip cms;
+        private System.Windows.Forms.ToolStripMenuItem 导出ExcelToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 导出CsvToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 清除表格样式ToolStripMenuItem;
+        private DevExpress.XtraGrid.Columns.GridColumn colFabricCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colFabricName;
+        private P001.M010.PopupContainerEditBase pceb_Fabirc;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+
+    }
+}

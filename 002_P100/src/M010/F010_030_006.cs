@@ -1,0 +1,1117 @@
+using System;
+using System.Data;
+using System.Collections;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using MIVETRO.PublicModule;
+using DevExpress.XtraGrid.Views.Grid;
+using P001.M080;
+using DevExpress.XtraGrid;
+using ClientSys;
+using P001.M010;
+using ClientUtility;
+
+namespace P100.M010
+{
+	public class F010_030_006 : ModuleControl
+	{
+        private GridControl gc_StockReport_1;
+        private GridView gv_StockReport_1;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrgName;
+        private DevExpress.XtraGrid.Columns.GridColumn colRegionCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colRegionName;
+        private DevExpress.XtraGrid.Columns.GridColumn colAreaCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colAreaName;
+        private DevExpress.XtraGrid.Columns.GridColumn colLocCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colLocName;
+        private DevExpress.XtraGrid.Columns.GridColumn colStoCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colStoName;
+        private DevExpress.XtraGrid.Columns.GridColumn colGoodsCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colGCodeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colGoodsName;
+        private DevExpress.XtraGrid.Columns.GridColumn colColor;
+        private DevExpress.XtraGrid.Columns.GridColumn colSizeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colShowOrder;
+        private DevExpress.XtraGrid.Columns.GridColumn colBrandCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colBrandName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDivisionCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colDivisionName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBBTypeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colBBTypeName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBMTypeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colBMTypeName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBSTypeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colBSTypeName;
+        private DevExpress.XtraGrid.Columns.GridColumn colSeriesCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colSeriesName;
+        private DevExpress.XtraGrid.Columns.GridColumn colPostSeasonCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colDecadeCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colSeasonCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colGenderCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colOnLineDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colUnit;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrgCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colBalQuantity;
+        private DevExpress.XtraGrid.Columns.GridColumn colPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn colAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colAccDate;
+        private RepositoryItemTextEditDecimal rite_Price;
+        private RepositoryItemTextEditDecimal rite_Amount;
+        private RepositoryItemTextEditDecimal rite_Quantity;
+        private RepositoryItemTextEditDateTime rite_DateTime;
+        private PopupContainerEditBase pcbe_StoCode;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.TextEdit txt_GoodsCode;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private BindingSource bsGoods = new BindingSource();
+        private DataSet dsGoods = new DSF002();
+        private System.Windows.Forms.ContextMenuStrip cms;
+        private System.Windows.Forms.ToolStripMenuItem 导出ExcelToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 导出CsvToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 清除表格样式ToolStripMenuItem;
+        private DevExpress.XtraGrid.Columns.GridColumn colFabricCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colFabricName;
+		private ArrayList parName = new ArrayList();
+        private ArrayList parValue = new ArrayList();
+        string cond = string.Empty;
+        #region Designer code
+		private System.ComponentModel.IContainer components = null;
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+        private PopupContainerEditBase pceb_Fabirc;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private DevExpress.XtraGrid.Columns.GridColumn colZTQuantity;
+        private DevExpress.XtraGrid.Columns.GridColumn colZTAmount;
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(F010_030_006));
+            this.gc_StockReport_1 = new DevExpress.XtraGrid.GridControl();
+            this.cms = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.导出CsvToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.导出ExcelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.清除表格样式ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gv_StockReport_1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colOrgCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOrgName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRegionCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRegionName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAreaCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAreaName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLocCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLocName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStoCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStoName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGoodsCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGCodeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGoodsName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colColor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSizeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colShowOrder = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBalQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rite_Quantity = new P001.M080.RepositoryItemTextEditDecimal();
+            this.colPrice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rite_Price = new P001.M080.RepositoryItemTextEditDecimal();
+            this.colAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rite_Amount = new P001.M080.RepositoryItemTextEditDecimal();
+            this.colZTQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colZTAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAccDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rite_DateTime = new P001.M080.RepositoryItemTextEditDateTime();
+            this.colBrandCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBrandName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDivisionCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDivisionName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBBTypeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBBTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBMTypeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBMTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBSTypeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBSTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSeriesCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSeriesName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPostSeasonCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDecadeCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSeasonCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGenderCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOnLineDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colUnit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFabricCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFabricName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.pceb_Fabirc = new P001.M010.PopupContainerEditBase();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.pcbe_StoCode = new P001.M010.PopupContainerEditBase();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_GoodsCode = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.gc_StockReport_1)).BeginInit();
+            this.cms.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gv_StockReport_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Quantity)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Price)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Amount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_DateTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Fabirc.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pcbe_StoCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GoodsCode.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // gc_StockReport_1
+            // 
+            this.gc_StockReport_1.ContextMenuStrip = this.cms;
+            this.gc_StockReport_1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gc_StockReport_1.EmbeddedNavigator.Name = "";
+            this.gc_StockReport_1.Location = new System.Drawing.Point(0, 46);
+            this.gc_StockReport_1.MainView = this.gv_StockReport_1;
+            this.gc_StockReport_1.Name = "gc_StockReport_1";
+            this.gc_StockReport_1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.rite_Price,
+            this.rite_Amount,
+            this.rite_Quantity,
+            this.rite_DateTime});
+            this.gc_StockReport_1.Size = new System.Drawing.Size(1008, 606);
+            this.gc_StockReport_1.TabIndex = 5;
+            this.gc_StockReport_1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gv_StockReport_1});
+            // 
+            // cms
+            // 
+            this.cms.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.导出CsvToolStripMenuItem,
+            this.导出ExcelToolStripMenuItem,
+            this.清除表格样式ToolStripMenuItem});
+            this.cms.Name = "cms";
+            this.cms.Size = new System.Drawing.Size(143, 70);
+            // 
+            // 导出CsvToolStripMenuItem
+            // 
+            this.导出CsvToolStripMenuItem.Name = "导出CsvToolStripMenuItem";
+            this.导出CsvToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
+            this.导出CsvToolStripMenuItem.Text = "导出Csv";
+            // 
+            // 导出ExcelToolStripMenuItem
+            // 
+            this.导出ExcelToolStripMenuItem.Name = "导出ExcelToolStripMenuItem";
+            this.导出ExcelToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
+            this.导出ExcelToolStripMenuItem.Text = "导出Excel";
+            // 
+            // 清除表格样式ToolStripMenuItem
+            // 
+            this.清除表格样式ToolStripMenuItem.Name = "清除表格样式ToolStripMenuItem";
+            this.清除表格样式ToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
+            this.清除表格样式ToolStripMenuItem.Text = "清除表格样式";
+            // 
+            // gv_StockReport_1
+            // 
+            this.gv_StockReport_1.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.gv_StockReport_1.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gv_StockReport_1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colOrgCode,
+            this.colOrgName,
+            this.colRegionCode,
+            this.colRegionName,
+            this.colAreaCode,
+            this.colAreaName,
+            this.colLocCode,
+            this.colLocName,
+            this.colStoCode,
+            this.colStoName,
+            this.colGoodsCode,
+            this.colGCodeCode,
+            this.colGoodsName,
+            this.colColor,
+            this.colSizeCode,
+            this.colShowOrder,
+            this.colBalQuantity,
+            this.colPrice,
+            this.colAmount,
+            this.colZTQuantity,
+            this.colZTAmount,
+            this.colAccDate,
+            this.colBrandCode,
+            this.colBrandName,
+            this.colDivisionCode,
+            this.colDivisionName,
+            this.colBBTypeCode,
+            this.colBBTypeName,
+            this.colBMTypeCode,
+            this.colBMTypeName,
+            this.colBSTypeCode,
+            this.colBSTypeName,
+            this.colSeriesCode,
+            this.colSeriesName,
+            this.colPostSeasonCode,
+            this.colDecadeCode,
+            this.colSeasonCode,
+            this.colGenderCode,
+            this.colOnLineDate,
+            this.colUnit,
+            this.colFabricCode,
+            this.colFabricName});
+            this.gv_StockReport_1.GridControl = this.gc_StockReport_1;
+            this.gv_StockReport_1.Name = "gv_StockReport_1";
+            this.gv_StockReport_1.OptionsView.ColumnAutoWidth = false;
+            this.gv_StockReport_1.OptionsView.ShowGroupPanel = false;
+            // 
+            // colOrgCode
+            // 
+            this.colOrgCode.Caption = "组织编号";
+            this.colOrgCode.FieldName = "OrgCode";
+            this.colOrgCode.Name = "colOrgCode";
+            this.colOrgCode.OptionsColumn.ReadOnly = true;
+            this.colOrgCode.Visible = true;
+            this.colOrgCode.VisibleIndex = 0;
+            // 
+            // colOrgName
+            // 
+            this.colOrgName.Caption = "组织名称";
+            this.colOrgName.FieldName = "OrgName";
+            this.colOrgName.Name = "colOrgName";
+            this.colOrgName.OptionsColumn.ReadOnly = true;
+            this.colOrgName.Visible = true;
+            this.colOrgName.VisibleIndex = 1;
+            // 
+            // colRegionCode
+            // 
+            this.colRegionCode.Caption = "大区编号";
+            this.colRegionCode.FieldName = "RegionCode";
+            this.colRegionCode.Name = "colRegionCode";
+            this.colRegionCode.OptionsColumn.ReadOnly = true;
+            this.colRegionCode.Visible = true;
+            this.colRegionCode.VisibleIndex = 2;
+            // 
+            // colRegionName
+            // 
+            this.colRegionName.Caption = "大区名称";
+            this.colRegionName.FieldName = "RegionName";
+            this.colRegionName.Name = "colRegionName";
+            this.colRegionName.OptionsColumn.ReadOnly = true;
+            this.colRegionName.Visible = true;
+            this.colRegionName.VisibleIndex = 3;
+            // 
+            // colAreaCode
+            // 
+            this.colAreaCode.Caption = "地区编号";
+            this.colAreaCode.FieldName = "AreaCode";
+            this.colAreaCode.Name = "colAreaCode";
+            this.colAreaCode.OptionsColumn.ReadOnly = true;
+            this.colAreaCode.Visible = true;
+            this.colAreaCode.VisibleIndex = 4;
+            // 
+            // colAreaName
+            // 
+            this.colAreaName.Caption = "地区名称";
+            this.colAreaName.FieldName = "AreaName";
+            this.colAreaName.Name = "colAreaName";
+            this.colAreaName.OptionsColumn.ReadOnly = true;
+            this.colAreaName.Visible = true;
+            this.colAreaName.VisibleIndex = 5;
+            // 
+            // colLocCode
+            // 
+            this.colLocCode.Caption = "地点编号";
+            this.colLocCode.FieldName = "LocCode";
+            this.colLocCode.Name = "colLocCode";
+            this.colLocCode.OptionsColumn.ReadOnly = true;
+            this.colLocCode.Visible = true;
+            this.colLocCode.VisibleIndex = 6;
+            // 
+            // colLocName
+            // 
+            this.colLocName.Caption = "地点名称";
+            this.colLocName.FieldName = "LocName";
+            this.colLocName.Name = "colLocName";
+            this.colLocName.OptionsColumn.ReadOnly = true;
+            this.colLocName.Visible = true;
+            this.colLocName.VisibleIndex = 7;
+            // 
+            // colStoCode
+            // 
+            this.colStoCode.Caption = "仓库编码";
+            this.colStoCode.FieldName = "StoCode";
+            this.colStoCode.Name = "colStoCode";
+            this.colStoCode.OptionsColumn.ReadOnly = true;
+            this.colStoCode.Visible = true;
+            this.colStoCode.VisibleIndex = 8;
+            // 
+            // colStoName
+            // 
+            this.colStoName.Caption = "仓库名称";
+            this.colStoName.FieldName = "StoName";
+            this.colStoName.Name = "colStoName";
+            this.colStoName.OptionsColumn.ReadOnly = true;
+            this.colStoName.Visible = true;
+            this.colStoName.VisibleIndex = 9;
+            // 
+            // colGoodsCode
+            // 
+            this.colGoodsCode.Caption = "款号";
+            this.colGoodsCode.FieldName = "GoodsCode";
+            this.colGoodsCode.Name = "colGoodsCode";
+            this.colGoodsCode.OptionsColumn.ReadOnly = true;
+            this.colGoodsCode.Visible = true;
+            this.colGoodsCode.VisibleIndex = 10;
+            // 
+            // colGCodeCode
+            // 
+            this.colGCodeCode.Caption = "编码";
+            this.colGCodeCode.FieldName = "GCodeCode";
+            this.colGCodeCode.Name = "colGCodeCode";
+            this.colGCodeCode.OptionsColumn.ReadOnly = true;
+            this.colGCodeCode.Visible = true;
+            this.colGCodeCode.VisibleIndex = 11;
+            // 
+            // colGoodsName
+            // 
+            this.colGoodsName.Caption = "款名";
+            this.colGoodsName.FieldName = "GoodsName";
+            this.colGoodsName.Name = "colGoodsName";
+            this.colGoodsName.OptionsColumn.ReadOnly = true;
+            this.colGoodsName.Visible = true;
+            this.colGoodsName.VisibleIndex = 12;
+            // 
+            // colColor
+            // 
+            this.colColor.Caption = "颜色";
+            this.colColor.FieldName = "Color";
+            this.colColor.Name = "colColor";
+            this.colColor.OptionsColumn.ReadOnly = true;
+            this.colColor.Visible = true;
+            this.colColor.VisibleIndex = 13;
+            // 
+            // colSizeCode
+            // 
+            this.colSizeCode.Caption = "尺码";
+            this.colSizeCode.FieldName = "SizeCode";
+            this.colSizeCode.Name = "colSizeCode";
+            this.colSizeCode.OptionsColumn.ReadOnly = true;
+            this.colSizeCode.Visible = true;
+            this.colSizeCode.VisibleIndex = 14;
+            // 
+            // colShowOrder
+            // 
+            this.colShowOrder.Caption = "尺码排序";
+            this.colShowOrder.FieldName = "ShowOrder";
+            this.colShowOrder.Name = "colShowOrder";
+            this.colShowOrder.OptionsColumn.ReadOnly = true;
+            this.colShowOrder.Visible = true;
+            this.colShowOrder.VisibleIndex = 15;
+            // 
+            // colBalQuantity
+            // 
+            this.colBalQuantity.Caption = "库存数量";
+            this.colBalQuantity.ColumnEdit = this.rite_Quantity;
+            this.colBalQuantity.FieldName = "BalQuantity";
+            this.colBalQuantity.Name = "colBalQuantity";
+            this.colBalQuantity.OptionsColumn.ReadOnly = true;
+            this.colBalQuantity.Visible = true;
+            this.colBalQuantity.VisibleIndex = 16;
+            // 
+            // rite_Quantity
+            // 
+            this.rite_Quantity.Appearance.Options.UseTextOptions = true;
+            this.rite_Quantity.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.rite_Quantity.AutoHeight = false;
+            this.rite_Quantity.DecimalType = "";
+            this.rite_Quantity.Dot = -1;
+            this.rite_Quantity.Mask.EditMask = "f2";
+            this.rite_Quantity.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.rite_Quantity.Mask.UseMaskAsDisplayFormat = true;
+            this.rite_Quantity.MaskType = "f";
+            this.rite_Quantity.Name = "rite_Quantity";
+            this.rite_Quantity.Rounding = "A";
+            // 
+            // colPrice
+            // 
+            this.colPrice.Caption = "零售单价";
+            this.colPrice.ColumnEdit = this.rite_Price;
+            this.colPrice.FieldName = "Price";
+            this.colPrice.Name = "colPrice";
+            this.colPrice.OptionsColumn.ReadOnly = true;
+            this.colPrice.Visible = true;
+            this.colPrice.VisibleIndex = 17;
+            // 
+            // rite_Price
+            // 
+            this.rite_Price.Appearance.Options.UseTextOptions = true;
+            this.rite_Price.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.rite_Price.AutoHeight = false;
+            this.rite_Price.DecimalType = "";
+            this.rite_Price.Dot = -1;
+            this.rite_Price.Mask.EditMask = "f2";
+            this.rite_Price.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.rite_Price.Mask.UseMaskAsDisplayFormat = true;
+            this.rite_Price.MaskType = "f";
+            this.rite_Price.Name = "rite_Price";
+            this.rite_Price.Rounding = "A";
+            // 
+            // colAmount
+            // 
+            this.colAmount.Caption = "零售金额";
+            this.colAmount.ColumnEdit = this.rite_Amount;
+            this.colAmount.FieldName = "Amount";
+            this.colAmount.Name = "colAmount";
+            this.colAmount.OptionsColumn.ReadOnly = true;
+            this.colAmount.Visible = true;
+            this.colAmount.VisibleIndex = 18;
+            // 
+            // rite_Amount
+            // 
+            this.rite_Amount.Appearance.Options.UseTextOptions = true;
+            this.rite_Amount.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.rite_Amount.AutoHeight = false;
+            this.rite_Amount.DecimalType = "";
+            this.rite_Amount.Dot = -1;
+            this.rite_Amount.Mask.EditMask = "f2";
+            this.rite_Amount.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.rite_Amount.Mask.UseMaskAsDisplayFormat = true;
+            this.rite_Amount.MaskType = "f";
+            this.rite_Amount.Name = "rite_Amount";
+            this.rite_Amount.Rounding = "A";
+            // 
+            // colZTQuantity
+            // 
+            this.colZTQuantity.Caption = "在途数量";
+            this.colZTQuantity.ColumnEdit = this.rite_Quantity;
+            this.colZTQuantity.FieldName = "ZTQuantity";
+            this.colZTQuantity.Name = "colZTQuantity";
+            this.colZTQuantity.OptionsColumn.ReadOnly = true;
+            this.colZTQuantity.Visible = true;
+            this.colZTQuantity.VisibleIndex = 19;
+            // 
+            // colZTAmount
+            // 
+            this.colZTAmount.Caption = "在途金额";
+            this.colZTAmount.ColumnEdit = this.rite_Amount;
+            this.colZTAmount.FieldName = "ZTAmount";
+            this.colZTAmount.Name = "colZTAmount";
+            this.colZTAmount.OptionsColumn.ReadOnly = true;
+            this.colZTAmount.Visible = true;
+            this.colZTAmount.VisibleIndex = 20;
+            // 
+            // colAccDate
+            // 
+            this.colAccDate.Caption = "首次进仓日期";
+            this.colAccDate.ColumnEdit = this.rite_DateTime;
+            this.colAccDate.FieldName = "AccDate";
+            this.colAccDate.Name = "colAccDate";
+            this.colAccDate.OptionsColumn.ReadOnly = true;
+            this.colAccDate.Visible = true;
+            this.colAccDate.VisibleIndex = 21;
+            // 
+            // rite_DateTime
+            // 
+            this.rite_DateTime.AutoHeight = false;
+            this.rite_DateTime.DecimalType = "d";
+            this.rite_DateTime.Mask.EditMask = "yyyy-MM-dd";
+            this.rite_DateTime.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
+            this.rite_DateTime.Mask.UseMaskAsDisplayFormat = true;
+            this.rite_DateTime.Name = "rite_DateTime";
+            // 
+            // colBrandCode
+            // 
+            this.colBrandCode.Caption = "品牌号";
+            this.colBrandCode.FieldName = "BrandCode";
+            this.colBrandCode.Name = "colBrandCode";
+            this.colBrandCode.OptionsColumn.ReadOnly = true;
+            this.colBrandCode.Visible = true;
+            this.colBrandCode.VisibleIndex = 23;
+            // 
+            // colBrandName
+            // 
+            this.colBrandName.Caption = "品牌名";
+            this.colBrandName.FieldName = "BrandName";
+            this.colBrandName.Name = "colBrandName";
+            this.colBrandName.OptionsColumn.ReadOnly = true;
+            this.colBrandName.Visible = true;
+            this.colBrandName.VisibleIndex = 24;
+            // 
+            // colDivisionCode
+            // 
+            this.colDivisionCode.Caption = "事业部号";
+            this.colDivisionCode.FieldName = "DivisionCode";
+            this.colDivisionCode.Name = "colDivisionCode";
+            this.colDivisionCode.OptionsColumn.ReadOnly = true;
+            this.colDivisionCode.Visible = true;
+            this.colDivisionCode.VisibleIndex = 25;
+            // 
+            // colDivisionName
+            // 
+            this.colDivisionName.Caption = "事业部名";
+            this.colDivisionName.FieldName = "DivisionName";
+            this.colDivisionName.Name = "colDivisionName";
+            this.colDivisionName.OptionsColumn.ReadOnly = true;
+            this.colDivisionName.Visible = true;
+            this.colDivisionName.VisibleIndex = 26;
+            // 
+            // colBBTypeCode
+            // 
+            this.colBBTypeCode.Caption = "大类号";
+            this.colBBTypeCode.FieldName = "BBTypeCode";
+            this.colBBTypeCode.Name = "colBBTypeCode";
+            this.colBBTypeCode.OptionsColumn.ReadOnly = true;
+            this.colBBTypeCode.Visible = true;
+            this.colBBTypeCode.VisibleIndex = 27;
+            // 
+            // colBBTypeName
+            // 
+            this.colBBTypeName.Caption = "大类名";
+            this.colBBTypeName.FieldName = "BBTypeName";
+            this.colBBTypeName.Name = "colBBTypeName";
+            this.colBBTypeName.OptionsColumn.ReadOnly = true;
+            this.colBBTypeName.Visible = true;
+            this.colBBTypeName.VisibleIndex = 28;
+            // 
+            // colBMTypeCode
+            // 
+            this.colBMTypeCode.Caption = "中类号";
+            this.colBMTypeCode.FieldName = "BMTypeCode";
+            this.colBMTypeCode.Name = "colBMTypeCode";
+            this.colBMTypeCode.OptionsColumn.ReadOnly = true;
+            this.colBMTypeCode.Visible = true;
+            this.colBMTypeCode.VisibleIndex = 29;
+            // 
+            // colBMTypeName
+            // 
+            this.colBMTypeName.Caption = "中类名";
+            this.colBMTypeName.FieldName = "BMTypeName";
+            this.colBMTypeName.Name = "colBMTypeName";
+            this.colBMTypeName.OptionsColumn.ReadOnly = true;
+            this.colBMTypeName.Visible = true;
+            this.colBMTypeName.VisibleIndex = 30;
+            // 
+            // colBSTypeCode
+            // 
+            this.colBSTypeCode.Caption = "小类号";
+            this.colBSTypeCode.FieldName = "BSTypeCode";
+            this.colBSTypeCode.Name = "colBSTypeCode";
+            this.colBSTypeCode.OptionsColumn.ReadOnly = true;
+            this.colBSTypeCode.Visible = true;
+            this.colBSTypeCode.VisibleIndex = 31;
+            // 
+            // colBSTypeName
+            // 
+            this.colBSTypeName.Caption = "小类名";
+            this.colBSTypeName.FieldName = "BSTypeName";
+            this.colBSTypeName.Name = "colBSTypeName";
+            this.colBSTypeName.OptionsColumn.ReadOnly = true;
+            this.colBSTypeName.Visible = true;
+            this.colBSTypeName.VisibleIndex = 32;
+            // 
+            // colSeriesCode
+            // 
+            this.colSeriesCode.Caption = "系列号";
+            this.colSeriesCode.FieldName = "SeriesCode";
+            this.colSeriesCode.Name = "colSeriesCode";
+            this.colSeriesCode.OptionsColumn.ReadOnly = true;
+            this.colSeriesCode.Visible = true;
+            this.colSeriesCode.VisibleIndex = 33;
+            // 
+            // colSeriesName
+            // 
+            this.colSeriesName.Caption = "系列名";
+            this.colSeriesName.FieldName = "SeriesName";
+            this.colSeriesName.Name = "colSeriesName";
+            this.colSeriesName.OptionsColumn.ReadOnly = true;
+            this.colSeriesName.Visible = true;
+            this.colSeriesName.VisibleIndex = 34;
+            // 
+            // colPostSeasonCode
+            // 
+            this.colPostSeasonCode.Caption = "发布季";
+            this.colPostSeasonCode.FieldName = "PostSeasonCode";
+            this.colPostSeasonCode.Name = "colPostSeasonCode";
+            this.colPostSeasonCode.OptionsColumn.ReadOnly = true;
+            this.colPostSeasonCode.Visible = true;
+            this.colPostSeasonCode.VisibleIndex = 35;
+            // 
+            // colDecadeCode
+            // 
+            this.colDecadeCode.Caption = "年代";
+            this.colDecadeCode.FieldName = "DecadeCode";
+            this.colDecadeCode.Name = "colDecadeCode";
+            this.colDecadeCode.OptionsColumn.ReadOnly = true;
+            this.colDecadeCode.Visible = true;
+            this.colDecadeCode.VisibleIndex = 36;
+            // 
+            // colSeasonCode
+            // 
+            this.colSeasonCode.Caption = "季节";
+            this.colSeasonCode.FieldName = "SeasonCode";
+            this.colSeasonCode.Name = "colSeasonCode";
+            this.colSeasonCode.OptionsColumn.ReadOnly = true;
+            this.colSeasonCode.Visible = true;
+            this.colSeasonCode.VisibleIndex = 37;
+            // 
+            // colGenderCode
+            // 
+            this.colGenderCode.Caption = "性别";
+            this.colGenderCode.FieldName = "GenderCode";
+            this.colGenderCode.Name = "colGenderCode";
+            this.colGenderCode.OptionsColumn.ReadOnly = true;
+            this.colGenderCode.Visible = true;
+            this.colGenderCode.VisibleIndex = 38;
+            // 
+            // colOnLineDate
+            // 
+            this.colOnLineDate.Caption = "上市日期";
+            this.colOnLineDate.ColumnEdit = this.rite_DateTime;
+            this.colOnLineDate.FieldName = "OnLineDate";
+            this.colOnLineDate.Name = "colOnLineDate";
+            this.colOnLineDate.OptionsColumn.ReadOnly = true;
+            this.colOnLineDate.Visible = true;
+            this.colOnLineDate.VisibleIndex = 38;
+            // 
+            // colUnit
+            // 
+            this.colUnit.Caption = "单位";
+            this.colUnit.FieldName = "Unit";
+            this.colUnit.Name = "colUnit";
+            this.colUnit.OptionsColumn.ReadOnly = true;
+            this.colUnit.Visible = true;
+            this.colUnit.VisibleIndex = 40;
+            // 
+            // colFabricCode
+            // 
+            this.colFabricCode.Caption = "面料号";
+            this.colFabricCode.FieldName = "FabricCode";
+            this.colFabricCode.Name = "colFabricCode";
+            this.colFabricCode.Visible = true;
+            this.colFabricCode.VisibleIndex = 41;
+            // 
+            // colFabricName
+            // 
+            this.colFabricName.Caption = "面料名称";
+            this.colFabricName.FieldName = "FabricName";
+            this.colFabricName.Name = "colFabricName";
+            this.colFabricName.Visible = true;
+            this.colFabricName.VisibleIndex = 42;
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Controls.Add(this.pceb_Fabirc);
+            this.panelControl1.Controls.Add(this.labelControl6);
+            this.panelControl1.Controls.Add(this.pcbe_StoCode);
+            this.panelControl1.Controls.Add(this.labelControl5);
+            this.panelControl1.Controls.Add(this.txt_GoodsCode);
+            this.panelControl1.Controls.Add(this.labelControl3);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Location = new System.Drawing.Point(0, 0);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(1008, 46);
+            this.panelControl1.TabIndex = 4;
+            this.panelControl1.Text = "panelControl1";
+            // 
+            // pceb_Fabirc
+            // 
+            this.pceb_Fabirc.DataMember = "";
+            this.pceb_Fabirc.DataSource = null;
+            this.pceb_Fabirc.FieldsList = null;
+            this.pceb_Fabirc.FilterString = "";
+            this.pceb_Fabirc.InitDataSet = null;
+            this.pceb_Fabirc.Location = new System.Drawing.Point(400, 12);
+            this.pceb_Fabirc.Name = "pceb_Fabirc";
+            this.pceb_Fabirc.PopupTypeStyle = P001.M010.PopupType.面料;
+            this.pceb_Fabirc.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_Fabirc.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Fabirc.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_Fabirc.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_Fabirc.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_Fabirc.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Fabirc.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_Fabirc.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_Fabirc.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_Fabirc.Properties.CloseOnOuterMouseClick = false;
+            this.pceb_Fabirc.Properties.PopupSizeable = false;
+            this.pceb_Fabirc.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_Fabirc.Properties.ShowPopupCloseButton = false;
+            this.pceb_Fabirc.Properties.ShowPopupShadow = false;
+            this.pceb_Fabirc.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_Fabirc.Size = new System.Drawing.Size(134, 23);
+            this.pceb_Fabirc.TabIndex = 68;
+            this.pceb_Fabirc.Tag = "";
+            this.pceb_Fabirc.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_Fabirc.ValueList")));
+            this.pceb_Fabirc.WhereString = "";
+            // 
+            // labelControl6
+            // 
+            this.labelControl6.Location = new System.Drawing.Point(358, 16);
+            this.labelControl6.Name = "labelControl6";
+            this.labelControl6.Size = new System.Drawing.Size(36, 14);
+            this.labelControl6.TabIndex = 67;
+            this.labelControl6.Text = "面料：";
+            // 
+            // pcbe_StoCode
+            // 
+            this.pcbe_StoCode.DataMember = "";
+            this.pcbe_StoCode.DataSource = null;
+            this.pcbe_StoCode.FieldsList = null;
+            this.pcbe_StoCode.FilterString = "";
+            this.pcbe_StoCode.InitDataSet = null;
+            this.pcbe_StoCode.Location = new System.Drawing.Point(91, 13);
+            this.pcbe_StoCode.Name = "pcbe_StoCode";
+            this.pcbe_StoCode.PopupTypeStyle = P001.M010.PopupType.仓库;
+            this.pcbe_StoCode.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pcbe_StoCode.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pcbe_StoCode.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pcbe_StoCode.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pcbe_StoCode.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pcbe_StoCode.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pcbe_StoCode.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pcbe_StoCode.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pcbe_StoCode.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pcbe_StoCode.Properties.CloseOnOuterMouseClick = false;
+            this.pcbe_StoCode.Properties.PopupSizeable = false;
+            this.pcbe_StoCode.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pcbe_StoCode.Properties.ShowPopupCloseButton = false;
+            this.pcbe_StoCode.Properties.ShowPopupShadow = false;
+            this.pcbe_StoCode.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pcbe_StoCode.Size = new System.Drawing.Size(100, 23);
+            this.pcbe_StoCode.TabIndex = 66;
+            this.pcbe_StoCode.Tag = "";
+            this.pcbe_StoCode.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pcbe_StoCode.ValueList")));
+            this.pcbe_StoCode.WhereString = "";
+            // 
+            // labelControl5
+            // 
+            this.labelControl5.Location = new System.Drawing.Point(197, 16);
+            this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Size = new System.Drawing.Size(36, 14);
+            this.labelControl5.TabIndex = 65;
+            this.labelControl5.Text = "款号：";
+            // 
+            // txt_GoodsCode
+            // 
+            this.txt_GoodsCode.Location = new System.Drawing.Point(239, 12);
+            this.txt_GoodsCode.Name = "txt_GoodsCode";
+            this.txt_GoodsCode.Size = new System.Drawing.Size(100, 23);
+            this.txt_GoodsCode.TabIndex = 64;
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(25, 16);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(60, 14);
+            this.labelControl3.TabIndex = 63;
+            this.labelControl3.Text = "仓库编号：";
+            // 
+            // F010_030_006
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.gc_StockReport_1);
+            this.Controls.Add(this.panelControl1);
+            this.Name = "F010_030_006";
+            this.Size = new System.Drawing.Size(1008, 652);
+            ((System.ComponentModel.ISupportInitialize)(this.gc_StockReport_1)).EndInit();
+            this.cms.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gv_StockReport_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Quantity)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Price)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_Amount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rite_DateTime)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            this.panelControl1.ResumeLayout(false);
+            this.panelControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Fabirc.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pcbe_StoCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GoodsCode.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+		}
+		#endregion
+		public F010_030_006()
+        {
+            #region 初始化窗体
+			InitializeComponent();
+            InitData();
+            #endregion
+
+        }
+        private void InitData()
+        {
+            try
+            {
+                //产品信息
+                ds = new DataSet();
+                bsGoods.DataSource = dsGoods;
+                bsGoods.DataMember = "FGT_Goods";
+                pcbe_StoCode.DataSource = bsGoods;//初始化数据源
+                pcbe_StoCode.DataMember = "StoCode";
+                // The popup shows warehouse ID, code and name; StoID is the one LoadData later
+                // reads from ValueList.
+                pcbe_StoCode.FieldsList = new P001.M010.Fields[3] { new P001.M010.Fields("StoID", "StoID"), new P001.M010.Fields("StoCode", "StoCode"), new P001.M010.Fields("StoName", "StoName") };
+                pcbe_StoCode.PopupTypeStyle = P001.M010.PopupType.仓库;
+                pceb_Fabirc.DataSource = bsGoods;
+                pceb_Fabirc.DataMember = "FabircCode";
+                // The fabric field names are mapped onto the popup's generic ID, Name and Code
+                // fields.
+                pceb_Fabirc.FieldsList = new P001.M010.Fields[3] { new P001.M010.Fields("FabircID", "ID"), new P001.M010.Fields("FabircName", "Name"), new P001.M010.Fields("FabircCode", "Code") };
+                pceb_Fabirc.PopupTypeStyle = P001.M010.PopupType.面料;
+                // These type codes match the ones passed to GetSumFormat below, 1001 for quantity
+                // and 1003 for amount, so cell and footer formats come from the same setting.
+                rite_Price.DecimalType = "1002";
+                rite_Amount.DecimalType = "1003";
+                rite_Quantity.DecimalType = "1001";
+                #region 初始化统计
+                gv_StockReport_1.OptionsView.ShowFooter = true;               
+                colBalQuantity.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;               
+                colAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum; 
+				colZTQuantity.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;               
+                colZTAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                //统计格式
+				colBalQuantity.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1001") == null ? "" : SysOptionManage.GetSumFormat("1001");
+                colAmount.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") == null ? "" : SysOptionManage.GetSumFormat("1003");
+				colZTQuantity.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1001") == null ? "" : SysOptionManage.GetSumFormat("1001");
+				colZTAmount.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") == null ? "" : SysOptionManage.GetSumFormat("1003");
+
+                // Group summaries repeat each column's sum type and format, so grouped rows show
+                // the same totals as the footer.
+                gv_StockReport_1.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[]{
+                    new DevExpress.XtraGrid.GridGroupSummaryItem(colBalQuantity.SummaryItem.SummaryType,"BalQuantity",colBalQuantity,colBalQuantity.SummaryItem.DisplayFormat),
+					new DevExpress.XtraGrid.GridGroupSummaryItem(colAmount.SummaryItem.SummaryType,"Amount",colAmount,colAmount.SummaryItem.DisplayFormat),
+					new DevExpress.XtraGrid.GridGroupSummaryItem(colZTQuantity.SummaryItem.SummaryType,"ZTQuantity",colZTQuantity,colZTQuantity.SummaryItem.DisplayFormat),
+					new DevExpress.XtraGrid.GridGroupSummaryItem(colZTAmount.SummaryItem.SummaryType,"ZTAmount",colZTAmount,colZTAmount.SummaryItem.DisplayFormat),
+                });
+                #endregion
+                #region 右键菜单操作
+                //导出excel
+                导出ExcelToolStripMenuItem.Click += new EventHandler(导出ExcelToolStripMenuItem_Click);
+                //导出csv
+                导出CsvToolStripMenuItem.Click += new EventHandler(导出CsvToolStripMenuItem_Click);
+                //清除表格样式
+                清除表格样式ToolStripMenuItem.Click += new EventHandler(清除表格样式ToolStripMenuItem_Click);
+                #endregion
+
+                //行号
+                gv_StockReport_1.IndicatorWidth = 30;
+                gv_StockReport_1.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(gv_CustomDrawRowIndicator);               
+
+
+                // The cost columns are created only when the user holds this permission, so
+                // without it the cost fields never become grid columns and are never shown or
+                // summed.
+                if (PermissionManage.Permission("100010060", false))
+                {
+                    DevExpress.XtraGrid.Columns.GridColumn colBalAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+                    DevExpress.XtraGrid.Columns.GridColumn colBalPrice = new DevExpress.XtraGrid.Columns.GridColumn();
+                    DevExpress.XtraGrid.Columns.GridColumn colZTBalPrice = new DevExpress.XtraGrid.Columns.GridColumn();
+                    // 
+                    // colBalPrice
+                    // 
+                    colBalPrice.Caption = "成本单价";
+                    colBalPrice.ColumnEdit = this.rite_Price;
+                    colBalPrice.FieldName = "BalPrice";
+                    colBalPrice.Name = "colBalPrice";
+                    colBalPrice.OptionsColumn.ReadOnly = true;
+                    colBalPrice.Visible = true;
+                    // The visible indexes 18, 20 and 21 put the cost columns among the retail and
+                    // in-transit columns already placed by the designer, so the later columns move
+                    // right.
+                    colBalPrice.VisibleIndex = 18;
+                    // 
+                    // colBalAmount
+                    // 
+                    colBalAmount.Caption = "成本金额";
+                    colBalAmount.ColumnEdit = this.rite_Amount;
+                    colBalAmount.FieldName = "BalAmount";
+                    colBalAmount.Name = "colBalAmount";
+                    colBalAmount.OptionsColumn.ReadOnly = true;
+                    colBalAmount.Visible = true;
+                    colBalAmount.VisibleIndex = 20;
+                    // 
+                    // colZTBalPrice
+                    // 
+                    colZTBalPrice.Caption = "在途成本金额";
+                    colZTBalPrice.ColumnEdit = this.rite_Amount;
+                    colZTBalPrice.FieldName = "ZTBalPrice";
+                    colZTBalPrice.Name = "colZTBalPrice";
+                    colZTBalPrice.OptionsColumn.ReadOnly = true;
+                    colZTBalPrice.Visible = true;
+                    colZTBalPrice.VisibleIndex = 21;
+                    //统计格式
+                    colZTBalPrice.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") == null ? "" : SysOptionManage.GetSumFormat("1003");
+                    colBalAmount.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") == null ? "" : SysOptionManage.GetSumFormat("1003");
+                    colBalAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                    colZTBalPrice.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+
+                    // The cost columns get group summaries as well, in the same way as the columns
+                    // that are always shown, so group rows add up cost amounts too.
+                    gv_StockReport_1.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[]{
+                    new DevExpress.XtraGrid.GridGroupSummaryItem(colBalAmount.SummaryItem.SummaryType,"BalAmount",colBalAmount,colBalAmount.SummaryItem.DisplayFormat),
+                        new DevExpress.XtraGrid.GridGroupSummaryItem(colZTBalPrice.SummaryItem.SummaryType,"ZTBalPrice",colZTBalPrice,colZTBalPrice.SummaryItem.DisplayFormat), 
+                    });
+                    gv_StockReport_1.Columns.Add(colBalAmount);
+                    gv_StockReport_1.Columns.Add(colBalPrice);
+                    gv_StockReport_1.Columns.Add(colZTBalPrice);
+                    
+                }
+            }
+            catch (Exception ex)
+            {
+                // Any failure while setting up the screen is shown as the full exception text, and
+                // the constructor still finishes, leaving the screen partly set up.
+                MessageBox.Show(ex.ToString());
+            }
+
+        }
+
+        void gv_CustomDrawRowIndicator(object sender, RowIndicatorCustomDrawEventArgs e)
+        {
+            int rh = e.RowHandle;
+            // Negative handles belong to group and special rows and get no number. Data rows are
+            // numbered from 1, so handle 0 is shown as "1".
+            if (rh >= 0)
+            {
+                rh++;
+                e.Info.DisplayText = rh.ToString();
+            }           
+            // The indicator image is removed so that only the row number is drawn.
+            e.Info.ImageIndex = -1;
+        }
+
+        #region 右键菜单操作
+        private void 清除表格样式ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ClearStyle();
+        }
+
+        private void 导出CsvToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ExportToSvc(gv_StockReport_1, "实施区域库存(含在途)");
+        }
+
+        private void 导出ExcelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ExportDetailToExcel(gv_StockReport_1, "实施区域库存(含在途)");
+        }
+        #endregion
+        
+        public override void Export()
+        {
+            // Export sends the DataSet filled by the last search, so before any search it holds
+            // only an empty DataSet.
+            F001.Export("StockReport_ZT", "实施区域库存(含在途)", ds, null);
+        }
+
+        public override void Search()
+        {
+            try
+            {
+                    // Any exception from loading is caught and dropped, so a failed search shows
+                    // no message and the grid keeps what it had.
+                    LoadData();   
+            }
+            catch
+            {
+            }
+        }
+
+		private void LoadData()
+		{
+            parName = new ArrayList();
+            parValue = new ArrayList();
+            // Every query is limited to the location in F001.ExportLocationID, so the plain search
+            // and the advanced search both start from this same clause and add filters after it.
+            cond = " and FOT_Location.LocID='" + F001.ExportLocationID + "'";
+            if (pcbe_StoCode.EditValue != null)
+                cond = cond + " and FOT_Storage.StoCode ='" + pcbe_StoCode.Text.ToString().Replace("'", "''") + "'";
+            if (txt_GoodsCode.Text != "")
+                cond = cond + " and FGT_Goods.GoodsCode ='" + txt_GoodsCode.Text.ToString().Replace("'", "''") + "'";
+            // The fabric filter is applied when the popup's ValueList holds entries, not when its
+            // text is filled in, so the text is used only after a fabric has been picked through
+            // the popup.
+            if (pceb_Fabirc.ValueList.Count != 0)
+                cond = cond + " and FGT_Fabric.Code ='" + pceb_Fabirc.Text.ToString().Replace("'", "''") + "'";
+            // parName and parValue are parallel lists, so every Add to one must be matched by an
+            // Add to the other in the same order, or names and values will be paired wrongly.
+            parName.Add("@query");
+            parValue.Add(cond);
+            parName.Add("@UserID");
+            parValue.Add(User.UserID);
+            parName.Add("@LocID");
+            parValue.Add(User.LocationID);
+            parName.Add("@StoID");
+            // When no warehouse has been picked there is no "StoID" entry, and an empty string is
+            // passed so that @StoID still gets a value and stays in step with its name in parName.
+            if (pcbe_StoCode.ValueList["StoID"] == null)
+                parValue.Add("");
+            else
+                parValue.Add(pcbe_StoCode.ValueList["StoID"]);
+            parName.Add("@IsSys");
+            parValue.Add(User.IsSys);
+            // The previous result is cleared first, so after a failed or empty call the DataSet
+            // used by Export holds no stale rows.
+            ds.Clear();
+            // The grid view is passed along with the parameters, and the result is read from the
+            // table named "StockReport_ZT", the table the grid is bound to below.
+            ds = F001.ReturnReportDataSet("[Report_StockReport_ZT]", parName, parValue, gv_StockReport_1,null);
+            // If the call returns no tables, the grid keeps its current data source and the old
+            // rows stay on screen.
+            if (ds.Tables.Count == 0) return;
+            gc_StockReport_1.DataSource = ds.Tables["StockReport_ZT"];
+		}
+
+        public override void AdvancedSearch()
+        {
+            try
+            {
+                parName = new ArrayList();
+                parValue = new ArrayList();
+                cond = " and FOT_Location.LocID='" + F001.ExportLocationID + "'";
+
+                // Each call appends the advanced-search selection for one table to the condition,
+                // built on the same location clause as the plain search.
+                cond += F001.LoadHashtableText("FGT_GoodsCode", "FGT_GoodsCode.GCodeCode");
+                cond += F001.LoadHashtableText("FGT_Goods", "FGT_Goods.GoodsCode");
+                cond += F001.LoadHashtableText("FGD_Brand", "FGD_Brand.ID");
+                cond += F001.LoadHashtableText("FGD_BrandBigType", "FGD_BrandBigType.ID");
+                cond += F001.LoadHashtableText("FGD_BrandSmallType", "FGD_BrandSmallType.ID");
+                cond += F001.LoadHashtableText("FGD_SeriesType", "FGD_SeriesType.ID");
+                cond += F001.LoadHashtableText("FGD_PostSeasonType", "FGD_PostSeasonType.ID");
+                cond += F001.LoadHashtableText("FOT_RelatedUnit", "FOT_RelatedUnit.RelID");
+                cond += F001.LoadHashtableText("FGD_DecadeType", "FGD_DecadeType.ID");
+                cond += F001.LoadHashtableText("FOT_Storage", "FOT_Storage.StoID");
+                cond += F001.LoadHashtableText("FGT_Fabric", "FGT_Fabric.ID");
+                 
+
+                parName.Add("@query");
+                parValue.Add(cond);
+                parName.Add("@UserID");
+                parValue.Add(User.UserID);
+                parName.Add("@LocID");
+                parValue.Add(User.LocationID);
+                parName.Add("@StoID");
+                // Advanced search gets its warehouse ID from P100.M015.F001.Storage, not from this
+                // screen's warehouse popup.
+                parValue.Add(P100.M015.F001.Storage);
+                parName.Add("@IsSys");
+                parValue.Add(User.IsSys);
+                ds.Clear();
+                ds = F001.ReturnReportDataSet("Report_StockReport_ZT", parName, parValue, gv_StockReport_1, null);
+                if (ds.Tables.Count == 0) return;
+                gc_StockReport_1.DataSource = ds.Tables["StockReport_ZT"];
+            }
+            catch
+            {
+            }
+
+
+        }
+	}
+
+}

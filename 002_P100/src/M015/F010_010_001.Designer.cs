@@ -1,0 +1,1099 @@
+namespace P100.M015
+{
+    partial class F010_010_001
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(F010_010_001));
+            this.btn_Cancel = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.gcSort = new DevExpress.XtraEditors.GroupControl();
+            this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
+            this.gcStatisticsTwo = new DevExpress.XtraEditors.GroupControl();
+            this.radioButton6 = new System.Windows.Forms.RadioButton();
+            this.radioButton7 = new System.Windows.Forms.RadioButton();
+            this.radioButton8 = new System.Windows.Forms.RadioButton();
+            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.radioButton3 = new System.Windows.Forms.RadioButton();
+            this.radioButton4 = new System.Windows.Forms.RadioButton();
+            this.radioButton5 = new System.Windows.Forms.RadioButton();
+            this.gcStatisticsOne = new DevExpress.XtraEditors.GroupControl();
+            this.rbYear = new System.Windows.Forms.RadioButton();
+            this.rbSeason = new System.Windows.Forms.RadioButton();
+            this.rbWeek = new System.Windows.Forms.RadioButton();
+            this.rbMonth = new System.Windows.Forms.RadioButton();
+            this.rbDay = new System.Windows.Forms.RadioButton();
+            this.gcSupplierScope = new DevExpress.XtraEditors.GroupControl();
+            this.txt_RelatedUnit = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit10 = new DevExpress.XtraEditors.TextEdit();
+            this.btn_RelatedUnit = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton8 = new DevExpress.XtraEditors.SimpleButton();
+            this.pceb_RelatedUnit = new P001.M010.PopupContainerEditBase();
+            this.popupContainerEditBase8 = new P001.M010.PopupContainerEditBase();
+            this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.deEndTime = new DevExpress.XtraEditors.DateEdit();
+            this.deStartTime = new DevExpress.XtraEditors.DateEdit();
+            this.gcGoodsScope = new DevExpress.XtraEditors.GroupControl();
+            this.txt_GoodsCode = new DevExpress.XtraEditors.TextEdit();
+            this.txt_GCodeCode = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.pceb_Fabric = new P001.M010.PopupContainerEditBase();
+            this.pceb_Decade = new P001.M010.PopupContainerEditBase();
+            this.pceb_BSType = new P001.M010.PopupContainerEditBase();
+            this.pceb_PostSeason = new P001.M010.PopupContainerEditBase();
+            this.pceb_Series = new P001.M010.PopupContainerEditBase();
+            this.pceb_BBType = new P001.M010.PopupContainerEditBase();
+            this.pcbe_Brand = new P001.M010.PopupContainerEditBase();
+            this.txt_Fabric = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Decade = new DevExpress.XtraEditors.TextEdit();
+            this.btn_Fabric = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_Decade = new DevExpress.XtraEditors.SimpleButton();
+            this.txt_PostSeason = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Series = new DevExpress.XtraEditors.TextEdit();
+            this.txt_BSType = new DevExpress.XtraEditors.TextEdit();
+            this.txt_BBType = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Brand = new DevExpress.XtraEditors.TextEdit();
+            this.btn_PostSeason = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_Series = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_BSType = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_BBType = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_Brand = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.gcSort)).BeginInit();
+            this.gcSort.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gcStatisticsTwo)).BeginInit();
+            this.gcStatisticsTwo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gcStatisticsOne)).BeginInit();
+            this.gcStatisticsOne.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gcSupplierScope)).BeginInit();
+            this.gcSupplierScope.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_RelatedUnit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit10.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_RelatedUnit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupContainerEditBase8.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deEndTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deStartTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcGoodsScope)).BeginInit();
+            this.gcGoodsScope.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GoodsCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GCodeCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Fabric.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Decade.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_BSType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_PostSeason.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Series.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_BBType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pcbe_Brand.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Fabric.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Decade.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_PostSeason.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Series.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_BSType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_BBType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Brand.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btn_Cancel
+            // 
+            this.btn_Cancel.Location = new System.Drawing.Point(506, 583);
+            this.btn_Cancel.Name = "btn_Cancel";
+            this.btn_Cancel.Size = new System.Drawing.Size(75, 23);
+            this.btn_Cancel.TabIndex = 39;
+            this.btn_Cancel.Tag = "2";
+            this.btn_Cancel.Text = "取消";
+            // 
+            // btn_OK
+            // 
+            this.btn_OK.Location = new System.Drawing.Point(425, 583);
+            this.btn_OK.Name = "btn_OK";
+            this.btn_OK.Size = new System.Drawing.Size(75, 23);
+            this.btn_OK.TabIndex = 38;
+            this.btn_OK.Tag = "1";
+            this.btn_OK.Text = "查询";
+            // 
+            // gcSort
+            // 
+            this.gcSort.Controls.Add(this.labelControl16);
+            this.gcSort.Controls.Add(this.labelControl15);
+            this.gcSort.Controls.Add(this.labelControl14);
+            this.gcSort.Location = new System.Drawing.Point(200, 378);
+            this.gcSort.Name = "gcSort";
+            this.gcSort.Size = new System.Drawing.Size(381, 199);
+            this.gcSort.TabIndex = 37;
+            this.gcSort.Text = "排序方式";
+            // 
+            // labelControl16
+            // 
+            this.labelControl16.Location = new System.Drawing.Point(351, 27);
+            this.labelControl16.Name = "labelControl16";
+            this.labelControl16.Size = new System.Drawing.Size(24, 14);
+            this.labelControl16.TabIndex = 31;
+            this.labelControl16.Text = "升序";
+            // 
+            // labelControl15
+            // 
+            this.labelControl15.Location = new System.Drawing.Point(184, 27);
+            this.labelControl15.Name = "labelControl15";
+            this.labelControl15.Size = new System.Drawing.Size(24, 14);
+            this.labelControl15.TabIndex = 30;
+            this.labelControl15.Text = "列名";
+            // 
+            // labelControl14
+            // 
+            this.labelControl14.Location = new System.Drawing.Point(5, 27);
+            this.labelControl14.Name = "labelControl14";
+            this.labelControl14.Size = new System.Drawing.Size(36, 14);
+            this.labelControl14.TabIndex = 29;
+            this.labelControl14.Text = "源数据";
+            // 
+            // gcStatisticsTwo
+            // 
+            this.gcStatisticsTwo.Controls.Add(this.radioButton6);
+            this.gcStatisticsTwo.Controls.Add(this.radioButton7);
+            this.gcStatisticsTwo.Controls.Add(this.radioButton8);
+            this.gcStatisticsTwo.Controls.Add(this.radioButton1);
+            this.gcStatisticsTwo.Controls.Add(this.radioButton2);
+            this.gcStatisticsTwo.Controls.Add(this.radioButton3);
+            this.gcStatisticsTwo.Controls.Add(this.radioButton4);
+            this.gcStatisticsTwo.Controls.Add(this.radioButton5);
+            this.gcStatisticsTwo.Location = new System.Drawing.Point(13, 479);
+            this.gcStatisticsTwo.Name = "gcStatisticsTwo";
+            this.gcStatisticsTwo.Size = new System.Drawing.Size(181, 98);
+            this.gcStatisticsTwo.TabIndex = 36;
+            this.gcStatisticsTwo.Text = "统计方式二";
+            // 
+            // radioButton6
+            // 
+            this.radioButton6.AutoSize = true;
+            this.radioButton6.Location = new System.Drawing.Point(61, 73);
+            this.radioButton6.Name = "radioButton6";
+            this.radioButton6.Size = new System.Drawing.Size(49, 18);
+            this.radioButton6.TabIndex = 12;
+            this.radioButton6.TabStop = true;
+            this.radioButton6.Text = "门店";
+            this.radioButton6.UseVisualStyleBackColor = true;
+            // 
+            // radioButton7
+            // 
+            this.radioButton7.AutoSize = true;
+            this.radioButton7.Location = new System.Drawing.Point(6, 73);
+            this.radioButton7.Name = "radioButton7";
+            this.radioButton7.Size = new System.Drawing.Size(49, 18);
+            this.radioButton7.TabIndex = 11;
+            this.radioButton7.TabStop = true;
+            this.radioButton7.Text = "商品";
+            this.radioButton7.UseVisualStyleBackColor = true;
+            // 
+            // radioButton8
+            // 
+            this.radioButton8.AutoSize = true;
+            this.radioButton8.Location = new System.Drawing.Point(116, 49);
+            this.radioButton8.Name = "radioButton8";
+            this.radioButton8.Size = new System.Drawing.Size(49, 18);
+            this.radioButton8.TabIndex = 10;
+            this.radioButton8.TabStop = true;
+            this.radioButton8.Text = "款号";
+            this.radioButton8.UseVisualStyleBackColor = true;
+            // 
+            // radioButton1
+            // 
+            this.radioButton1.AutoSize = true;
+            this.radioButton1.Location = new System.Drawing.Point(61, 49);
+            this.radioButton1.Name = "radioButton1";
+            this.radioButton1.Size = new System.Drawing.Size(49, 18);
+            this.radioButton1.TabIndex = 9;
+            this.radioButton1.TabStop = true;
+            this.radioButton1.Text = "款式";
+            this.radioButton1.UseVisualStyleBackColor = true;
+            // 
+            // radioButton2
+            // 
+            this.radioButton2.AutoSize = true;
+            this.radioButton2.Location = new System.Drawing.Point(6, 49);
+            this.radioButton2.Name = "radioButton2";
+            this.radioButton2.Size = new System.Drawing.Size(49, 18);
+            this.radioButton2.TabIndex = 8;
+            this.radioButton2.TabStop = true;
+            this.radioButton2.Text = "系列";
+            this.radioButton2.UseVisualStyleBackColor = true;
+            // 
+            // radioButton3
+            // 
+            this.radioButton3.AutoSize = true;
+            this.radioButton3.Location = new System.Drawing.Point(61, 25);
+            this.radioButton3.Name = "radioButton3";
+            this.radioButton3.Size = new System.Drawing.Size(49, 18);
+            this.radioButton3.TabIndex = 7;
+            this.radioButton3.TabStop = true;
+            this.radioButton3.Text = "大类";
+            this.radioButton3.UseVisualStyleBackColor = true;
+            // 
+            // radioButton4
+            // 
+            this.radioButton4.AutoSize = true;
+            this.radioButton4.Location = new System.Drawing.Point(116, 25);
+            this.radioButton4.Name = "radioButton4";
+            this.radioButton4.Size = new System.Drawing.Size(49, 18);
+            this.radioButton4.TabIndex = 6;
+            this.radioButton4.TabStop = true;
+            this.radioButton4.Text = "小类";
+            this.radioButton4.UseVisualStyleBackColor = true;
+            // 
+            // radioButton5
+            // 
+            this.radioButton5.AutoSize = true;
+            this.radioButton5.Location = new System.Drawing.Point(6, 25);
+            this.radioButton5.Name = "radioButton5";
+            this.radioButton5.Size = new System.Drawing.Size(49, 18);
+            this.radioButton5.TabIndex = 5;
+            this.radioButton5.TabStop = true;
+            this.radioButton5.Text = "品牌";
+            this.radioButton5.UseVisualStyleBackColor = true;
+            // 
+            // gcStatisticsOne
+            // 
+            this.gcStatisticsOne.Controls.Add(this.rbYear);
+            this.gcStatisticsOne.Controls.Add(this.rbSeason);
+            this.gcStatisticsOne.Controls.Add(this.rbWeek);
+            this.gcStatisticsOne.Controls.Add(this.rbMonth);
+            this.gcStatisticsOne.Controls.Add(this.rbDay);
+            this.gcStatisticsOne.Location = new System.Drawing.Point(13, 378);
+            this.gcStatisticsOne.Name = "gcStatisticsOne";
+            this.gcStatisticsOne.Size = new System.Drawing.Size(181, 95);
+            this.gcStatisticsOne.TabIndex = 35;
+            this.gcStatisticsOne.Text = "统计方式一";
+            // 
+            // rbYear
+            // 
+            this.rbYear.AutoSize = true;
+            this.rbYear.Location = new System.Drawing.Point(61, 49);
+            this.rbYear.Name = "rbYear";
+            this.rbYear.Size = new System.Drawing.Size(37, 18);
+            this.rbYear.TabIndex = 4;
+            this.rbYear.TabStop = true;
+            this.rbYear.Text = "年";
+            this.rbYear.UseVisualStyleBackColor = true;
+            // 
+            // rbSeason
+            // 
+            this.rbSeason.AutoSize = true;
+            this.rbSeason.Location = new System.Drawing.Point(6, 49);
+            this.rbSeason.Name = "rbSeason";
+            this.rbSeason.Size = new System.Drawing.Size(37, 18);
+            this.rbSeason.TabIndex = 3;
+            this.rbSeason.TabStop = true;
+            this.rbSeason.Text = "季";
+            this.rbSeason.UseVisualStyleBackColor = true;
+            // 
+            // rbWeek
+            // 
+            this.rbWeek.AutoSize = true;
+            this.rbWeek.Location = new System.Drawing.Point(61, 25);
+            this.rbWeek.Name = "rbWeek";
+            this.rbWeek.Size = new System.Drawing.Size(37, 18);
+            this.rbWeek.TabIndex = 2;
+            this.rbWeek.TabStop = true;
+            this.rbWeek.Text = "周";
+            this.rbWeek.UseVisualStyleBackColor = true;
+            // 
+            // rbMonth
+            // 
+            this.rbMonth.AutoSize = true;
+            this.rbMonth.Location = new System.Drawing.Point(116, 25);
+            this.rbMonth.Name = "rbMonth";
+            this.rbMonth.Size = new System.Drawing.Size(37, 18);
+            this.rbMonth.TabIndex = 1;
+            this.rbMonth.TabStop = true;
+            this.rbMonth.Text = "月";
+            this.rbMonth.UseVisualStyleBackColor = true;
+            // 
+            // rbDay
+            // 
+            this.rbDay.AutoSize = true;
+            this.rbDay.Location = new System.Drawing.Point(6, 25);
+            this.rbDay.Name = "rbDay";
+            this.rbDay.Size = new System.Drawing.Size(37, 18);
+            this.rbDay.TabIndex = 0;
+            this.rbDay.TabStop = true;
+            this.rbDay.Text = "日";
+            this.rbDay.UseVisualStyleBackColor = true;
+            // 
+            // gcSupplierScope
+            // 
+            this.gcSupplierScope.Controls.Add(this.txt_RelatedUnit);
+            this.gcSupplierScope.Controls.Add(this.textEdit10);
+            this.gcSupplierScope.Controls.Add(this.btn_RelatedUnit);
+            this.gcSupplierScope.Controls.Add(this.simpleButton8);
+            this.gcSupplierScope.Controls.Add(this.pceb_RelatedUnit);
+            this.gcSupplierScope.Controls.Add(this.popupContainerEditBase8);
+            this.gcSupplierScope.Controls.Add(this.labelControl11);
+            this.gcSupplierScope.Controls.Add(this.labelControl12);
+            this.gcSupplierScope.Location = new System.Drawing.Point(13, 281);
+            this.gcSupplierScope.Name = "gcSupplierScope";
+            this.gcSupplierScope.Size = new System.Drawing.Size(568, 90);
+            this.gcSupplierScope.TabIndex = 34;
+            this.gcSupplierScope.Text = "供应商范围";
+            // 
+            // txt_RelatedUnit
+            // 
+            this.txt_RelatedUnit.Location = new System.Drawing.Point(353, 54);
+            this.txt_RelatedUnit.Name = "txt_RelatedUnit";
+            this.txt_RelatedUnit.Properties.ReadOnly = true;
+            this.txt_RelatedUnit.Size = new System.Drawing.Size(200, 23);
+            this.txt_RelatedUnit.TabIndex = 42;
+            this.txt_RelatedUnit.Tag = "FOT_RelatedUnit,true";
+            // 
+            // textEdit10
+            // 
+            this.textEdit10.Location = new System.Drawing.Point(353, 25);
+            this.textEdit10.Name = "textEdit10";
+            this.textEdit10.Properties.ReadOnly = true;
+            this.textEdit10.Size = new System.Drawing.Size(200, 23);
+            this.textEdit10.TabIndex = 40;
+            // 
+            // btn_RelatedUnit
+            // 
+            this.btn_RelatedUnit.Location = new System.Drawing.Point(272, 55);
+            this.btn_RelatedUnit.Name = "btn_RelatedUnit";
+            this.btn_RelatedUnit.Size = new System.Drawing.Size(75, 23);
+            this.btn_RelatedUnit.TabIndex = 38;
+            this.btn_RelatedUnit.Tag = "供应商,FOT_RelatedUnit,FOT_RelatedUnit";
+            this.btn_RelatedUnit.Text = "更多供应商";
+            // 
+            // simpleButton8
+            // 
+            this.simpleButton8.Location = new System.Drawing.Point(272, 25);
+            this.simpleButton8.Name = "simpleButton8";
+            this.simpleButton8.Size = new System.Drawing.Size(75, 23);
+            this.simpleButton8.TabIndex = 36;
+            this.simpleButton8.Text = "更多类型";
+            // 
+            // pceb_RelatedUnit
+            // 
+            this.pceb_RelatedUnit.DataMember = "";
+            this.pceb_RelatedUnit.DataSource = null;
+            this.pceb_RelatedUnit.FieldsList = null;
+            this.pceb_RelatedUnit.FilterString = "";
+            this.pceb_RelatedUnit.InitDataSet = null;
+            this.pceb_RelatedUnit.Location = new System.Drawing.Point(66, 55);
+            this.pceb_RelatedUnit.Name = "pceb_RelatedUnit";
+            this.pceb_RelatedUnit.PopupTypeStyle = P001.M010.PopupType.Default;
+            this.pceb_RelatedUnit.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_RelatedUnit.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_RelatedUnit.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_RelatedUnit.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_RelatedUnit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_RelatedUnit.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_RelatedUnit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_RelatedUnit.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_RelatedUnit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_RelatedUnit.Properties.PopupSizeable = false;
+            this.pceb_RelatedUnit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_RelatedUnit.Properties.ShowPopupCloseButton = false;
+            this.pceb_RelatedUnit.Properties.ShowPopupShadow = false;
+            this.pceb_RelatedUnit.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_RelatedUnit.Size = new System.Drawing.Size(200, 23);
+            this.pceb_RelatedUnit.TabIndex = 32;
+            this.pceb_RelatedUnit.Tag = "RelID";
+            this.pceb_RelatedUnit.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_RelatedUnit.ValueList")));
+            this.pceb_RelatedUnit.WhereString = "";
+            // 
+            // popupContainerEditBase8
+            // 
+            this.popupContainerEditBase8.DataMember = "";
+            this.popupContainerEditBase8.DataSource = null;
+            this.popupContainerEditBase8.Enabled = false;
+            this.popupContainerEditBase8.FieldsList = null;
+            this.popupContainerEditBase8.FilterString = "";
+            this.popupContainerEditBase8.InitDataSet = null;
+            this.popupContainerEditBase8.Location = new System.Drawing.Point(66, 25);
+            this.popupContainerEditBase8.Name = "popupContainerEditBase8";
+            this.popupContainerEditBase8.PopupTypeStyle = P001.M010.PopupType.Default;
+            this.popupContainerEditBase8.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.popupContainerEditBase8.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.popupContainerEditBase8.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.popupContainerEditBase8.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.popupContainerEditBase8.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.popupContainerEditBase8.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.popupContainerEditBase8.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.popupContainerEditBase8.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.popupContainerEditBase8.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.popupContainerEditBase8.Properties.PopupSizeable = false;
+            this.popupContainerEditBase8.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.popupContainerEditBase8.Properties.ShowPopupCloseButton = false;
+            this.popupContainerEditBase8.Properties.ShowPopupShadow = false;
+            this.popupContainerEditBase8.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.popupContainerEditBase8.Size = new System.Drawing.Size(200, 23);
+            this.popupContainerEditBase8.TabIndex = 31;
+            this.popupContainerEditBase8.ValueList = ((System.Collections.Hashtable)(resources.GetObject("popupContainerEditBase8.ValueList")));
+            this.popupContainerEditBase8.WhereString = "";
+            // 
+            // labelControl11
+            // 
+            this.labelControl11.Location = new System.Drawing.Point(12, 58);
+            this.labelControl11.Name = "labelControl11";
+            this.labelControl11.Size = new System.Drawing.Size(48, 14);
+            this.labelControl11.TabIndex = 29;
+            this.labelControl11.Text = "供应商：";
+            // 
+            // labelControl12
+            // 
+            this.labelControl12.Location = new System.Drawing.Point(24, 28);
+            this.labelControl12.Name = "labelControl12";
+            this.labelControl12.Size = new System.Drawing.Size(36, 14);
+            this.labelControl12.TabIndex = 28;
+            this.labelControl12.Text = "类型：";
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(13, 12);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(60, 14);
+            this.labelControl1.TabIndex = 33;
+            this.labelControl1.Text = "统计日期：";
+            // 
+            // deEndTime
+            // 
+            this.deEndTime.EditValue = null;
+            this.deEndTime.Location = new System.Drawing.Point(185, 8);
+            this.deEndTime.Name = "deEndTime";
+            this.deEndTime.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.deEndTime.Size = new System.Drawing.Size(100, 23);
+            this.deEndTime.TabIndex = 32;
+            this.deEndTime.Tag = "EndAccDate";
+            // 
+            // deStartTime
+            // 
+            this.deStartTime.EditValue = null;
+            this.deStartTime.Location = new System.Drawing.Point(79, 8);
+            this.deStartTime.Name = "deStartTime";
+            this.deStartTime.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.deStartTime.Size = new System.Drawing.Size(100, 23);
+            this.deStartTime.TabIndex = 31;
+            this.deStartTime.Tag = "StartAccDate";
+            // 
+            // gcGoodsScope
+            // 
+            this.gcGoodsScope.Controls.Add(this.txt_GoodsCode);
+            this.gcGoodsScope.Controls.Add(this.txt_GCodeCode);
+            this.gcGoodsScope.Controls.Add(this.labelControl9);
+            this.gcGoodsScope.Controls.Add(this.labelControl8);
+            this.gcGoodsScope.Controls.Add(this.pceb_Fabric);
+            this.gcGoodsScope.Controls.Add(this.pceb_Decade);
+            this.gcGoodsScope.Controls.Add(this.pceb_BSType);
+            this.gcGoodsScope.Controls.Add(this.pceb_PostSeason);
+            this.gcGoodsScope.Controls.Add(this.pceb_Series);
+            this.gcGoodsScope.Controls.Add(this.pceb_BBType);
+            this.gcGoodsScope.Controls.Add(this.pcbe_Brand);
+            this.gcGoodsScope.Controls.Add(this.txt_Fabric);
+            this.gcGoodsScope.Controls.Add(this.txt_Decade);
+            this.gcGoodsScope.Controls.Add(this.btn_Fabric);
+            this.gcGoodsScope.Controls.Add(this.btn_Decade);
+            this.gcGoodsScope.Controls.Add(this.txt_PostSeason);
+            this.gcGoodsScope.Controls.Add(this.txt_Series);
+            this.gcGoodsScope.Controls.Add(this.txt_BSType);
+            this.gcGoodsScope.Controls.Add(this.txt_BBType);
+            this.gcGoodsScope.Controls.Add(this.txt_Brand);
+            this.gcGoodsScope.Controls.Add(this.btn_PostSeason);
+            this.gcGoodsScope.Controls.Add(this.btn_Series);
+            this.gcGoodsScope.Controls.Add(this.btn_BSType);
+            this.gcGoodsScope.Controls.Add(this.btn_BBType);
+            this.gcGoodsScope.Controls.Add(this.btn_Brand);
+            this.gcGoodsScope.Controls.Add(this.labelControl10);
+            this.gcGoodsScope.Controls.Add(this.labelControl7);
+            this.gcGoodsScope.Controls.Add(this.labelControl6);
+            this.gcGoodsScope.Controls.Add(this.labelControl5);
+            this.gcGoodsScope.Controls.Add(this.labelControl4);
+            this.gcGoodsScope.Controls.Add(this.labelControl3);
+            this.gcGoodsScope.Controls.Add(this.labelControl2);
+            this.gcGoodsScope.Location = new System.Drawing.Point(13, 35);
+            this.gcGoodsScope.Name = "gcGoodsScope";
+            this.gcGoodsScope.Size = new System.Drawing.Size(568, 240);
+            this.gcGoodsScope.TabIndex = 30;
+            this.gcGoodsScope.Text = "商品范围";
+            // 
+            // txt_GoodsCode
+            // 
+            this.txt_GoodsCode.Location = new System.Drawing.Point(66, 213);
+            this.txt_GoodsCode.Name = "txt_GoodsCode";
+            this.txt_GoodsCode.Size = new System.Drawing.Size(200, 23);
+            this.txt_GoodsCode.TabIndex = 66;
+            this.txt_GoodsCode.Tag = "FGT_Goods,false";
+            // 
+            // txt_GCodeCode
+            // 
+            this.txt_GCodeCode.Location = new System.Drawing.Point(353, 213);
+            this.txt_GCodeCode.Name = "txt_GCodeCode";
+            this.txt_GCodeCode.Size = new System.Drawing.Size(200, 23);
+            this.txt_GCodeCode.TabIndex = 65;
+            this.txt_GCodeCode.Tag = "FGT_GoodsCode,false";
+            // 
+            // labelControl9
+            // 
+            this.labelControl9.Location = new System.Drawing.Point(24, 216);
+            this.labelControl9.Name = "labelControl9";
+            this.labelControl9.Size = new System.Drawing.Size(36, 14);
+            this.labelControl9.TabIndex = 64;
+            this.labelControl9.Text = "款号：";
+            // 
+            // labelControl8
+            // 
+            this.labelControl8.Location = new System.Drawing.Point(311, 216);
+            this.labelControl8.Name = "labelControl8";
+            this.labelControl8.Size = new System.Drawing.Size(36, 14);
+            this.labelControl8.TabIndex = 63;
+            this.labelControl8.Text = "编码：";
+            // 
+            // pceb_Fabric
+            // 
+            this.pceb_Fabric.DataMember = "";
+            this.pceb_Fabric.DataSource = null;
+            this.pceb_Fabric.FieldsList = null;
+            this.pceb_Fabric.FilterString = "";
+            this.pceb_Fabric.InitDataSet = null;
+            this.pceb_Fabric.Location = new System.Drawing.Point(66, 187);
+            this.pceb_Fabric.Name = "pceb_Fabric";
+            this.pceb_Fabric.PopupTypeStyle = P001.M010.PopupType.Default;
+            this.pceb_Fabric.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_Fabric.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Fabric.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_Fabric.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_Fabric.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_Fabric.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Fabric.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_Fabric.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_Fabric.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_Fabric.Properties.PopupSizeable = false;
+            this.pceb_Fabric.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_Fabric.Properties.ShowPopupCloseButton = false;
+            this.pceb_Fabric.Properties.ShowPopupShadow = false;
+            this.pceb_Fabric.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_Fabric.Size = new System.Drawing.Size(200, 23);
+            this.pceb_Fabric.TabIndex = 62;
+            this.pceb_Fabric.Tag = "FabricID";
+            this.pceb_Fabric.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_Fabric.ValueList")));
+            this.pceb_Fabric.WhereString = "";
+            // 
+            // pceb_Decade
+            // 
+            this.pceb_Decade.DataMember = "";
+            this.pceb_Decade.DataSource = null;
+            this.pceb_Decade.FieldsList = null;
+            this.pceb_Decade.FilterString = "";
+            this.pceb_Decade.InitDataSet = null;
+            this.pceb_Decade.Location = new System.Drawing.Point(66, 161);
+            this.pceb_Decade.Name = "pceb_Decade";
+            this.pceb_Decade.PopupTypeStyle = P001.M010.PopupType.Default;
+            this.pceb_Decade.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_Decade.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Decade.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_Decade.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_Decade.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_Decade.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Decade.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_Decade.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_Decade.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_Decade.Properties.PopupSizeable = false;
+            this.pceb_Decade.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_Decade.Properties.ShowPopupCloseButton = false;
+            this.pceb_Decade.Properties.ShowPopupShadow = false;
+            this.pceb_Decade.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_Decade.Size = new System.Drawing.Size(200, 23);
+            this.pceb_Decade.TabIndex = 62;
+            this.pceb_Decade.Tag = "DecadeID";
+            this.pceb_Decade.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_Decade.ValueList")));
+            this.pceb_Decade.WhereString = "";
+            // 
+            // pceb_BSType
+            // 
+            this.pceb_BSType.DataMember = "";
+            this.pceb_BSType.DataSource = null;
+            this.pceb_BSType.FieldsList = null;
+            this.pceb_BSType.FilterString = "";
+            this.pceb_BSType.InitDataSet = null;
+            this.pceb_BSType.Location = new System.Drawing.Point(66, 80);
+            this.pceb_BSType.Name = "pceb_BSType";
+            this.pceb_BSType.PopupTypeStyle = P001.M010.PopupType.Default;
+            this.pceb_BSType.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_BSType.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_BSType.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_BSType.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_BSType.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_BSType.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_BSType.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_BSType.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_BSType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_BSType.Properties.PopupSizeable = false;
+            this.pceb_BSType.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_BSType.Properties.ShowPopupCloseButton = false;
+            this.pceb_BSType.Properties.ShowPopupShadow = false;
+            this.pceb_BSType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_BSType.Size = new System.Drawing.Size(200, 23);
+            this.pceb_BSType.TabIndex = 61;
+            this.pceb_BSType.Tag = "BSTypeID";
+            this.pceb_BSType.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_BSType.ValueList")));
+            this.pceb_BSType.WhereString = "";
+            // 
+            // pceb_PostSeason
+            // 
+            this.pceb_PostSeason.DataMember = "";
+            this.pceb_PostSeason.DataSource = null;
+            this.pceb_PostSeason.FieldsList = null;
+            this.pceb_PostSeason.FilterString = "";
+            this.pceb_PostSeason.InitDataSet = null;
+            this.pceb_PostSeason.Location = new System.Drawing.Point(66, 134);
+            this.pceb_PostSeason.Name = "pceb_PostSeason";
+            this.pceb_PostSeason.PopupTypeStyle = P001.M010.PopupType.Default;
+            this.pceb_PostSeason.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_PostSeason.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_PostSeason.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_PostSeason.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_PostSeason.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_PostSeason.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_PostSeason.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_PostSeason.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_PostSeason.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_PostSeason.Properties.PopupSizeable = false;
+            this.pceb_PostSeason.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_PostSeason.Properties.ShowPopupCloseButton = false;
+            this.pceb_PostSeason.Properties.ShowPopupShadow = false;
+            this.pceb_PostSeason.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_PostSeason.Size = new System.Drawing.Size(200, 23);
+            this.pceb_PostSeason.TabIndex = 60;
+            this.pceb_PostSeason.Tag = "PostSeasonID";
+            this.pceb_PostSeason.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_PostSeason.ValueList")));
+            this.pceb_PostSeason.WhereString = "";
+            // 
+            // pceb_Series
+            // 
+            this.pceb_Series.DataMember = "";
+            this.pceb_Series.DataSource = null;
+            this.pceb_Series.FieldsList = null;
+            this.pceb_Series.FilterString = "";
+            this.pceb_Series.InitDataSet = null;
+            this.pceb_Series.Location = new System.Drawing.Point(66, 107);
+            this.pceb_Series.Name = "pceb_Series";
+            this.pceb_Series.PopupTypeStyle = P001.M010.PopupType.Default;
+            this.pceb_Series.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_Series.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Series.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_Series.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_Series.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_Series.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_Series.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_Series.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_Series.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_Series.Properties.PopupSizeable = false;
+            this.pceb_Series.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_Series.Properties.ShowPopupCloseButton = false;
+            this.pceb_Series.Properties.ShowPopupShadow = false;
+            this.pceb_Series.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_Series.Size = new System.Drawing.Size(200, 23);
+            this.pceb_Series.TabIndex = 59;
+            this.pceb_Series.Tag = "SeriesID";
+            this.pceb_Series.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_Series.ValueList")));
+            this.pceb_Series.WhereString = "";
+            // 
+            // pceb_BBType
+            // 
+            this.pceb_BBType.DataMember = "";
+            this.pceb_BBType.DataSource = null;
+            this.pceb_BBType.FieldsList = null;
+            this.pceb_BBType.FilterString = "";
+            this.pceb_BBType.InitDataSet = null;
+            this.pceb_BBType.Location = new System.Drawing.Point(66, 53);
+            this.pceb_BBType.Name = "pceb_BBType";
+            this.pceb_BBType.PopupTypeStyle = P001.M010.PopupType.Default;
+            this.pceb_BBType.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pceb_BBType.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pceb_BBType.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pceb_BBType.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pceb_BBType.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pceb_BBType.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pceb_BBType.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pceb_BBType.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pceb_BBType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pceb_BBType.Properties.PopupSizeable = false;
+            this.pceb_BBType.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pceb_BBType.Properties.ShowPopupCloseButton = false;
+            this.pceb_BBType.Properties.ShowPopupShadow = false;
+            this.pceb_BBType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pceb_BBType.Size = new System.Drawing.Size(200, 23);
+            this.pceb_BBType.TabIndex = 58;
+            this.pceb_BBType.Tag = "BBTypeID";
+            this.pceb_BBType.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_BBType.ValueList")));
+            this.pceb_BBType.WhereString = "";
+            // 
+            // pcbe_Brand
+            // 
+            this.pcbe_Brand.DataMember = "";
+            this.pcbe_Brand.DataSource = null;
+            this.pcbe_Brand.FieldsList = null;
+            this.pcbe_Brand.FilterString = "";
+            this.pcbe_Brand.InitDataSet = null;
+            this.pcbe_Brand.Location = new System.Drawing.Point(66, 26);
+            this.pcbe_Brand.Name = "pcbe_Brand";
+            this.pcbe_Brand.PopupTypeStyle = P001.M010.PopupType.Default;
+            this.pcbe_Brand.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
+            this.pcbe_Brand.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.pcbe_Brand.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.pcbe_Brand.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.pcbe_Brand.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.pcbe_Brand.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.pcbe_Brand.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.pcbe_Brand.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.pcbe_Brand.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.pcbe_Brand.Properties.PopupSizeable = false;
+            this.pcbe_Brand.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.pcbe_Brand.Properties.ShowPopupCloseButton = false;
+            this.pcbe_Brand.Properties.ShowPopupShadow = false;
+            this.pcbe_Brand.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.pcbe_Brand.Size = new System.Drawing.Size(200, 23);
+            this.pcbe_Brand.TabIndex = 57;
+            this.pcbe_Brand.Tag = "BrandID";
+            this.pcbe_Brand.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pcbe_Brand.ValueList")));
+            this.pcbe_Brand.WhereString = "";
+            // 
+            // txt_Fabric
+            // 
+            this.txt_Fabric.Location = new System.Drawing.Point(353, 182);
+            this.txt_Fabric.Name = "txt_Fabric";
+            this.txt_Fabric.Properties.ReadOnly = true;
+            this.txt_Fabric.Size = new System.Drawing.Size(200, 23);
+            this.txt_Fabric.TabIndex = 34;
+            this.txt_Fabric.Tag = "FGT_Fabric,true";
+            // 
+            // txt_Decade
+            // 
+            this.txt_Decade.Location = new System.Drawing.Point(353, 156);
+            this.txt_Decade.Name = "txt_Decade";
+            this.txt_Decade.Properties.ReadOnly = true;
+            this.txt_Decade.Size = new System.Drawing.Size(200, 23);
+            this.txt_Decade.TabIndex = 34;
+            this.txt_Decade.Tag = "FGD_DecadeType,true";
+            // 
+            // btn_Fabric
+            // 
+            this.btn_Fabric.Location = new System.Drawing.Point(272, 183);
+            this.btn_Fabric.Name = "btn_Fabric";
+            this.btn_Fabric.Size = new System.Drawing.Size(75, 23);
+            this.btn_Fabric.TabIndex = 33;
+            this.btn_Fabric.Tag = "面料,FGT_Fabric,FGT_Fabric";
+            this.btn_Fabric.Text = "更多面料";
+            // 
+            // btn_Decade
+            // 
+            this.btn_Decade.Location = new System.Drawing.Point(272, 157);
+            this.btn_Decade.Name = "btn_Decade";
+            this.btn_Decade.Size = new System.Drawing.Size(75, 23);
+            this.btn_Decade.TabIndex = 33;
+            this.btn_Decade.Tag = "年代,FGD_DecadeType,FGD_DecadeType";
+            this.btn_Decade.Text = "更多年代";
+            // 
+            // txt_PostSeason
+            // 
+            this.txt_PostSeason.Location = new System.Drawing.Point(353, 130);
+            this.txt_PostSeason.Name = "txt_PostSeason";
+            this.txt_PostSeason.Properties.ReadOnly = true;
+            this.txt_PostSeason.Size = new System.Drawing.Size(200, 23);
+            this.txt_PostSeason.TabIndex = 27;
+            this.txt_PostSeason.Tag = "FGD_PostSeasonType,true";
+            // 
+            // txt_Series
+            // 
+            this.txt_Series.Location = new System.Drawing.Point(353, 104);
+            this.txt_Series.Name = "txt_Series";
+            this.txt_Series.Properties.ReadOnly = true;
+            this.txt_Series.Size = new System.Drawing.Size(200, 23);
+            this.txt_Series.TabIndex = 26;
+            this.txt_Series.Tag = "FGD_SeriesType,true";
+            // 
+            // txt_BSType
+            // 
+            this.txt_BSType.Location = new System.Drawing.Point(353, 77);
+            this.txt_BSType.Name = "txt_BSType";
+            this.txt_BSType.Properties.ReadOnly = true;
+            this.txt_BSType.Size = new System.Drawing.Size(200, 23);
+            this.txt_BSType.TabIndex = 25;
+            this.txt_BSType.Tag = "FGD_BrandSmallType,true";
+            // 
+            // txt_BBType
+            // 
+            this.txt_BBType.Location = new System.Drawing.Point(353, 51);
+            this.txt_BBType.Name = "txt_BBType";
+            this.txt_BBType.Properties.ReadOnly = true;
+            this.txt_BBType.Size = new System.Drawing.Size(200, 23);
+            this.txt_BBType.TabIndex = 24;
+            this.txt_BBType.Tag = "FGD_BrandBigType,true";
+            // 
+            // txt_Brand
+            // 
+            this.txt_Brand.Location = new System.Drawing.Point(353, 23);
+            this.txt_Brand.Name = "txt_Brand";
+            this.txt_Brand.Properties.ReadOnly = true;
+            this.txt_Brand.Size = new System.Drawing.Size(200, 23);
+            this.txt_Brand.TabIndex = 23;
+            this.txt_Brand.Tag = "FGD_Brand,true";
+            // 
+            // btn_PostSeason
+            // 
+            this.btn_PostSeason.Location = new System.Drawing.Point(272, 131);
+            this.btn_PostSeason.Name = "btn_PostSeason";
+            this.btn_PostSeason.Size = new System.Drawing.Size(75, 23);
+            this.btn_PostSeason.TabIndex = 22;
+            this.btn_PostSeason.Tag = "发布季,FGD_PostSeasonType,FGD_PostSeasonType";
+            this.btn_PostSeason.Text = "更多发布季";
+            // 
+            // btn_Series
+            // 
+            this.btn_Series.Location = new System.Drawing.Point(272, 105);
+            this.btn_Series.Name = "btn_Series";
+            this.btn_Series.Size = new System.Drawing.Size(75, 23);
+            this.btn_Series.TabIndex = 21;
+            this.btn_Series.Tag = "系列,FGD_SeriesType,FGD_SeriesType";
+            this.btn_Series.Text = "更多系列";
+            // 
+            // btn_BSType
+            // 
+            this.btn_BSType.Location = new System.Drawing.Point(272, 78);
+            this.btn_BSType.Name = "btn_BSType";
+            this.btn_BSType.Size = new System.Drawing.Size(75, 23);
+            this.btn_BSType.TabIndex = 20;
+            this.btn_BSType.Tag = "商品小类,FGD_BrandSmallType,FGD_BrandSmallType";
+            this.btn_BSType.Text = "更多小类";
+            // 
+            // btn_BBType
+            // 
+            this.btn_BBType.Location = new System.Drawing.Point(272, 51);
+            this.btn_BBType.Name = "btn_BBType";
+            this.btn_BBType.Size = new System.Drawing.Size(75, 23);
+            this.btn_BBType.TabIndex = 19;
+            this.btn_BBType.Tag = "商品大类,FGD_BrandBigType,FGD_BrandBigType";
+            this.btn_BBType.Text = "更多大类";
+            // 
+            // btn_Brand
+            // 
+            this.btn_Brand.Location = new System.Drawing.Point(272, 24);
+            this.btn_Brand.Name = "btn_Brand";
+            this.btn_Brand.Size = new System.Drawing.Size(75, 23);
+            this.btn_Brand.TabIndex = 18;
+            this.btn_Brand.Tag = "商品品牌,FGD_Brand,FGD_Brand";
+            this.btn_Brand.Text = "更多品牌";
+            // 
+            // labelControl10
+            // 
+            this.labelControl10.Location = new System.Drawing.Point(24, 187);
+            this.labelControl10.Name = "labelControl10";
+            this.labelControl10.Size = new System.Drawing.Size(36, 14);
+            this.labelControl10.TabIndex = 8;
+            this.labelControl10.Text = "面料：";
+            // 
+            // labelControl7
+            // 
+            this.labelControl7.Location = new System.Drawing.Point(24, 81);
+            this.labelControl7.Name = "labelControl7";
+            this.labelControl7.Size = new System.Drawing.Size(36, 14);
+            this.labelControl7.TabIndex = 14;
+            this.labelControl7.Text = "小类：";
+            // 
+            // labelControl6
+            // 
+            this.labelControl6.Location = new System.Drawing.Point(24, 161);
+            this.labelControl6.Name = "labelControl6";
+            this.labelControl6.Size = new System.Drawing.Size(36, 14);
+            this.labelControl6.TabIndex = 8;
+            this.labelControl6.Text = "年代：";
+            // 
+            // labelControl5
+            // 
+            this.labelControl5.Location = new System.Drawing.Point(12, 134);
+            this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Size = new System.Drawing.Size(48, 14);
+            this.labelControl5.TabIndex = 7;
+            this.labelControl5.Text = "发布季：";
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Location = new System.Drawing.Point(24, 108);
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Size = new System.Drawing.Size(36, 14);
+            this.labelControl4.TabIndex = 6;
+            this.labelControl4.Text = "系列：";
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(24, 54);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(36, 14);
+            this.labelControl3.TabIndex = 5;
+            this.labelControl3.Text = "大类：";
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(24, 27);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(36, 14);
+            this.labelControl2.TabIndex = 4;
+            this.labelControl2.Text = "品牌：";
+            // 
+            // F010_010_001
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(594, 619);
+            this.Controls.Add(this.btn_Cancel);
+            this.Controls.Add(this.btn_OK);
+            this.Controls.Add(this.gcSort);
+            this.Controls.Add(this.gcStatisticsTwo);
+            this.Controls.Add(this.gcStatisticsOne);
+            this.Controls.Add(this.gcSupplierScope);
+            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.deEndTime);
+            this.Controls.Add(this.deStartTime);
+            this.Controls.Add(this.gcGoodsScope);
+            this.Name = "F010_010_001";
+            this.ShowIcon = false;
+            ((System.ComponentModel.ISupportInitialize)(this.gcSort)).EndInit();
+            this.gcSort.ResumeLayout(false);
+            this.gcSort.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gcStatisticsTwo)).EndInit();
+            this.gcStatisticsTwo.ResumeLayout(false);
+            this.gcStatisticsTwo.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gcStatisticsOne)).EndInit();
+            this.gcStatisticsOne.ResumeLayout(false);
+            this.gcStatisticsOne.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gcSupplierScope)).EndInit();
+            this.gcSupplierScope.ResumeLayout(false);
+            this.gcSupplierScope.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_RelatedUnit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit10.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_RelatedUnit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupContainerEditBase8.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deEndTime.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deStartTime.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcGoodsScope)).EndInit();
+            this.gcGoodsScope.ResumeLayout(false);
+            this.gcGoodsScope.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GoodsCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GCodeCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Fabric.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Decade.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_BSType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_PostSeason.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_Series.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pceb_BBType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pcbe_Brand.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Fabric.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Decade.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_PostSeason.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Series.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_BSType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_BBType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Brand.Properties)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private DevExpress.XtraEditors.SimpleButton btn_Cancel;
+        private DevExpress.XtraEditors.SimpleButton btn_OK;
+        private DevExpress.XtraEditors.GroupControl gcSort;
+        private DevExpress.XtraEditors.LabelControl labelControl16;
+        private DevExpress.XtraEditors.LabelControl labelControl15;
+        private DevExpress.XtraEditors.LabelControl labelControl14;
+        private DevExpress.XtraEditors.GroupControl gcStatisticsTwo;
+        private System.Windows.Forms.RadioButton radioButton6;
+        private System.Windows.Forms.RadioButton radioButton7;
+        private System.Windows.Forms.RadioButton radioButton8;
+        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.RadioButton radioButton2;
+        private System.Windows.Forms.RadioButton radioButton3;
+        private System.Windows.Forms.RadioButton radioButton4;
+        private System.Windows.Forms.RadioButton radioButton5;
+        private DevExpress.XtraEditors.GroupControl gcStatisticsOne;
+        private System.Windows.Forms.RadioButton rbYear;
+        private System.Windows.Forms.RadioButton rbSeason;
+        private System.Windows.Forms.RadioButton rbWeek;
+        private System.Windows.Forms.RadioButton rbMonth;
+        private System.Windows.Forms.RadioButton rbDay;
+        private DevExpress.XtraEditors.GroupControl gcSupplierScope;
+        private DevExpress.XtraEditors.TextEdit txt_RelatedUnit;
+        private DevExpress.XtraEditors.TextEdit textEdit10;
+        private DevExpress.XtraEditors.SimpleButton btn_RelatedUnit;
+        private DevExpress.XtraEditors.SimpleButton simpleButton8;
+        private P001.M010.PopupContainerEditBase pceb_RelatedUnit;
+        private P001.M010.PopupContainerEditBase popupContainerEditBase8;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        private DevExpress.XtraEditors.LabelControl labelControl12;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.DateEdit deEndTime;
+        private DevExpress.XtraEditors.DateEdit deStartTime;
+        private DevExpress.XtraEditors.GroupControl gcGoodsScope;
+        private DevExpress.XtraEditors.TextEdit txt_PostSeason;
+        private DevExpress.XtraEditors.TextEdit txt_Series;
+        private DevExpress.XtraEditors.TextEdit txt_BSType;
+        private DevExpress.XtraEditors.TextEdit txt_BBType;
+        private DevExpress.XtraEditors.TextEdit txt_Brand;
+        private DevExpress.XtraEditors.SimpleButton btn_PostSeason;
+        private DevExpress.XtraEditors.SimpleButton btn_Series;
+        private DevExpress.XtraEditors.SimpleButton btn_BSType;
+        private DevExpress.XtraEditors.SimpleButton btn_BBType;
+        private DevExpress.XtraEditors.SimpleButton btn_Brand;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.TextEdit txt_Decade;
+        private DevExpress.XtraEditors.SimpleButton btn_Decade;
+        private P001.M010.PopupContainerEditBase pceb_Decade;
+        private P001.M010.PopupContainerEditBase pceb_BSType;
+        private P001.M010.PopupContainerEditBase pceb_PostSeason;
+        private P001.M010.PopupContainerEditBase pceb_Series;
+        private P001.M010.PopupContainerEditBase pceb_BBType;
+        private P001.M010.PopupContainerEditBase pcbe_Brand;
+        private DevExpress.XtraEditors.TextEdit txt_GoodsCode;
+        private DevExpress.XtraEditors.TextEdit txt_GCodeCode;
+        private DevExpress.XtraEditors.LabelControl labelControl9;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private P001.M010.PopupContainerEditBase pceb_Fabric;
+        private DevExpress.XtraEditors.TextEdit txt_Fabric;
+        private DevExpress.XtraEditors.SimpleButton btn_Fabric;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+    }
+}
