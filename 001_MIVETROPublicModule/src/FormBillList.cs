@@ -432,7 +432,7 @@ namespace MIVETRO.PublicModule
                 // current in bsMain when the form is built from it.
                 gridView1.FocusedRowHandle = i;
                 object[] obj = new object[] { ds, bsMain };
-                FormBillEdit frm = (FormBillEdit)SheetManage.CreateInstance(dsFormList.Tables["BD_SheetFormList"].Rows[0]["EditFormCode"].ToString(), obj);
+                FormBillSheetEdit frm = (FormBillSheetEdit)SheetManage.CreateInstance(dsFormList.Tables["BD_SheetFormList"].Rows[0]["EditFormCode"].ToString(), obj);
                 frm.Print();
             }
         }

@@ -69,8 +69,6 @@ namespace MIVETRO.PublicModule
         private Panel panel4;
         private System.Windows.Forms.Timer timer1;
 
-        private static string APPuserIP = "";
-        private static string downloadImg = "";
 
         private List<ImageInfo> ilist = new List<ImageInfo>();
         private int imageIndex = 0;
@@ -203,6 +201,7 @@ namespace MIVETRO.PublicModule
                     Image i = System.Drawing.Image.FromStream(getStream);
                     i.Save(file);
                     i.Dispose();
+                    myResponse.Close();
                 }
             }
             catch (Exception)

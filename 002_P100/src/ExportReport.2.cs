@@ -14,7 +14,7 @@ namespace P100
     /// an empty string, a FieldType and false. The position and the letter must always agree: 1 is
     /// A, 26 is Z, 27 is AA, 53 is BA.
     /// </summary>
-    public class ExportReport
+    public partial class ExportReport
     {
         /// <summary>
         /// 商品进销存(按款式查询)

@@ -12,7 +12,7 @@ namespace P100
     /// to ExcelEdit.CreatExcel. The column list is rebuilt on every call, so no state is shared
     /// between exports.
     /// </summary>
-    public class ExportReport
+    public partial class ExportReport
     {
         /// <summary>
         /// Exports customer receivable balances in fourteen columns, A to N. The ht argument is

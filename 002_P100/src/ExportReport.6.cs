@@ -421,11 +421,11 @@ namespace P100
         ExcelStruct es67 = new ExcelStruct(67, "BO", "GoodsProperty1", "属性1", "", FieldType.Hide, false);
         ExcelStruct es68 = new ExcelStruct(68, "BP", "GoodsProperty2", "属性2", "", FieldType.Hide, false);
         ExcelStruct es69 = new ExcelStruct(69, "BQ", "GoodsProperty3", "属性3", "", FieldType.Hide, false);
-        // The field names Reamrk, Reamrk2 and Reamrk3 are used exactly as spelled. Renaming them
+        // The field names Remark1, Remark2 and Remark3 are used exactly as spelled. Renaming them
         // changes which field the column refers to. Remark at position 17 is a separate field.
-        ExcelStruct es70 = new ExcelStruct(70, "BR", "Reamrk", "备注1", "", FieldType.Hide, false);
-        ExcelStruct es71 = new ExcelStruct(71, "BS", "Reamrk2", "备注2", "", FieldType.Hide, false);
-        ExcelStruct es72 = new ExcelStruct(72, "BT", "Reamrk3", "备注3", "", FieldType.Hide, false);
+        ExcelStruct es70 = new ExcelStruct(70, "BR", "Remark1", "备注1", "", FieldType.Hide, false);
+        ExcelStruct es71 = new ExcelStruct(71, "BS", "Remark2", "备注2", "", FieldType.Hide, false);
+        ExcelStruct es72 = new ExcelStruct(72, "BT", "Remark3", "备注3", "", FieldType.Hide, false);
 
         // The list order sets the sheet order. When a column is inserted, every later position and
         // letter must shift by one, and the entry must be added at the matching place here.

@@ -12,7 +12,7 @@ namespace P100
   /// ExcelEdit.CreatExcel. Column layouts are not shared between methods, so a change to one report
   /// never reaches another.
   /// </summary>
-  public class ExportReport
+  public partial class ExportReport
   {
     //零售销售统计表
     public static void SaleStat(MyHashTable ht, DataTable dt, string title)
@@ -185,9 +185,9 @@ namespace P100
         ExcelStruct elm = new ExcelStruct(57, "BE", "GoodsProperty3", "属性3", "", FieldType.Hide);
         // These field names are passed exactly as spelled. The third argument must match the field
         // name in dt as it stands, so any respelling must change the data source too.
-        ExcelStruct eln = new ExcelStruct(58, "BF", "Reamrk", "备注1", "", FieldType.Hide);
-        ExcelStruct elo = new ExcelStruct(59, "BG", "Reamrk2", "备注2", "", FieldType.Hide);
-        ExcelStruct elp = new ExcelStruct(60, "BH", "Reamrk3", "备注3", "", FieldType.Hide);
+        ExcelStruct eln = new ExcelStruct(58, "BF", "Remark1", "备注1", "", FieldType.Hide);
+        ExcelStruct elo = new ExcelStruct(59, "BG", "Remark2", "备注2", "", FieldType.Hide);
+        ExcelStruct elp = new ExcelStruct(60, "BH", "Remark3", "备注3", "", FieldType.Hide);
         ExcelStruct elq = new ExcelStruct(61, "BI", "MoveTypeName", "移动类型", "", FieldType.Hide);
         ExcelStruct elr = new ExcelStruct(62, "BJ", "StoLocCode", "接收仓库地点编号", "", FieldType.Hide);
         ExcelStruct els = new ExcelStruct(63, "BK", "StoLocName", "接收仓库地点名称", "", FieldType.Hide);
@@ -406,9 +406,9 @@ namespace P100
         ExcelStruct elk = new ExcelStruct(55, "BC", "GoodsProperty1", "属性1", "", FieldType.Hide);
         ExcelStruct ell = new ExcelStruct(56, "BD", "GoodsProperty2", "属性2", "", FieldType.Hide);
         ExcelStruct elm = new ExcelStruct(57, "BE", "GoodsProperty3", "属性3", "", FieldType.Hide);
-        ExcelStruct eln = new ExcelStruct(58, "BF", "Reamrk", "备注1", "", FieldType.Hide);
-        ExcelStruct elo = new ExcelStruct(59, "BG", "Reamrk2", "备注2", "", FieldType.Hide);
-        ExcelStruct elp = new ExcelStruct(60, "BH", "Reamrk3", "备注3", "", FieldType.Hide);  
+        ExcelStruct eln = new ExcelStruct(58, "BF", "Remark1", "备注1", "", FieldType.Hide);
+        ExcelStruct elo = new ExcelStruct(59, "BG", "Remark2", "备注2", "", FieldType.Hide);
+        ExcelStruct elp = new ExcelStruct(60, "BH", "Remark3", "备注3", "", FieldType.Hide);  
         // There are 60 Adds, for columns 1 to 60, "A" to "BH".
         headers.Add(es1);
         headers.Add(es2);

@@ -59,6 +59,7 @@ namespace P100
             this.FieldType = FieldType;
             this.IsSum = IsSum;
         }                  
+        public ExcelStruct(int SerialNumber, string ColString, string ColEnName, string ColZhName, string NumberFormat, FieldType FieldType) : this(SerialNumber, ColString, ColEnName, ColZhName, NumberFormat, FieldType, false) { }
     }
     public class ExcelEdit
     {

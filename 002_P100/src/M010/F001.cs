@@ -384,7 +384,7 @@ namespace P100.M010
         /// <summary>
         /// 反射窗口导出。
         /// </summary>
-        public static void Export(string MethodName, string ReportName, DataSet ds, ClientUtility.MyHashTable ht)
+        public static void Export(string MethodName, string ReportName, DataSet ds, ClientUtility.MyHashTable ht = null)
         {
             if (ds.Tables.Count != 0)
             {

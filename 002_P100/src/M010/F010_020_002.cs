@@ -387,7 +387,7 @@ namespace P100.M010
                 parValue.Add(ClientSys.User.LocationID);
 
                 parName.Add("@StoID");
-                parValue.Add(F001.Storage);
+                parValue.Add(P100.M015.F001.Storage);
 
                 parName.Add("@IsSys");
                 parValue.Add(ClientSys.User.IsSys);

@@ -432,7 +432,7 @@ namespace P100.M010
                 parName.Add("@UserID");
                 parValue.Add("");
                 parName.Add("@LocID");
-                parValue.Add(F001.Locale);
+                parValue.Add(P100.M015.F001.Locale);
                 parName.Add("@StoID");
                 parValue.Add("");
                 parName.Add("@IsSys");

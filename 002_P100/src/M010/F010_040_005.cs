@@ -171,7 +171,7 @@ namespace P100.M010
         /// </summary>
         public override void Export()
         {
-            this.F001.Export("PosNegative", "门店负库存统计查询", this.ds, null);
+            F001.Export("PosNegative", "门店负库存统计查询", this.ds, null);
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace P100.M010
 
                 parValue.Add(queryCond);
 
-                ds = this.F001.ReturnReportDataSet("Report_PosNegative", parName, parValue, gv_Report_PosNegative, null);
+                ds = F001.ReturnReportDataSet("Report_PosNegative", parName, parValue, gv_Report_PosNegative, null);
                 gc.DataMember = "Report_PosNegative";
                 gc.DataSource = ds;
                

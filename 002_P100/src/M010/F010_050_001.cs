@@ -444,7 +444,7 @@ namespace P100.M010
                 this.cond += F001.LoadHashtableText("FGD_BrandSmallType", "FGD_BrandSmallType.ID");
                 this.cond += F001.LoadHashtableText("FGD_SeriesType", "FGD_SeriesType.ID");
                 this.cond += F001.LoadHashtableText("FGD_PostSeasonType", "FGD_PostSeasonType.ID");
-                this.cond += F001.LoadHashtableText("FOT_RelatedUnit", "FOT_RelatedUnit.ID");
+                this.cond += F001.LoadHashtableText("FOT_RelatedUnit", "FOT_RelatedUnit.RelID");
                 this.cond += F001.LoadHashtableText("FGD_DecadeType", "FGD_DecadeType.ID");
                 this.cond += F001.LoadHashtableText("FOT_Storage", "FOT_Storage.StoID");
                 this.cond += F001.LoadHashtableTime("StartAccDate", ">=", "AccDate");

@@ -235,7 +235,7 @@ namespace P100.M010
 			parName.Add("@query");
 			parValue.Add(cond);
 			ds.Clear();
-			ds = P001.M010.F001.ReturnReportDataSet("Report_ReceivableReconciliation", parName, parValue, gv_ReceivableReconciliation, null);
+			ds = P100.M010.F001.ReturnReportDataSet("Report_ReceivableReconciliation", parName, parValue, gv_ReceivableReconciliation, null);
 			// With no tables returned, the grid keeps its previous data source.
 			if (ds.Tables.Count == 0)
 				return;

@@ -136,10 +136,8 @@ namespace P100.M010
                 #endregion
 
                 #region 作为功能块对待
-                // Only users holding the cost permission get the two cost columns. The first two
-                // characters of the menu ID are dropped before the check, so an ID shorter than
-                // two characters throws, and the empty catch then skips this whole block.
-                if (PermissionManage.Permission(TreeViewType.F, ClientUtility.MenuIDStr.Substring(2), false))     //成本
+                // Only users holding the cost permission get the two cost columns.
+                if (ClientUtility.PermissionManage.Permission("100010053", false))     //成本
                 {
                     var gridColumnCostBalPrice = new DevExpress.XtraGrid.Columns.GridColumn();
                     var gridColumnCostBalAmount = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -171,7 +171,7 @@ namespace P100.M010
         {
             // Uses the DataSet from the last Search. Before any search it is the empty DataSet
             // created in InitData.
-            this.F001.Export("PosSaleStat", "店铺销售统计表", ds, null);
+            F001.Export("PosSaleStat", "店铺销售统计表", ds, null);
         }
 
         public override void Search()
@@ -217,7 +217,7 @@ namespace P100.M010
 
                 // ds is replaced, not refilled, so Export works on the result of the latest
                 // search.
-                ds = this.F001.ReturnReportDataSet("[Report_PosSaleStat]", al_cmdparm, parmValues, gv_Report_PosSaleStat, null);
+                ds = F001.ReturnReportDataSet("[Report_PosSaleStat]", al_cmdparm, parmValues, gv_Report_PosSaleStat, null);
 
                 // With no tables returned, the grid keeps its previous data source.
                 if (ds.Tables.Count == 0)

@@ -7,7 +7,6 @@ using P001.M040;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
-using P100.M100;
 
 namespace P100.M010
 {

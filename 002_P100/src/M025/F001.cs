@@ -938,7 +938,7 @@ namespace P100.M025
                             value = le.EditValue == null ? "" : le.EditValue.ToString();
                         }
                         break;
-                    case "hx.publicmodule.selectedit":
+                    case "mivetro.publicmodule.selectedit":
                         {
                             MIVETRO.PublicModule.SelectEdit se = (MIVETRO.PublicModule.SelectEdit)ctrl;
                             value = se.ValueList.Count > 0 ? se.ValueList[se.ValueMemeber].ToString() : "";
@@ -1004,7 +1004,6 @@ namespace P100.M025
         /// </summary>
         private void SerrchDataBySql(int start)
         {
-            if (Doubledrv["ProcName"] == DBNull.Value || Doubledrv["ProcName"].ToString() == "") return;
             string strSelect = Doubledrv["SearchSQLField"].ToString();
             string strFrom = Doubledrv["SearchSQLTable"].ToString();
             string strWhere = Doubledrv["SearchSQLWhere"].ToString();
@@ -1108,7 +1107,7 @@ namespace P100.M025
                     gv.HorzScrollVisibility = DevExpress.XtraGrid.Views.Base.ScrollVisibility.Auto;
                     //允许横向滚动了，并且列宽需要按真实列宽显示，不然无法滚动
                     gv.OptionsView.ColumnAutoWidth = false;
-                    if (dsResult.Tables.Count > 0)
+                    if (dsResult != null && dsResult.Tables.Count > 0)
                     {
                         string strCnt = dsResult.Tables[0].Rows.Count.ToString();
                         gv.IndicatorWidth = 15 + strCnt.Length * 8;

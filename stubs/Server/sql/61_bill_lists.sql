@@ -1,0 +1,65 @@
+-- Stand-in for the app server's bill-list search procedures (BD_SheetFormList.SearchProcName, called by FormBillList.Search).
+
+-- the header conditions every list shares: code contains @SheetID, @Status (-1 or empty: all), made between @StartDate and @EndDate, of @LocationID
+create or replace function bill_flt(code text, status integer, sdate timestamp, loc integer, pcode text, pstatus text, pstart text, pend text, ploc text)
+  returns boolean language sql stable as $$
+  select (coalesce(pcode, '') = '' or code ilike '%' || pcode || '%') and (coalesce(pstatus, '') in ('', '-1') or status = pstatus::int)
+    and (coalesce(pstart, '') = '' or sdate >= pstart::timestamp) and (coalesce(pend, '') = '' or sdate < pend::date + 1)
+    and (coalesce(ploc, '') = '' or loc = ploc::int) $$;
+
+-- a warehouse the user may see (a user without FOR_UserStorage rows sees all)
+create or replace function bill_sto(sto integer, puser text) returns boolean language sql stable as $$
+  select coalesce(puser, '') = '' or not exists (select 1 from FOR_UserStorage u where u.UserID = puser::int)
+    or exists (select 1 from FOR_UserStorage u where u.UserID = puser::int and u.StoID = sto) $$;
+
+-- 40121 采购入库单浏览 (+ goods group / colour of the details, supplier and warehouse codes)
+create or replace function Search_40121(SheetID text default null, Status text default null, StartDate text default null, EndDate text default null,
+    GoodsGroupID text default null, ColorID text default null, LocationID text default null, RelCode text default null, StoCode text default null,
+    UserID text default null)
+  returns setof refcursor language plpgsql as $$
+declare c refcursor;
+begin
+  open c for select s.*, r.RelName, t.StoName from BBT_BuyReceiveSheet s
+    left join FOT_RelatedUnit r on r.RelID = s.RelID left join FOT_Storage t on t.StoID = s.StoID
+    where bill_flt(s.SheetCode, s.StatusID, s.SheetDate, s.SheetLocID, $1, $2, $3, $4, $7) and bill_sto(s.StoID, $10)
+      and (coalesce($8, '') = '' or r.RelCode ilike '%' || $8 || '%') and (coalesce($9, '') = '' or t.StoCode ilike '%' || $9 || '%')
+      and (coalesce($5, '') || coalesce($6, '') = '' or exists (select 1 from BBT_BuyReceiveSheetDetail d join FGT_Goods g on g.GoodsID = d.GoodsID
+        where d.SheetID = s.SheetID and (coalesce($5, '') = '' or g.GoodsGroupID = $5::int) and (coalesce($6, '') = '' or g.ColorID = $6::int)))
+    order by s.SheetDate desc, s.SheetCode desc;
+  return next c;
+end $$;
+
+-- 40141 采购退货单浏览 (+ supplier code)
+create or replace function Search_40141(SheetID text default null, Status text default null, StartDate text default null, EndDate text default null,
+    GoodsGroupID text default null, ColorID text default null, LocationID text default null, RelCode text default null, UserID text default null)
+  returns setof refcursor language plpgsql as $$
+declare c refcursor;
+begin
+  open c for select s.*, r.RelName, t.StoName from BBT_BuyReturnSheet s
+    left join FOT_RelatedUnit r on r.RelID = s.RelID left join FOT_Storage t on t.StoID = s.StoID
+    where bill_flt(s.SheetCode, s.StatusID, s.SheetDate, s.SheetLocID, $1, $2, $3, $4, $7) and bill_sto(s.StoID, $9)
+      and (coalesce($8, '') = '' or r.RelCode ilike '%' || $8 || '%')
+      and (coalesce($5, '') || coalesce($6, '') = '' or exists (select 1 from BBT_BuyReturnSheetDetail d join FGT_Goods g on g.GoodsID = d.GoodsID
+        where d.SheetID = s.SheetID and (coalesce($5, '') = '' or g.GoodsGroupID = $5::int) and (coalesce($6, '') = '' or g.ColorID = $6::int)))
+    order by s.SheetDate desc, s.SheetCode desc;
+  return next c;
+end $$;
+
+-- 25151 调拨接收单浏览: transfers received at @LocationID (+ sending warehouse code)
+create or replace function Search_25151(SheetID text default null, Status text default null, StartDate text default null, EndDate text default null,
+    GoodsGroupID text default null, ColorID text default null, LocationID text default null, SendStoCode text default null, UserID text default null)
+  returns setof refcursor language plpgsql as $$
+declare c refcursor;
+begin
+  open c for select s.*, f.StoName as SendStorageName, t.StoName as ReceiveStorageName from BMT_MoveReceiveSheet s
+    left join FOT_Storage f on f.StoID = s.SendStorageID left join FOT_Storage t on t.StoID = s.ReceiveStorageID
+    where bill_flt(s.SheetCode, s.StatusID, s.SheetDate, s.ReceiveLocID, $1, $2, $3, $4, $7) and bill_sto(s.ReceiveStorageID, $9)
+      and (coalesce($8, '') = '' or f.StoCode ilike '%' || $8 || '%')
+      and (coalesce($5, '') || coalesce($6, '') = '' or exists (select 1 from BMT_MoveReceiveSheetDetail d join FGT_Goods g on g.GoodsID = d.GoodsID
+        where d.SheetID = s.SheetID and (coalesce($5, '') = '' or g.GoodsGroupID = $5::int) and (coalesce($6, '') = '' or g.ColorID = $6::int)))
+    order by s.SheetDate desc, s.SheetCode desc;
+  return next c;
+end $$;
+
+insert into sys_proc_result(proc_name, table_names) values ('Search_40121', 'BBT_BuyReceiveSheet'), ('Search_40141', 'BBT_BuyReturnSheet'),
+  ('Search_25151', 'BMT_MoveReceiveSheet') on conflict do nothing;
