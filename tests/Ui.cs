@@ -42,7 +42,7 @@ namespace MIVETRO.Tests
     {
         public static void As(string userCode)
         {
-            Program.LoadSession("127.0.0.1", 18085, userCode, "TEST");
+            Program.LoadSession("127.0.0.1", int.Parse(Environment.GetEnvironmentVariable("MIVETRO_TCPPORT") ?? "18085"), userCode, "TEST");
         }
     }
 }

@@ -13,14 +13,17 @@ namespace Server
 {
     public static class Program
     {
+        /// <summary>Environment MIVETRO_&lt;KEY&gt; first (so several copies can run side by side), then App.config.</summary>
         static string Setting(string key, string fallback)
         {
+            string env = Environment.GetEnvironmentVariable("MIVETRO_" + key.ToUpperInvariant());
+            if (!string.IsNullOrEmpty(env)) return env;
             return ConfigurationManager.AppSettings[key] is string v && v != "" ? v : fallback;
         }
 
         public static void Main(string[] args)
         {
-            DataAccess.ConnectionString = Setting("ConnectionString", "Host=127.0.0.1;Port=55432;Username=postgres;Database=mivetro");
+            DataAccess.ConnectionString = Setting("ConnectionString", "Host=127.0.0.1;Port=55432;Username=postgres;Database=mivetro") + ";Port=" + Setting("PgPort", "55432");
             int tcp = int.Parse(Setting("TcpPort", "18085")), http = int.Parse(Setting("HttpPort", "18086"));
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             string src = Path.GetFullPath(Path.Combine(dir, "..", "stubs", "Server", "sql"));
