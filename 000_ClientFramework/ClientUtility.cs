@@ -83,10 +83,8 @@ namespace ClientUtility
                 HashSet<string> h = new HashSet<string>();
                 if (User.RemotingFactory != null)
                 {
-                    int u = User.UserID;
-                    string sql = "select FuncID from FOR_UserFunction where UserID=" + u
-                        + " union select FuncID from FOR_RoleFunction where RoleID in (select RoleID from FOR_UserRole where UserID=" + u + ")";
-                    foreach (DataRow r in User.RemotingFactory.CreatePDataAccess().DataSetLoad(User.HostName, "Permission", sql).Tables[0].Rows)
+                    foreach (DataRow r in User.RemotingFactory.CreatePDataAccess().LoadDS(User.HostName, "Sys_UserFunction",
+                        new ArrayList { "@UserID" }, new ArrayList { User.UserID }).Tables[0].Rows)
                         h.Add(r[0].ToString().Trim());
                 }
                 loadedFor = key;
