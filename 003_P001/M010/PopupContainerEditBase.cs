@@ -156,7 +156,8 @@ namespace P001.M010
             WriteRow(values, display);
             picked = display;
             applying = true;
-            try { EditValue = display; } finally { applying = false; }
+            bool same = Text == display; // a pick that keeps the typed text still tells the TextChanged handlers
+            try { EditValue = display; if (same) OnTextChanged(EventArgs.Empty); } finally { applying = false; }
             if (NextControl != null && IsHandleCreated) BeginInvoke((MethodInvoker)(() => NextControl.Focus()));
         }
 

@@ -907,7 +907,7 @@ namespace P100.M015
             this.pceb_Fabric.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
             this.pceb_Fabric.Size = new System.Drawing.Size(196, 23);
             this.pceb_Fabric.TabIndex = 88;
-            this.pceb_Fabric.Tag = "DecadeID";
+            this.pceb_Fabric.Tag = "FabricID";
             this.pceb_Fabric.ValueList = ((System.Collections.Hashtable)(resources.GetObject("pceb_Fabric.ValueList")));
             this.pceb_Fabric.WhereString = "";
             // 

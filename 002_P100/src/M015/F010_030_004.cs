@@ -142,7 +142,7 @@ namespace P100.M015
             if (_textEdit.Text != "")
             {
                 // Typed text is wrapped in single quotes, so "AB01" is stored as "'AB01'".
-                string name = "'" + _textEdit.Text.ToString() + "'";
+                string name = "'" + _textEdit.Text.ToString().Replace("'", "''") + "'";
                 string tag = _textEdit.Tag.ToString().Split(',')[0].ToString();
                 requirementID(name, tag);
             }

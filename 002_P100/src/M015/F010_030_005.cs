@@ -451,6 +451,7 @@ namespace P100.M015
                 {
                     F001.Storage = "";
                 }
+                F001.Locale = HtID.ContainsKey("FOT_Location") ? HtID["FOT_Location"].ToString() : "";
                 Search(list);
                 this.Close();
             }

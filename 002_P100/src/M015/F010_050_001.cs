@@ -1178,7 +1178,7 @@ namespace P100.M015 {
 			this.pceb_Fabric.Properties.TextEditStyle = TextEditStyles.Standard;
 			this.pceb_Fabric.Size = new Size(196, 23);
 			this.pceb_Fabric.TabIndex = 100;
-			this.pceb_Fabric.Tag = "DecadeID";
+			this.pceb_Fabric.Tag = "FabricID";
 			this.pceb_Fabric.ValueList = (Hashtable)resources.GetObject("pceb_Fabric.ValueList");
 			this.pceb_Fabric.WhereString = "";
 			// txt_Fabric
