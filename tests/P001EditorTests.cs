@@ -183,5 +183,49 @@ namespace MIVETRO.Tests
                 }
             });
         }
+            [Fact]
+        public void LookupDialogOfACustomReportPagesThroughTheWarehouses()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    ClientSys.User.PageSize = ClientSys.User.InitPageSize = 3;
+                    try
+                    {
+                        Form custom = app.OpenMenu("100025");
+                        DevExpress.XtraTreeList.TreeList tree = Reflect.Get<DevExpress.XtraTreeList.TreeList>(custom, "tl_treelists");
+                        tree.FocusedNode = tree.FindNodeByFieldValue("ReportID", 51);
+                        Reflect.Raise(tree, "OnDoubleClick");
+                        SelectEdit sto = Reflect.Get<Control>(custom, "pc_ParamControl").Controls.OfType<SelectEdit>().First();
+                        string seen = null, name = null;
+                        using (Timer timer = new Timer { Interval = 100 })
+                        {
+                            timer.Tick += (s, e) =>
+                            {
+                                MIVETRO.PublicModule.F001 lookup = Application.OpenForms.OfType<MIVETRO.PublicModule.F001>().FirstOrDefault();
+                                if (lookup == null) return;
+                                timer.Stop();
+                                P001.M080.MyDataNavigator nav = Reflect.Get<P001.M080.MyDataNavigator>(lookup, "mydn");
+                                GridView gv = Reflect.Get<GridView>(lookup, "gvSelect");
+                                Func<string, Button> button = t => nav.Controls[0].Controls.OfType<Button>().First(b => b.Text == t);
+                                seen = gv.RowCount + " " + nav.NavigatorText;
+                                Reflect.Raise(button(">>"), "OnClick");
+                                seen += ", " + gv.RowCount + " " + nav.NavigatorText + " " + gv.FocusedRowHandle + " "
+                                    + string.Join(",", Enumerable.Range(0, gv.RowCount).Select(i => (string)gv.GetDataRow(i)["StoCode"]).OrderBy(c => c));
+                                name = (string)gv.GetDataRow(gv.FocusedRowHandle)["StoCode"];
+                                Reflect.Raise(Reflect.Get<Control>(lookup, "btnOK"), "OnClick");
+                            };
+                            timer.Start();
+                            Reflect.Raise(sto, "OnDoubleClick");
+                        }
+                        // seed: admin may use the 4 warehouses of his location L001; 3 a page, the second page starts at the 4th
+                        Assert.Equal("3 1/2, 4 2/2 3 S001,S002,S003,S004", seen);
+                        Assert.Equal(name, sto.Text);
+                    }
+                    finally { ClientSys.User.PageSize = ClientSys.User.InitPageSize = 200; }
+                }
+            });
+        }
     }
 }
