@@ -146,5 +146,40 @@ namespace MIVETRO.Tests
                 }
             });
         }
+            [Fact]
+        public void QuoteInATypedCodeStaysInsideItsLiteral()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    P100.M015.F001 dialog = Dialog(app.ReportCentre(), "F010_030_004", out ModuleControl report);
+                    Reflect.Get<Control>(dialog, "txt_GoodsCode").Text = "B26001','A26001";
+                    Press(dialog, "btn_OK");
+                    Assert.Equal("'B26001'',''A26001'", P100.M010.F001.HtArr["FGT_Goods"]);
+                    Assert.Empty(Rows(report, "gc_PassageReport_4"));
+                }
+            });
+        }
+
+        [Fact]
+        public void LocationPickedInTheOrganisationScopeReachesTheReportAsLocale()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    P100.M015.F001 dialog = Dialog(app.ReportCentre(), "F010_030_005", out ModuleControl report);
+                    Pick(dialog, "pceb_Organization", "ORG02");
+                    Pick(dialog, "pceb_Locale", "L003");
+                    Press(dialog, "btn_OK");
+                    Assert.Equal("3", P100.M015.F001.Locale);
+                    DataRow[] rows = Rows(report, "gc_StockReport_1");
+                    // seed: S006 received 30, sent 12 and sold 9 wholesale; S007 received those 12 and sold 1 at its POS
+                    Assert.All(rows, r => Assert.Equal("L003", r["LocCode"]));
+                    Assert.Equal(20m, rows.Sum(r => (decimal)r["BalQuantity"]));
+                }
+            });
+        }
     }
 }
