@@ -63,10 +63,11 @@ namespace DevExpress.XtraEditors
     /// <summary>Text editor: a Control hosting a TextBox, so Text/EditValue/ReadOnly/keyboard events behave as typed.</summary>
     public class TextEdit : BaseEdit
     {
-        protected internal readonly TextBox MaskBox = new TextBox { Dock = DockStyle.Fill };
+        protected internal readonly TextBox MaskBox = new TextBox { BorderStyle = BorderStyle.None };
         public TextEdit()
         {
             SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.ResizeRedraw, true);
             Controls.Add(MaskBox);
             Size = new Size(100, 20);
             MaskBox.TextChanged += (s, e) => { if (updating || RaiseTextWhileTyping) OnTextChanged(e); if (!updating) TextTyped(); };
@@ -92,6 +93,14 @@ namespace DevExpress.XtraEditors
         public int SelectionLength { get => MaskBox.SelectionLength; set => MaskBox.SelectionLength = value; }
         public string SelectedText { get => MaskBox.SelectedText; set => MaskBox.SelectedText = value; }
         public override Color BackColor { get => MaskBox.BackColor; set => MaskBox.BackColor = value; }
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int right = 0;
+            foreach (Control c in Controls) if (c.Dock == DockStyle.Right && c.Visible) right += c.Width;
+            MaskBox.SetBounds(3, Math.Max(1, (Height - MaskBox.Height) / 2), Math.Max(1, Width - 4 - right), MaskBox.Height);
+        }
+        protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); MaskBox.Font = Font; }
         protected void SetText(string t) { var u = updating; updating = true; try { MaskBox.Text = t ?? ""; } finally { updating = u; } }
         protected internal override void RefreshText() { SetText(Properties.GetDisplayText(EditValue)); }
