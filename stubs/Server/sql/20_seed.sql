@@ -395,6 +395,8 @@ insert into FOR_UserFunction (UserID, FuncID) values (2, '100'), (2, '200'), (2,
   (2, '100025'), (2, '40121'), (2, '25151'), (2, '100025001'), (2, '100025003'), (2, 'CR0101'), (2, 'CR0201'), (2, '100010045');
 insert into FOR_UserFunction (UserID, FuncID) select 2, '100010' || TreeListID from TreeList where TreeListID in (101, 103, 104, 106, 107, 108, 113, 114, 116, 120, 125, 130, 142);
 insert into FOR_RoleFunction (RoleID, FuncID) values (2, '40141'), (2, '100010137');
+-- user01 may open 分销发退货明细查询 but holds not its cost right 100010053
+insert into FOR_UserFunction (UserID, FuncID) values (2, '100010139');
 
 -- start page: reports per navigation group (ReportCode = BD_CustomReport.ReportCode, opened in 100025)
 insert into FOT_NavReport (ID, NavName, ReportCode, ReportName, ShowOrder) values
