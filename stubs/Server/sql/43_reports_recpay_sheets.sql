@@ -153,8 +153,7 @@ returns table("OrgCode" text, "OrgName" text, "AreaCode" text, "AreaName" text, 
   "SeriesCode" text, "SeriesName" text, "PostSeasonName" text, "DecadeName" text, "SeasonName" text, "GenderName" text, "OnLineDate" timestamp,
   "Unit" text, "FabricCode" text, "FabricName" text, "LogisticsStatusID" int, "ConfirmRemark" text, "StoName" text, "StoCode" text,
   "GoodsProperty1" text, "GoodsProperty2" text, "GoodsProperty3" text, "Remark1" text, "Remark2" text, "Remark3" text, "MoveTypeName" text,
-  "StoLocCode" text, "StoLocName" text, "BalCostPrice" numeric, "BalCostAmount" numeric, "Discount" numeric, "Reamrk" text, "Reamrk2" text,
-  "Reamrk3" text)
+  "StoLocCode" text, "StoLocName" text, "BalCostPrice" numeric, "BalCostAmount" numeric, "Discount" numeric)
 language plpgsql as $f$
 begin
   return query execute $q$select (la.OrgCode)::text, (la.OrgName)::text, (la.AreaCode)::text, (la.AreaName)::text, (la.RegionCode)::text, (la.RegionName)::text, (la.LocCode)::text,
@@ -167,7 +166,7 @@ begin
     (g.OnLineDate)::timestamp, (g.Unit)::text, (g.FabricCode)::text, (g.FabricName)::text, (s.LogisticsStatusID)::int, (s.ConfirmRemark)::text,
     (FOT_Storage.StoName)::text, (FOT_Storage.StoCode)::text, (g.GoodsProperty1)::text, (g.GoodsProperty2)::text, (g.GoodsProperty3)::text,
     (s.Remark1)::text, (s.Remark2)::text, (s.Remark3)::text, (s.MoveTypeName)::text, (stl.LocCode)::text, (stl.LocName)::text, (s.BalPrice)::numeric,
-    (s.Quantity*s.BalPrice)::numeric, (s.Discount)::numeric, (s.Remark1)::text, (s.Remark2)::text, (s.Remark3)::text
+    (s.Quantity*s.BalPrice)::numeric, (s.Discount)::numeric
     from $q$ || $q$(select l.*, l.LocID as SheetLocID, l.SendStoID as SendStorageID, l.RecvLocID as ReceiveLocID, l.RecvStoID as ReceiveStorageID from rpt_line l where l.Kind in ('OtherOut','OtherIn')) s$q$ || rpt_j() || ' left join FOT_Location stl on stl.LocID = FOT_Storage.LocID left join FOD_UnitType rt on rt.ID = FOT_RelatedUnit.RelTypeID left join FOT_Location sl on sl.LocID = s.SendLocID left join FOT_Storage ss on ss.StoID = s.SendStoID left join FOT_Location rl on rl.LocID = s.RecvLocID left join FOT_Storage rs on rs.StoID = s.RecvStoID cross join lateral (select s.LocID) BP_JXC(LocID)' || ' where ' || rpt_flt() || ' and ($5 = -1 or s.SheetTypeID = $5)' || rpt_cond(querycond) || ' order by s.SheetDate, s.SheetCode, k.GCodeCode' using null::int, null::int, null::int, null::boolean, coalesce(rpt_int(sheettypeid), -1);
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_MoveOutputSheet', 'Report_MoveOutputSheet') on conflict do nothing;
@@ -246,7 +245,7 @@ returns table("OrgCode" text, "OrgName" text, "AreaCode" text, "AreaName" text, 
   "SeasonName" text, "GenderName" text, "OnLineDate" timestamp, "Unit" text, "FabricCode" text, "FabricName" text, "RelName" text, "RelCode" text,
   "ContactPerson" text, "RelType" text, "SaleTypeName" text, "MonthName" text, "SAPSheetCode" text, "LogisticsStatusID" int, "ConfirmRemark" text,
   "IsConfirm" boolean, "StoName" text, "StoCode" text, "GoodsProperty1" text, "GoodsProperty2" text, "GoodsProperty3" text, "Remark1" text,
-  "Remark2" text, "Remark3" text, "BalCostPrice" numeric, "BalCostAmount" numeric, "Reamrk" text, "Reamrk2" text, "Reamrk3" text)
+  "Remark2" text, "Remark3" text, "BalCostPrice" numeric, "BalCostAmount" numeric)
 language plpgsql as $f$
 begin
   return query execute $q$select (la.OrgCode)::text, (la.OrgName)::text, (la.AreaCode)::text, (la.AreaName)::text, (la.RegionCode)::text, (la.RegionName)::text, (la.LocCode)::text,
@@ -260,8 +259,7 @@ begin
     (g.FabricCode)::text, (g.FabricName)::text, (FOT_RelatedUnit.RelName)::text, (FOT_RelatedUnit.RelCode)::text, (s.ContactPerson)::text, (rt.Name)::text,
     (s.SaleTypeName)::text, (s.MonthName)::text, (s.SAPSheetCode)::text, (s.LogisticsStatusID)::int, (s.ConfirmRemark)::text, (s.IsConfirm)::boolean,
     (FOT_Storage.StoName)::text, (FOT_Storage.StoCode)::text, (g.GoodsProperty1)::text, (g.GoodsProperty2)::text, (g.GoodsProperty3)::text,
-    (s.Remark1)::text, (s.Remark2)::text, (s.Remark3)::text, (s.BalPrice)::numeric, (s.Quantity*s.BalPrice)::numeric, (s.Remark1)::text, (s.Remark2)::text,
-    (s.Remark3)::text
+    (s.Remark1)::text, (s.Remark2)::text, (s.Remark3)::text, (s.BalPrice)::numeric, (s.Quantity*s.BalPrice)::numeric
     from $q$ || $q$(select l.*, l.LocID as SheetLocID, l.SendStoID as SendStorageID, l.RecvLocID as ReceiveLocID, l.RecvStoID as ReceiveStorageID from rpt_line l where l.Kind in ('SaleOrder','SaleSend','SaleReturn')) s$q$ || rpt_j() || ' left join FOT_Location stl on stl.LocID = FOT_Storage.LocID left join FOD_UnitType rt on rt.ID = FOT_RelatedUnit.RelTypeID left join FOT_Location sl on sl.LocID = s.SendLocID left join FOT_Storage ss on ss.StoID = s.SendStoID left join FOT_Location rl on rl.LocID = s.RecvLocID left join FOT_Storage rs on rs.StoID = s.RecvStoID cross join lateral (select s.LocID) BP_JXC(LocID)' || ' where ' || rpt_flt() || ' and case $5 when -1 then true when 1 then s.Kind = ''SaleSend'' when 2 then s.Kind = ''SaleReturn'' when 3 then s.Kind = ''SaleOrder'' and not coalesce(s.IsGroupBuy, false) when 4 then s.Kind = ''SaleOrder'' and s.IsGroupBuy else false end' || rpt_cond(querycond) || ' order by s.SheetDate, s.SheetCode, k.GCodeCode' using null::int, null::int, null::int, null::boolean, coalesce(rpt_int(sheettypeid), -1);
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_SaleSheet', 'Report_SaleSheet') on conflict do nothing;
@@ -293,7 +291,7 @@ returns table("OrgCode" text, "OrgName" text, "AreaCode" text, "AreaName" text, 
   "BMTypeName" text, "BSTypeCode" text, "BSTypeName" text, "SeriesCode" text, "SeriesName" text, "PostSeasonName" text, "DecadeName" text,
   "SeasonName" text, "GenderName" text, "OnLineDate" timestamp, "Unit" text, "FabricCode" text, "FabricName" text, "GoodsProperty1" text,
   "GoodsProperty2" text, "GoodsProperty3" text, "Remark1" text, "Remark2" text, "Remark3" text, "BalPrice" numeric, "NewBalAmount" numeric,
-  "DiffBalAmount" numeric, "Reamrk" text, "Reamrk2" text, "Reamrk3" text)
+  "DiffBalAmount" numeric)
 language plpgsql as $f$
 begin
   return query execute $q$select (la.OrgCode)::text, (la.OrgName)::text, (la.AreaCode)::text, (la.AreaName)::text, (la.RegionCode)::text, (la.RegionName)::text, (la.LocCode)::text,
@@ -305,8 +303,7 @@ begin
     (g.BMTypeName)::text, (g.BSTypeCode)::text, (g.BSTypeName)::text, (g.SeriesCode)::text, (g.SeriesName)::text, (g.PostSeasonName)::text,
     (g.DecadeName)::text, (g.SeasonName)::text, (g.GenderName)::text, (g.OnLineDate)::timestamp, (g.Unit)::text, (g.FabricCode)::text,
     (g.FabricName)::text, (g.GoodsProperty1)::text, (g.GoodsProperty2)::text, (g.GoodsProperty3)::text, (s.Remark1)::text, (s.Remark2)::text,
-    (s.Remark3)::text, (s.BalPrice)::numeric, (s.NewQuantity*s.BalPrice)::numeric, (s.Quantity*s.BalPrice)::numeric, (s.Remark1)::text, (s.Remark2)::text,
-    (s.Remark3)::text
+    (s.Remark3)::text, (s.BalPrice)::numeric, (s.NewQuantity*s.BalPrice)::numeric, (s.Quantity*s.BalPrice)::numeric
     from $q$ || $q$(select l.*, l.LocID as SheetLocID, l.SendStoID as SendStorageID, l.RecvLocID as ReceiveLocID, l.RecvStoID as ReceiveStorageID from rpt_line l where l.Kind in ('Inventory')) s$q$ || rpt_j() || ' left join FOT_Location stl on stl.LocID = FOT_Storage.LocID left join FOD_UnitType rt on rt.ID = FOT_RelatedUnit.RelTypeID left join FOT_Location sl on sl.LocID = s.SendLocID left join FOT_Storage ss on ss.StoID = s.SendStoID left join FOT_Location rl on rl.LocID = s.RecvLocID left join FOT_Storage rs on rs.StoID = s.RecvStoID cross join lateral (select s.LocID) BP_JXC(LocID)' || ' where true' || rpt_cond(querycond) || ' order by s.SheetDate, s.SheetCode, k.GCodeCode';
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_InventorySheet', 'Report_InventorySheet') on conflict do nothing;
@@ -319,7 +316,7 @@ language sql stable as $f$
   select lo.LocName::text, st.StoCode::text, st.StoName::text, l.AccDate, l.StatusID, l.SheetTypeName, l.SheetCode, g.GoodsCode, k.SizeCode, l.SQty, l.Price, l.SQty * l.Price, l.BalPrice
   from rpt_line l join FOT_Location lo on lo.LocID = l.LocID join FOT_Storage st on st.StoID = l.StoID join rpt_goods g on g.GoodsID = l.GoodsID
     left join rpt_sku k on k.GoodsID = l.GoodsID and k.SizeID = l.SizeID
-  where l.SQty <> 0 and (rpt_int($1) is null or l.LocID = rpt_int($1) or exists (select 1 from FOT_Location h where h.LocID = rpt_int($1) and h.LocTypeID = 1))
+  where l.SQty <> 0 and (rpt_int($1) is null or l.LocID = rpt_int($1))
     and (coalesce($2, '') = '' or g.GoodsCode ilike $2 || '%') and (coalesce($3, '') = '' or k.GCodeCode ilike $3 || '%')
     and (rpt_int($4) is null or l.StoID = rpt_int($4)) and (rpt_date($5) is null or l.AccDate >= rpt_date($5))
     and (rpt_date($6) is null or l.AccDate < rpt_date($6))
