@@ -147,7 +147,7 @@ namespace P001.M010
             values.Clear();
             if (FieldsList != null) { foreach (Fields f in FieldsList) if (f != null && t.Columns.Contains(f.Second)) values[f.First] = Join(rows, f.Second); }
             else foreach (DataColumn c in t.Columns) values[c.ColumnName] = Join(rows, c.ColumnName);
-            string key = DisplayKey, src = null;
+            string key = DisplayKey.Substring(DisplayKey.LastIndexOf('.') + 1), src = null; // "OrgAndLoc.OrgCode": the column OrgCode
             if (FieldsList != null) foreach (Fields f in FieldsList) if (f != null && f.First == key && t.Columns.Contains(f.Second)) src = f.Second;
             if (src == null && !string.IsNullOrEmpty(key) && t.Columns.Contains(key)) src = key;
             if (src == null) foreach (DataColumn c in t.Columns) if (src == null && c.ColumnName.EndsWith("Name")) src = c.ColumnName;

@@ -121,6 +121,7 @@ begin
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_SaleReportDetail', 'SaleReportDetail') on conflict do nothing;
 
+-- a sale order's lines and those of the sheets sent against it share the order's week, month, quarter and year
 create or replace function Report_SaleReportContractFlow(query text default null, userid text default null, locid text default null, stoid text default null, issys text default null)
 returns table("OrgCode" text, "OrgName" text, "RegionCode" text, "RegionName" text, "AreaCode" text, "AreaName" text, "LocCode" text, "LocName" text,
   "MonthCode" text, "SaleTypeName" text, "RelCode" text, "RelName" text, "RelAreaName" text, "GoodsCode" text, "GCodeCode" text, "GoodsName" text,
@@ -134,8 +135,8 @@ begin
   return query execute $q$select (la.OrgCode)::text, (la.OrgName)::text, (la.RegionCode)::text, (la.RegionName)::text, (la.AreaCode)::text, (la.AreaName)::text, (la.LocCode)::text,
     (la.LocName)::text, (s.MonthCode)::text, (s.SaleTypeName)::text, (FOT_RelatedUnit.RelCode)::text, (FOT_RelatedUnit.RelName)::text, (null)::text,
     (g.GoodsCode)::text, (k.GCodeCode)::text, (g.GoodsName)::text, (k.SizeCode)::text, (k.ShowOrder)::int, (g.Color)::text, (sum(-s.SQty))::numeric,
-    (sum(-s.SQty*s.Price))::numeric, (sum(-s.SQty*s.DiscPrice))::numeric, (extract(week from s.SheetDate))::int, (extract(month from s.SheetDate))::int,
-    (extract(quarter from s.SheetDate))::int, (extract(year from s.SheetDate))::int,
+    (sum(-s.SQty*s.Price))::numeric, (sum(-s.SQty*s.DiscPrice))::numeric, (extract(week from s.CDate))::int, (extract(month from s.CDate))::int,
+    (extract(quarter from s.CDate))::int, (extract(year from s.CDate))::int,
     (sum(case when s.Kind in ('SaleOrder') then s.Quantity else 0 end))::numeric,
     (sum(case when s.Kind in ('SaleOrder') then s.Quantity*s.Price else 0 end))::numeric,
     (sum(case when s.Kind in ('SaleOrder') then s.Quantity else 0 end)+sum(s.SQty))::numeric,
@@ -145,7 +146,7 @@ begin
     (g.BMTypeName)::text, (g.BSTypeCode)::text, (g.BSTypeName)::text, (g.SeriesCode)::text, (g.SeriesName)::text, (g.PostSeasonCode)::text,
     (g.DecadeCode)::text, (g.SeasonCode)::text, (g.GenderCode)::text, (g.OnLineDate)::timestamp, (g.Unit)::text, (g.FabricCode)::text,
     (g.FabricName)::text
-    from $q$ || $q$(select l.Kind, l.SheetTypeID, l.SheetTypeName, l.SheetID, l.SheetCode, l.SheetDate, l.StatusID, l.LocID, l.StoID, l.RelID, l.PosID, l.RefSheetID, l.GoodsID, l.SizeID, l.Quantity, l.SQty, l.Price, l.DiscPrice, l.Discount, l.BalPrice, l.AccDate as AccDate, o.MonthName as MonthCode, l.SaleTypeName from rpt_line l left join rpt_sheet o on o.Kind = 'SaleOrder' and o.SheetID = coalesce(l.RefSheetID, l.SheetID) where l.Kind = 'SaleOrder' or (l.Kind in ('SaleSend','SaleReturn') and l.AccDate is not null)) s$q$ || ' cross join lateral (select s.SheetDate) BDT_SaleSendSheet(SheetDate)' || rpt_j() || ' where ' || rpt_flt() || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10,11,12,14,15,16,17,18,19,23,24,25,26,32,33,34,35,36,37,38,39,40,41,42,43,44,45,46,47,48,49,50,51' using rpt_int(userid), rpt_int(locid), rpt_int(stoid), rpt_bool(issys);
+    from $q$ || $q$(select l.Kind, l.SheetTypeID, l.SheetTypeName, l.SheetID, l.SheetCode, l.SheetDate, l.StatusID, l.LocID, l.StoID, l.RelID, l.PosID, l.RefSheetID, l.GoodsID, l.SizeID, l.Quantity, l.SQty, l.Price, l.DiscPrice, l.Discount, l.BalPrice, l.AccDate as AccDate, o.MonthName as MonthCode, l.SaleTypeName, coalesce(o.SheetDate, l.SheetDate) as CDate from rpt_line l left join rpt_sheet o on o.Kind = 'SaleOrder' and o.SheetID = case when l.Kind = 'SaleOrder' then l.SheetID else l.RefSheetID end where l.Kind = 'SaleOrder' or (l.Kind in ('SaleSend','SaleReturn') and l.AccDate is not null)) s$q$ || ' cross join lateral (select s.SheetDate) BDT_SaleSendSheet(SheetDate)' || rpt_j() || ' where ' || rpt_flt() || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10,11,12,14,15,16,17,18,19,23,24,25,26,32,33,34,35,36,37,38,39,40,41,42,43,44,45,46,47,48,49,50,51' using rpt_int(userid), rpt_int(locid), rpt_int(stoid), rpt_bool(issys);
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_SaleReportContractFlow', 'SaleReportContractFlow') on conflict do nothing;
 
