@@ -67,7 +67,7 @@ namespace MIVETRO.Tests
         public void F010_010_002_PurchaseContractFlow() => Report("admin", "F010_010_002", (c, search) =>
         {
             March(c);
-            Check(search(), 18, "MonthQuantity", 120, "MonthAmount", 14000, "ReceiveQuantity", 187, "ReturnQuantity", 3);
+            Check(search(), 12, "MonthQuantity", 120, "MonthAmount", 14000, "ReceiveQuantity", 127, "ReturnQuantity", 3, "NoMonthQuantity", -4);
             Type(c, "txt_GoodsCode", "A26001");
             Check(search(), 4, "MonthQuantity", 40, "ReceiveQuantity", 36);
         });
@@ -94,7 +94,7 @@ namespace MIVETRO.Tests
         public void F010_020_003_SaleContractFlow() => Report("admin", "F010_020_003", (c, search) =>
         {
             March(c);
-            Check(search(), 6, "MonthQuantity", 16, "MonthAmount", 3444, "Quantity", 20, "DiscPrice", 3435.6);
+            Check(search(), 3, "MonthQuantity", 16, "MonthAmount", 3444, "Quantity", 12, "DiscPrice", 1640.4, "NoMonthQuantity", 4);
             Type(c, "txt_GoodsCode", "B26002");
             Check(search(), 1, "MonthQuantity", 6, "Quantity", 4);
         });

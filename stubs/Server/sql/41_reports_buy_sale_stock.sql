@@ -30,6 +30,7 @@ begin
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_OrderReport', 'OrderReport') on conflict do nothing;
 
+-- contract flow: purchase orders and the receipts and returns made against them (spot purchases are left out)
 create or replace function Report_OrderReportContractFlow(query text default null, userid text default null, locid text default null, stoid text default null, issys text default null)
 returns table("OrgCode" text, "OrgName" text, "RegionCode" text, "RegionName" text, "AreaCode" text, "AreaName" text, "LocCode" text, "LocName" text,
   "SearchDate" timestamp, "StoCode" text, "StoName" text, "RelCode" text, "RelName" text, "GoodsCode" text, "GCodeCode" text, "GoodsName" text,
@@ -63,7 +64,7 @@ begin
     (g.BMTypeName)::text, (g.BSTypeCode)::text, (g.BSTypeName)::text, (g.SeriesCode)::text, (g.SeriesName)::text, (g.PostSeasonCode)::text,
     (g.DecadeCode)::text, (g.SeasonCode)::text, (g.GenderCode)::text, (g.OnLineDate)::timestamp, (g.Unit)::text, (g.FabricCode)::text,
     (g.FabricName)::text
-    from $q$ || $q$(select l.Kind, l.SheetTypeID, l.SheetTypeName, l.SheetID, l.SheetCode, l.SheetDate, l.StatusID, l.LocID, l.StoID, l.RelID, l.PosID, l.RefSheetID, l.GoodsID, l.SizeID, l.Quantity, l.SQty, l.Price, l.DiscPrice, l.Discount, l.BalPrice, coalesce(l.AccDate, l.SheetDate) as AccDate, coalesce(o.MonthName, l.MonthName) as MonthCode from rpt_line l left join rpt_sheet o on o.Kind = 'BuyOrder' and o.SheetID = l.RefSheetID where l.Kind = 'BuyOrder' or (l.Kind in ('BuyReceive','BuyReturn') and l.AccDate is not null)) s$q$ || rpt_j() || ' where ' || rpt_flt() || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,33,39,40,41,42,43,44,45,46,47,48,49,50,51,52,53,54,55,56,57,58' using rpt_int(userid), rpt_int(locid), rpt_int(stoid), rpt_bool(issys);
+    from $q$ || $q$(select l.Kind, l.SheetTypeID, l.SheetTypeName, l.SheetID, l.SheetCode, l.SheetDate, l.StatusID, l.LocID, l.StoID, l.RelID, l.PosID, l.RefSheetID, l.GoodsID, l.SizeID, l.Quantity, l.SQty, l.Price, l.DiscPrice, l.Discount, l.BalPrice, coalesce(l.AccDate, l.SheetDate) as AccDate, coalesce(o.MonthName, l.MonthName) as MonthCode from rpt_line l left join rpt_sheet o on o.Kind = 'BuyOrder' and o.SheetID = l.RefSheetID where l.Kind = 'BuyOrder' or (l.Kind in ('BuyReceive','BuyReturn') and l.AccDate is not null and o.SheetID is not null)) s$q$ || rpt_j() || ' where ' || rpt_flt() || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,33,39,40,41,42,43,44,45,46,47,48,49,50,51,52,53,54,55,56,57,58' using rpt_int(userid), rpt_int(locid), rpt_int(stoid), rpt_bool(issys);
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_OrderReportContractFlow', 'OrderReportContractFlow') on conflict do nothing;
 
@@ -121,7 +122,7 @@ begin
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_SaleReportDetail', 'SaleReportDetail') on conflict do nothing;
 
--- a sale order's lines and those of the sheets sent against it share the order's week, month, quarter and year
+-- contract flow: a sale order's lines and those of the sheets sent against it (no others), in the order's week, month, quarter and year
 create or replace function Report_SaleReportContractFlow(query text default null, userid text default null, locid text default null, stoid text default null, issys text default null)
 returns table("OrgCode" text, "OrgName" text, "RegionCode" text, "RegionName" text, "AreaCode" text, "AreaName" text, "LocCode" text, "LocName" text,
   "MonthCode" text, "SaleTypeName" text, "RelCode" text, "RelName" text, "RelAreaName" text, "GoodsCode" text, "GCodeCode" text, "GoodsName" text,
@@ -146,7 +147,7 @@ begin
     (g.BMTypeName)::text, (g.BSTypeCode)::text, (g.BSTypeName)::text, (g.SeriesCode)::text, (g.SeriesName)::text, (g.PostSeasonCode)::text,
     (g.DecadeCode)::text, (g.SeasonCode)::text, (g.GenderCode)::text, (g.OnLineDate)::timestamp, (g.Unit)::text, (g.FabricCode)::text,
     (g.FabricName)::text
-    from $q$ || $q$(select l.Kind, l.SheetTypeID, l.SheetTypeName, l.SheetID, l.SheetCode, l.SheetDate, l.StatusID, l.LocID, l.StoID, l.RelID, l.PosID, l.RefSheetID, l.GoodsID, l.SizeID, l.Quantity, l.SQty, l.Price, l.DiscPrice, l.Discount, l.BalPrice, l.AccDate as AccDate, o.MonthName as MonthCode, l.SaleTypeName, coalesce(o.SheetDate, l.SheetDate) as CDate from rpt_line l left join rpt_sheet o on o.Kind = 'SaleOrder' and o.SheetID = case when l.Kind = 'SaleOrder' then l.SheetID else l.RefSheetID end where l.Kind = 'SaleOrder' or (l.Kind in ('SaleSend','SaleReturn') and l.AccDate is not null)) s$q$ || ' cross join lateral (select s.SheetDate) BDT_SaleSendSheet(SheetDate)' || rpt_j() || ' where ' || rpt_flt() || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10,11,12,14,15,16,17,18,19,23,24,25,26,32,33,34,35,36,37,38,39,40,41,42,43,44,45,46,47,48,49,50,51' using rpt_int(userid), rpt_int(locid), rpt_int(stoid), rpt_bool(issys);
+    from $q$ || $q$(select l.Kind, l.SheetTypeID, l.SheetTypeName, l.SheetID, l.SheetCode, l.SheetDate, l.StatusID, l.LocID, l.StoID, l.RelID, l.PosID, l.RefSheetID, l.GoodsID, l.SizeID, l.Quantity, l.SQty, l.Price, l.DiscPrice, l.Discount, l.BalPrice, l.AccDate as AccDate, o.MonthName as MonthCode, l.SaleTypeName, coalesce(o.SheetDate, l.SheetDate) as CDate from rpt_line l left join rpt_sheet o on o.Kind = 'SaleOrder' and o.SheetID = case when l.Kind = 'SaleOrder' then l.SheetID else l.RefSheetID end where l.Kind = 'SaleOrder' or (l.Kind in ('SaleSend','SaleReturn') and l.AccDate is not null and o.SheetID is not null)) s$q$ || ' cross join lateral (select s.SheetDate) BDT_SaleSendSheet(SheetDate)' || rpt_j() || ' where ' || rpt_flt() || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10,11,12,14,15,16,17,18,19,23,24,25,26,32,33,34,35,36,37,38,39,40,41,42,43,44,45,46,47,48,49,50,51' using rpt_int(userid), rpt_int(locid), rpt_int(stoid), rpt_bool(issys);
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_SaleReportContractFlow', 'SaleReportContractFlow') on conflict do nothing;
 
