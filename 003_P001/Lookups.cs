@@ -17,8 +17,9 @@ namespace P001
         {
             foreach (string t in "FGD_Brand FGD_BrandBigType FGD_BrandSmallType FGD_SeriesType FGD_PostSeasonType FGD_SeasonType FGD_DecadeType FGT_Fabric FOD_Area FOD_Region".Split(' '))
                 Add(t, "select " + t + ".ID, " + t + ".Code, " + t + ".Name from " + t, "ID", "Code", "Name");
-            Add("FOT_Storage", "select distinct FOT_Storage.StoID, FOT_Storage.StoCode, FOT_Storage.StoName from FOT_Storage"
-                + " left join FOR_LocationStorage on FOR_LocationStorage.StoID=FOT_Storage.StoID left join FOT_Location on FOT_Location.LocID=FOR_LocationStorage.LocID",
+            // FOT_Storage without its LocID and FOT_Location joined by USING, so that an unqualified LocID (F070_010_002) means the granted location
+            Add("FOT_Storage", "select distinct FOT_Storage.StoID, FOT_Storage.StoCode, FOT_Storage.StoName from (select StoID, StoCode, StoName, StoTypeID, GradeName, IsClosed, IsLocked, IsIn, IsDeleted from FOT_Storage) FOT_Storage"
+                + " left join FOR_LocationStorage on FOR_LocationStorage.StoID=FOT_Storage.StoID left join FOT_Location using (LocID)",
                 "StoID", "StoCode", "StoName");
             Add("FOT_RelatedUnit", "select FOT_RelatedUnit.RelID, FOT_RelatedUnit.RelCode, FOT_RelatedUnit.RelName,"
                 + " (select max(c.ContactName) from FOT_RelatedUnitContact c where c.RelID=FOT_RelatedUnit.RelID) as ContactName,"
