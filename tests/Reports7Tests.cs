@@ -215,5 +215,62 @@ namespace MIVETRO.Tests
                 Assert.Equal(1640m, Total(gv, "EndBalAmount"));
             });
         }
+
+        [Fact]
+        public void FinanceCostColumnsShowOnlyWithTheCostPermission()
+        {
+            // user01 is granted the report itself for this test (not its cost permission 100010050); admin, a system user, holds both
+            Grant("100010122", true);
+            try
+            {
+                foreach (var (user, costColumns) in new[] { ("admin", 13), ("user01", 0) })
+                    Search(user, "F070_010_002", Mar1, Mar31, r => { Pick(r, "pceb_Loc", "L001"); Pick(r, "pceb_Sto", "S003"); }, gv =>
+                    {
+                        Assert.Equal(1, gv.RowCount);
+                        Assert.Equal(costColumns, gv.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Count(c => c.FieldName.EndsWith("BalAmount") && c.Visible));
+                    });
+            }
+            finally { Grant("100010122", false); }
+        }
+
+        /// <summary>Gives user01 (UserID 2) a function right, or takes it back, through the app server.</summary>
+        static void Grant(string funcID, bool on)
+        {
+            RemotingUtility.IRDataAccess da = new RemotingUtility.RemotingFactory("127.0.0.1", int.Parse(Environment.GetEnvironmentVariable("MIVETRO_TCPPORT") ?? "18085")).CreatePDataAccess();
+            System.Data.DataSet ds = da.DataSetLoad("TEST", "FOR_UserFunction", "select UserID, FuncID from FOR_UserFunction where UserID=2 and FuncID='" + funcID + "'");
+            System.Data.DataTable t = ds.Tables["FOR_UserFunction"];
+            if (on && t.Rows.Count == 0) t.Rows.Add(2, funcID);
+            if (!on) foreach (System.Data.DataRow row in t.Rows) row.Delete();
+            da.DataSetSave("TEST", ds, new[] { "FOR_UserFunction" });
+        }
+
+        [Fact]
+        public void SalesFlowOfAnOrganisationPrintsThroughDevReport()
+        {
+            ModuleControl report = null;
+            Search("admin", "F010_040_003", Mar1, Mar31, r => { report = r; Pick(r, "pceb_Org", "ORG02"); }, gv =>
+            {
+                Assert.Equal(1, gv.RowCount);
+                // the print dialog is modal: a timer chooses 预览 in it
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        DevReport.MessageBoxForm box = Application.OpenForms.OfType<DevReport.MessageBoxForm>().FirstOrDefault();
+                        if (box == null) return;
+                        timer.Stop();
+                        Reflect.Raise(box.Controls.Find("btnPreview", true)[0], "OnClick");
+                    };
+                    timer.Start();
+                    Reflect.Get<ToolStripMenuItem>(report, "打印报表ToolStripMenuItem").PerformClick();
+                }
+                Assert.Empty(Application.OpenForms.OfType<DevReport.MessageBoxForm>());
+                Form preview = Application.OpenForms.Cast<Form>().Single(f => f.Text == "打印预览 - R100.R10030");
+                System.Data.DataTable printed = DevReport.DevPrint.LastData.Tables["TerminalReport"];
+                Assert.Equal(1, printed.Rows.Count);
+                Assert.Equal("P003", printed.Rows[0]["PosCode"]);
+                preview.Close();
+            });
+        }
     }
 }
