@@ -208,16 +208,16 @@ namespace MIVETRO.PublicModule
                     Delete();               //删除当前的明细记录
                     break;
                 case "First":               
-                    Last();                 //使单据由第一张
+                    First();                //使单据由第一张
                     break;
                 case "Previous":            
-                    Next();                //使单据由前一张单据
+                    Previous();            //使单据由前一张单据
                     break;
                 case "Next":                
-                    Previous();             //使单据由后一张单据
+                    Next();                 //使单据由后一张单据
                     break;
                 case "Last":              
-                    First();                //使单据由最后一张单据
+                    Last();                 //使单据由最后一张单据
                     break;
                 case "Copy":                
                     Copy();                 //复制创建当前的单据

@@ -876,7 +876,7 @@ namespace MIVETRO.PublicModule
         {
             if (bsMain.Current != null)
             {
-                DialogResult dr = MessageBox.Show("您确认单据过帐吗?", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
+                DialogResult dr = MessageBox.Show("您确认撤消取消单据吗?", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                 if (dr == DialogResult.OK)
                 {
                     DataRowView dv = (DataRowView)bsMain.Current;

@@ -63,3 +63,34 @@ end $$;
 
 insert into sys_proc_result(proc_name, table_names) values ('Search_40121', 'BBT_BuyReceiveSheet'), ('Search_40141', 'BBT_BuyReturnSheet'),
   ('Search_25151', 'BMT_MoveReceiveSheet') on conflict do nothing;
+
+-- posting (FormBillSheetEdit): the server takes 4 (过帐发出) to 1 (已过账) with its accounting date, 5 (撤消过帐发出) back to 0
+create or replace function bill_post() returns trigger language plpgsql as $$
+begin
+  if new.StatusID = 4 then new.StatusID := 1; new.AccDate := coalesce(new.AccDate, localtimestamp);
+  elsif new.StatusID = 5 then new.StatusID := 0; new.AccDate := null; end if;
+  return new;
+end $$;
+do $$
+declare t text;
+begin
+  for t in select c.table_name from information_schema.columns c where c.table_schema = 'public' and c.column_name in ('statusid', 'accdate', 'sheetcode')
+      and exists (select 1 from information_schema.tables x where x.table_name = c.table_name and x.table_type = 'BASE TABLE')
+      group by c.table_name having count(*) = 3 loop
+    execute format('create trigger bill_post before update of StatusID on %I for each row execute function bill_post()', t);
+  end loop;
+end $$;
+
+-- print template Print_40120 (采购入库单, DevReport standard layout "_H"): the sheet's header and its detail lines
+create or replace function Print_40120_H(SheetID text default null) returns setof refcursor language plpgsql as $$
+declare h refcursor; d refcursor;
+begin
+  open h for select s.SheetCode, s.SheetDate, r.RelName, t.StoName, s.Quantity, s.Amount, s.MakerName, s.AuditorName, s.Remark
+    from BBT_BuyReceiveSheet s left join FOT_RelatedUnit r on r.RelID = s.RelID left join FOT_Storage t on t.StoID = s.StoID where s.SheetID = $1::int;
+  return next h;
+  open d for select g.GoodsCode, g.GoodsName, g.Color, z.Code as SizeCode, d.Quantity, d.DiscPrice, d.Amount
+    from BBT_BuyReceiveSheetDetail d join FGT_Goods g on g.GoodsID = d.GoodsID join FGD_GoodsSize z on z.ID = d.SizeID
+    where d.SheetID = $1::int order by d.DetailID;
+  return next d;
+end $$;
+insert into sys_proc_result(proc_name, table_names) values ('Print_40120_H', 'BBT_BuyReceiveSheet,BBT_BuyReceiveSheetDetail') on conflict do nothing;

@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ClientSys;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using MIVETRO.PublicModule;
+using Xunit;
+
+namespace MIVETRO.Tests
+{
+    /// <summary>The README's example bill screen: purchase receipts (40120) deriving from FormBillSheetEdit.</summary>
+    public class BuyReceiveSheet : FormBillSheetEdit
+    {
+        public BuyReceiveSheet()
+        {
+            SheetCode = "40120"; SheetNameNoCode = "采购入库单"; SheetName = "40120、采购入库单"; SheetListCode = "40121";
+            MainTableName = "BBT_BuyReceiveSheet"; DetailTableName = "BBT_BuyReceiveSheetDetail";
+            Tables = new[] { MainTableName, DetailTableName, "BP_SheetEvent" };
+            SheetSQLFormat = "select * from BBT_BuyReceiveSheet where SheetID = {0}";
+            SheetSumFieldFormat = "Quantity,BBT_BuyReceiveSheetDetail.Quantity|Amount,BBT_BuyReceiveSheetDetail.Amount";
+            ReportTemplateName = "Print_40120";
+            ds = User.RemotingFactory.CreatePDataAccess().DataSetLoad(User.HostName, new[] { MainTableName, DetailTableName },
+                new[] { "select * from BBT_BuyReceiveSheet where 0=1", "select * from BBT_BuyReceiveSheetDetail where 0=1" });
+            ds.Tables[0].PrimaryKey = new[] { ds.Tables[0].Columns["SheetID"] };
+            ds.Relations.Add(ds.Tables[0].Columns["SheetID"], ds.Tables[1].Columns["SheetID"]);
+            ds.Tables[1].TableNewRow += (s, e) => { e.Row["DetailID"] = da.GetTableID(User.HostName, DetailTableName); e.Row["RefSheetID"] = e.Row["RefDetailID"] = -1; };
+            InitData();
+            txt_SheetCodeControl = new ButtonEdit { Location = new Point(80, 10) };
+            txt_SheetCodeControl.DataBindings.Add("EditValue", bsMain, "SheetCode");
+            icbe_StatusControl = new ImageComboBoxEdit { Location = new Point(300, 10) };
+            icbe_StatusControl.DataBindings.Add("EditValue", bsMain, "StatusID");
+            Controls.AddRange(new Control[] { txt_SheetCodeControl, icbe_StatusControl });
+        }
+
+        /// <summary>Opened from the bill list (确认): its sheets, at its current one.</summary>
+        public BuyReceiveSheet(DataSet list, BindingSource bs) : this()
+        {
+            ds.Merge(list.Tables[MainTableName]);
+            bsMain.Position = bs.Position;
+        }
+    }
+
+    public class BillTests
+    {
+        static DataTable Db(string sql)
+        {
+            return ClientSys.User.RemotingFactory.CreatePDataAccess().DataSetLoad(ClientSys.User.HostName, "T", sql).Tables[0];
+        }
+
+        static string[] Codes(GridView gv)
+        {
+            return Enumerable.Range(0, gv.RowCount).Select(i => gv.GetDataRow(i)["SheetCode"].ToString()).ToArray();
+        }
+
+        [Fact]
+        public void BillListFromTheMenuListsNarrowsAndSavesAnAnnotation()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    FormBillList list = (FormBillList)app.OpenMenu("40121");
+                    Reflect.Get<DateEdit>(list, "de_StartDate").EditValue = new DateTime(2026, 3, 1);
+                    Reflect.Get<DateEdit>(list, "de_EndDate").EditValue = new DateTime(2026, 3, 31);
+                    list.MainFormEvents("Search");
+                    GridView gv = Reflect.Get<GridView>(list, "gridView1");
+                    // seed: receipts of location L001 in March
+                    Assert.Equal(new[] { "CGRK2603001", "CGRK2603002", "CGRK2603003", "CGRK2603005" }, Codes(gv).OrderBy(c => c));
+                    Assert.Contains(gv.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>(), c => c.FieldName == "RelName" && c.Caption == "供应商");
+                    list.Controls.Find("@RelCode", true).Single().Text = "G002";
+                    list.MainFormEvents("Search");
+                    Assert.Equal(new[] { "CGRK2603002" }, Codes(gv));
+                    gv.GetDataRow(0)["Remark"] = "已核对";
+                    list.MainFormEvents("Save");
+                    Assert.Equal("已核对", Db("select Remark from BBT_BuyReceiveSheet where SheetCode = 'CGRK2603002'").Rows[0][0]);
+                }
+            });
+        }
+    
+        [Fact]
+        public void ExampleBillScreenNumbersSavesPostsAndCancelsASheet()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    BuyReceiveSheet f = new BuyReceiveSheet();
+                    app.Main.OpenForm(f);
+                    f.MainFormEvents("New");
+                    DataRow h = f.ds.Tables[0].Rows[0];
+                    h["StoID"] = h["RelID"] = h["SheetPropertyID"] = h["SaleTypeID"] = h["MonthID"] = 1;
+                    foreach (int size in new[] { 1, 2 })
+                    {
+                        DataRow d = f.ds.Tables[1].NewRow();
+                        d["SheetID"] = -1; d["GoodsID"] = 1; d["SizeID"] = size; d["Quantity"] = 3; d["DiscPrice"] = 80; d["Amount"] = 240;
+                        f.ds.Tables[1].Rows.Add(d);
+                    }
+                    f.MainFormEvents("Save");
+                    int id = (int)h["SheetID"];
+                    Func<string> state = () => Db("select StatusID || ':' || coalesce(AuditorID, -1) || ':' || Quantity::int from BBT_BuyReceiveSheet where SheetID = " + id).Rows[0][0] + "/"
+                        + string.Join(",", Db("select ActionID from BP_SheetEvent where SheetID = " + id + " order by EventID").Rows.Cast<DataRow>().Select(r => r[0]));
+                    Assert.StartsWith(Db("select LocCode from FOT_Location where LocID = 1").Rows[0][0] + DateTime.Today.ToString("yyyyMMdd"), (string)h["SheetCode"]);
+                    Assert.Equal("0:-1:6/0", state());
+                    Assert.Equal(2, Db("select count(*) from BBT_BuyReceiveSheetDetail where SheetID = " + id).Rows[0][0]);
+                    List<string> asked = Answering(() => Click(f, "btn_OK"));
+                    Assert.Equal("1:1:6/0,2", state());
+                    asked.AddRange(Answering(() => Click(f, "btn_UndoOK")));
+                    Assert.Equal("0:1:6/0,2,3", state());
+                    asked.AddRange(Answering(() => Click(f, "btn_Cancel")));
+                    Assert.Equal("2:1:6/0,2,3,4", state());
+                    asked.AddRange(Answering(() => Click(f, "btn_UndoCancel")));
+                    Assert.Equal("0:1:6/0,2,3,4,5", state());
+                    string[] want = { "您确认单据过帐吗?", "您确认单据撤消过帐吗?", "您确认取消单据吗?", "您确认撤消取消单据吗?" };
+                    Assert.Equal(want, asked.Select(q => want.FirstOrDefault(q.Contains)));
+                }
+            });
+        }
+
+        [Fact]
+        public void ExampleBillScreenOpensFromTheListNavigatesAndPrints()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    DataTable apps = User.MenuDataSet.Tables["App"];
+                    if (apps.Select("AppID = '40120'").Length == 0)
+                    {
+                        DataRow a = apps.NewRow();
+                        a["AppID"] = "40120"; a["SheetFullName"] = typeof(BuyReceiveSheet).FullName; a["SheetDll"] = "MIVETRO.Tests.dll";
+                        apps.Rows.Add(a);
+                    }
+                    FormBillList list = (FormBillList)app.OpenMenu("40121");
+                    Reflect.Get<DateEdit>(list, "de_StartDate").EditValue = new DateTime(2026, 3, 1);
+                    Reflect.Get<DateEdit>(list, "de_EndDate").EditValue = new DateTime(2026, 3, 31);
+                    list.MainFormEvents("Search");
+                    GridView gv = Reflect.Get<GridView>(list, "gridView1");
+                    string[] codes = Codes(gv);
+                    gv.FocusedRowHandle = 1;
+                    Click(list, "btn_OK");
+                    BuyReceiveSheet f = (BuyReceiveSheet)app.Main.ActiveMdiChild;
+                    Func<string> at = () => ((DataRowView)Reflect.Get<BindingSource>(f, "bsMain").Current)["SheetCode"].ToString();
+                    Assert.Equal(codes[1], at());
+                    f.MainFormEvents("Next");
+                    Assert.Equal(codes[2], at());
+                    f.MainFormEvents("First");
+                    Assert.Equal(codes[0], at());
+                    f.MainFormEvents("Last");
+                    Assert.Equal(codes[3], at());
+                    f.MainFormEvents("Previous");
+                    Assert.Equal(codes[2], at());
+                    Assert.Equal(new[] { "40120、采购入库单打印" }, Answering(() => f.MainFormEvents("Print")));
+                    Assert.Equal(1, Db("select PrintCount from BBT_BuyReceiveSheet where SheetCode = '" + codes[2] + "'").Rows[0][0]);
+                    DataSet printed = DevReport.DevPrint.LastData;
+                    Assert.Equal(codes[2], printed.Tables[0].Rows[0]["SheetCode"]);
+                    Assert.Equal(Db("select count(*) from BBT_BuyReceiveSheetDetail d join BBT_BuyReceiveSheet s on s.SheetID = d.SheetID where SheetCode = '" + codes[2] + "'").Rows[0][0],
+                        printed.Tables[1].Rows.Count);
+                    foreach (Form p in Application.OpenForms.Cast<Form>().Where(x => x.Text.StartsWith("打印预览")).ToList()) p.Close();
+                }
+            });
+        }
+
+        static void Click(Form f, string button)
+        {
+            Reflect.Raise(Reflect.Get<Control>(f, button), "OnClick");
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs a step that opens modal dialogs and answers each (message box: OK or Yes; print dialog: 打印); returns what they asked.</summary>
+        static List<string> Answering(Action step)
+        {
+            List<string> asked = new List<string>();
+            using (Timer t = new Timer { Interval = 50 })
+            {
+                t.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                    {
+                        if (f is DevReport.MessageBoxForm) { asked.Add(f.Text); ((Button)f.Controls.Find("btnnormal", true)[0]).PerformClick(); continue; }
+                        FieldInfo[] fs = f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic);
+                        asked.Add(string.Join("|", fs.Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+                        object b = fs.Where(x => x.FieldType == typeof(MessageBoxButtons)).Select(x => x.GetValue(f)).FirstOrDefault();
+                        f.DialogResult = b != null && b.ToString().StartsWith("YesNo") ? DialogResult.Yes : DialogResult.OK;
+                    }
+                };
+                t.Start();
+                step();
+            }
+            return asked;
+        }
+    }
+}
