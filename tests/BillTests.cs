@@ -111,6 +111,10 @@ namespace MIVETRO.Tests
                     Assert.Equal("1:1:6/0,2", state());
                     asked.AddRange(Answering(() => Click(f, "btn_UndoOK")));
                     Assert.Equal("0:1:6/0,2,3", state());
+                    PopupContainerEdit func = Reflect.Get<PopupContainerEdit>(f, "btn_Func");
+                    func.ShowPopup();
+                    Assert.Same(func, Reflect.Get<PopupContainerControl>(f, "pop_Func").OwnerEdit);
+                    func.ClosePopup();
                     asked.AddRange(Answering(() => Click(f, "btn_Cancel")));
                     Assert.Equal("2:1:6/0,2,3,4", state());
                     asked.AddRange(Answering(() => Click(f, "btn_UndoCancel")));
@@ -161,6 +165,38 @@ namespace MIVETRO.Tests
                     Assert.Equal(Db("select count(*) from BBT_BuyReceiveSheetDetail d join BBT_BuyReceiveSheet s on s.SheetID = d.SheetID where SheetCode = '" + codes[2] + "'").Rows[0][0],
                         printed.Tables[1].Rows.Count);
                     foreach (Form p in Application.OpenForms.Cast<Form>().Where(x => x.Text.StartsWith("打印预览")).ToList()) p.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void GoodsRangeDialogReturnsTheWhereTextOfTheChosenRanges()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                using (MIVETRO.PublicModule.PublicForm.FormGoodsSelect f = new MIVETRO.PublicModule.PublicForm.FormGoodsSelect())
+                {
+                    string where = null;
+                    f.goodsSelectEvent = (d, w, stock) => where = w;
+                    f.Show();
+                    GridView gv = Reflect.Get<GridView>(f, "gv_Range");
+                    foreach (string[] pick in new[] { new[] { "商品品牌", "都市丽影" }, new[] { "性别", "女" } })
+                    {
+                        // what the range and object popups put into the row, from the ranges' own lists
+                        DataRow range = Db("select RangeID, RangeName, RangeSql from BD_Rang where RangeName = '" + pick[0] + "'").Rows[0];
+                        DataRow type = Db(range["RangeSql"].ToString()).Select("TypeName = '" + pick[1] + "'")[0];
+                        DataRow row = gv.GetDataRow(gv.RowCount - 1);
+                        foreach (string c in new[] { "RangeID", "RangeName", "RangeSql" }) row[c] = range[c];
+                        foreach (string c in new[] { "TypeID", "TypeName", "TypeCode" }) row[c] = type[c];
+                        gv.FocusedRowHandle = gv.RowCount - 1;
+                        gv.FocusedColumn = gv.Columns["TypeName"];
+                        Reflect.Call(f, "FormKeyDown", gv, new KeyEventArgs(Keys.Return));
+                    }
+                    Assert.Equal(3, gv.RowCount);
+                    Click(f, "btnOK");
+                    Assert.Equal(" View_ArchiveGoods.BrandID=1 or  View_ArchiveGoods.GenderID=2", where);
+                    Assert.Equal(new[] { 1, 2, 3, 4 }, Db("select GoodsID from View_ArchiveGoods where" + where + " order by 1").Rows.Cast<DataRow>().Select(r => (int)r[0]));
                 }
             });
         }

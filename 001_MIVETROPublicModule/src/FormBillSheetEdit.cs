@@ -1078,6 +1078,7 @@ namespace MIVETRO.PublicModule
             this.btn_Func.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.btn_Func.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "其他功能", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, null)});
+            this.btn_Func.Properties.PopupControl = this.pop_Func;
             this.btn_Func.Properties.PopupSizeable = false;
             this.btn_Func.Properties.ShowPopupCloseButton = false;
             this.btn_Func.Properties.ShowPopupShadow = false;

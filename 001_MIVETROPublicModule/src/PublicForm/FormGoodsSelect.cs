@@ -144,7 +144,8 @@ namespace MIVETRO.PublicModule.PublicForm
                 // Each row becomes one equality joined by " or ", and a '所有' row adds nothing. For
                 // example, brand 5 and supplier 9 give " View_ArchiveGoods.BrandID=5 or
                 // View_ArchiveGoods.RelID=9". A lone '所有' row leaves the string empty.
-                if (strWhere != "") strWhere += " or ";
+                // A placeholder or 所有 row adds no condition, so no second " or " follows the last one.
+                if (strWhere != "" && !strWhere.EndsWith(" or ")) strWhere += " or ";
                 switch (dr["RangeName"].ToString())
                 {
                     case "所有":
@@ -168,7 +169,7 @@ namespace MIVETRO.PublicModule.PublicForm
                         strWhere = strWhere + " View_ArchiveGoods.DecadeID=" + dr["TypeID"];
                         break;
                     case "性别":
-                        strWhere = strWhere + " View_ArchiveGoods.SeasonID=" + dr["TypeID"];
+                        strWhere = strWhere + " View_ArchiveGoods.GenderID=" + dr["TypeID"];
                         break;
                     case "款号":
                         strWhere = strWhere + " View_ArchiveGoods.GoodsGroupID=" + dr["TypeID"];
@@ -181,6 +182,7 @@ namespace MIVETRO.PublicModule.PublicForm
                 }
            
             }
+            if (strWhere.EndsWith(" or ")) strWhere = strWhere.Substring(0, strWhere.Length - 4);
             // The caller gets the condition before DialogResult is set, which then closes the
             // modal dialog.
             if (goodsSelectEvent != null)

@@ -100,10 +100,17 @@ insert into BD_SheetProperty (ID, Code, Name, IsDefault) values (1, '01', '正�
 insert into BMD_MoveReason (ID, Code, Name, FromStoType, ToStoType, IsMoveRequestSheet) values (1, '01', '门店补货', 1, 2, true), (2, '02', '分公司调货', 1, 1, false), (3, '03', '退仓', 2, 1, false);
 insert into BMD_MoveType (ID, Code, Name, IsInOut) values (1, '01', '报损出库', -1), (2, '02', '样品出库', -1), (3, '03', '盘盈入库', 1), (4, '04', '其他入库', 1);
 insert into BCT_ContractMonth (MonthID, MonthCode, MonthName) values (1, '202603', '2026年3月'), (2, '202604', '2026年4月');
-insert into BD_Rang (RangeID, RangeCode, RangeName, RangeSql) values
-  (1, 'PP', '品牌', 'select ID TypeID, Name TypeName, Code TypeCode from FGD_Brand where IsDeleted = false'),
-  (2, 'DL', '大类', 'select ID TypeID, Name TypeName, Code TypeCode from FGD_BrandBigType where IsDeleted = false'),
-  (3, 'GYS', '供应商', 'select RelID TypeID, RelName TypeName, RelCode TypeCode from FOT_RelatedUnit where CSTypeID in (2, 3)');
+-- goods ranges of FormGoodsSelect: RangeName as its switch reads it, RangeID 1 = 所有; RangeSql lists the objects (TypeID, TypeName, TypeCode)
+insert into BD_Rang (RangeID, RangeCode, RangeName, RangeSql) values (1, 'SY', '所有', ''),
+  (2, 'PP', '商品品牌', 'select ID TypeID, Name TypeName, Code TypeCode from FGD_Brand where IsDeleted = false'),
+  (3, 'DL', '商品大类', 'select ID TypeID, Name TypeName, Code TypeCode from FGD_BrandBigType where IsDeleted = false'),
+  (4, 'ZL', '商品中类', 'select ID TypeID, Name TypeName, Code TypeCode from FGD_BrandMidType where IsDeleted = false'),
+  (5, 'XL', '商品小类', 'select ID TypeID, Name TypeName, Code TypeCode from FGD_BrandSmallType where IsDeleted = false'),
+  (6, 'FBJ', '发布季', 'select ID TypeID, Name TypeName, Code TypeCode from FGD_PostSeasonType where IsDeleted = false'),
+  (7, 'ND', '年代', 'select ID TypeID, Name TypeName, Code TypeCode from FGD_DecadeType where IsDeleted = false'),
+  (8, 'XB', '性别', 'select ID TypeID, Name TypeName, Code TypeCode from FGD_GenderType where IsDeleted = false'),
+  (9, 'KH', '款号', 'select GoodsGroupID TypeID, GoodsGroupName TypeName, GoodsGroupCode TypeCode from FGT_GoodsGroup'),
+  (10, 'GYS', '供应商', 'select RelID TypeID, RelName TypeName, RelCode TypeCode from FOT_RelatedUnit where CSTypeID in (2, 3)');
 insert into RW_WarningType (WarningTypeID, WarningTypeCode, WarningTypeName, WarningTypeHelpCode, ReportID) values (1, 'YJ01', '库存不足预警', 'KCBZ', 3), (2, 'YJ02', '滞销预警', 'ZX', 2);
 
 -- goods: style (FGT_GoodsGroup), style+colour (FGT_Goods), barcode per size (FGT_GoodsCode)

@@ -60,7 +60,7 @@ create view View_GoodsCode as
 
 create view View_ArchiveGoods as
   select g.GoodsID, g.GoodsGroupID, g.GoodsCode, g.BrandID, g.BBTypeID, g.BMTypeID, g.BSTypeID, g.SeriesID, g.PostSeasonID, g.DecadeID, g.SeasonID,
-    g.FabricID, g.RelID
+    g.GenderID, g.FabricID, g.RelID
   from FGT_Goods g where not g.IsDeleted;
 
 -- custom report 100025001 门店销售日报: POS sales per day and store (all locations for a system user, else the user's location)
