@@ -201,6 +201,49 @@ namespace MIVETRO.Tests
             });
         }
 
+        [Fact]
+        public void OrderComparisonShowsPerSizeDifferencesAndImportsTheOrderRemainder()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    // what a receipt screen passes: order 1 against receipt 1 per size position (F ordered, FT this bill, FS still open)
+                    string q = "sum(case when z.ShowOrder = {0} then d.Quantity * d.o end) as F{0}, sum(case when z.ShowOrder = {0} then d.Quantity * (1 - d.o) end) as F{0}T, "
+                        + "sum(case when z.ShowOrder = {0} then d.Quantity * (2 * d.o - 1) else 0 end) as F{0}S";
+                    string sql = "select gg.GoodsGroupID, g.ColorID, gg.GSizeGID as SizeGroupID, gg.GoodsGroupName, g.Color as ColorName, "
+                        + string.Join(", ", Enumerable.Range(1, 4).Select(i => string.Format(q, i)))
+                        + " from (select GoodsID, SizeID, Quantity, 1 as o from BBT_BuyOrderSizeSheetDetail where SheetID = 1 union all"
+                        + " select GoodsID, SizeID, Quantity, 0 from BBT_BuyReceiveSheetDetail where SheetID = 1) d join FGT_Goods g on g.GoodsID = d.GoodsID"
+                        + " join FGT_GoodsGroup gg on gg.GoodsGroupID = g.GoodsGroupID join FGR_GoodsGroupSize z on z.GroupID = gg.GSizeGID and z.SizeID = d.SizeID"
+                        + " group by gg.GoodsGroupID, g.ColorID, gg.GSizeGID, gg.GoodsGroupName, g.Color order by gg.GoodsGroupID";
+                    DataTable imported = null;
+                    using (MIVETRO.PublicModule.PublicForm.FormOrderCompare f = new MIVETRO.PublicModule.PublicForm.FormOrderCompare(sql, "1"))
+                    {
+                        f.orderImportEvent = t => imported = t.Copy();
+                        f.Show();
+                        DevExpress.XtraGrid.Views.BandedGrid.BandedGridView gv = Reflect.Get<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(f, "gv_Detail");
+                        Func<string, string> sizes = s => string.Join(",", Enumerable.Range(1, 4).Select(i => Convert.ToInt32(gv.Columns["F" + i + s].SummaryItem.Tag)));
+                        Assert.Equal("2,0,0,2", sizes(""));     // style A26001 black: ordered 10 each, received 8,10,10,8
+                        Assert.Equal("3,3,6,8", sizes("T"));    // its stock in warehouse 1 (BP_Stock)
+                        Func<int, string, Color> colour = (h, c) =>
+                        {
+                            DevExpress.Utils.AppearanceObject ap = new DevExpress.Utils.AppearanceObject();
+                            Reflect.Call(f, "gv_Detail_RowCellStyle", gv, new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs(h, gv.Columns[c], ap));
+                            return ap.BackColor;
+                        };
+                        Assert.Equal(new[] { Color.FromArgb(220, 101, 54), Color.FromArgb(136, 194, 54) }, new[] { colour(0, "F1"), colour(0, "F2") });
+                        gv.GetDataRow(1)["F1S"] = DBNull.Value;   // a size without an open remainder
+                        Assert.Equal(Color.FromArgb(136, 194, 54), colour(1, "F1T"));
+                        gv.GetDataRow(1)["F1S"] = 0m;
+                        Click(f, "btn_Order");
+                    }
+                    Assert.Equal(new object[] { 2m, 0m, 0m, 2m }, Enumerable.Range(1, 4).Select(i => imported.Rows[0]["F" + i + "T"]).ToArray());
+                    Assert.Equal(new object[] { 0m, 0m, 0m, 4m }, Enumerable.Range(1, 4).Select(i => imported.Rows[1]["F" + i + "T"]).ToArray());
+                }
+            });
+        }
+
         static void Click(Form f, string button)
         {
             Reflect.Raise(Reflect.Get<Control>(f, button), "OnClick");

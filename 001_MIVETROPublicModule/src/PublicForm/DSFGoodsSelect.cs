@@ -33,7 +33,9 @@ namespace MIVETRO.PublicModule.PublicForm
             t.Columns.Add("LastDate", typeof(DateTime));
             for (int i = 1; i <= 20; i++)
                 foreach (string s in new[] { "", "T", "S" }) t.Columns.Add("F" + i + s, typeof(decimal));
-            Tables.Add("View_JXC_Goods");
+            DataTable k = Tables.Add("View_JXC_Goods");
+            foreach (string c in new[] { "StoID", "GoodsGroupID", "ColorID" }) k.Columns.Add(c, typeof(int));
+            for (int i = 1; i <= 20; i++) k.Columns.Add("S" + i, typeof(decimal));
         }
     }
 }

@@ -185,7 +185,7 @@ namespace MIVETRO.PublicModule.PublicForm
                     if (row[e.Column.FieldName] != DBNull.Value)
                         inumber = (decimal)row[e.Column.FieldName];
 
-                    if (row[fieldName] != DBNull.Value && (decimal)row[fieldName + 'S'] > inumber)
+                    if (row[fieldName + 'S'] != DBNull.Value && (decimal)row[fieldName + 'S'] > inumber)
                         e.Appearance.BackColor = Color.FromArgb(220, 101, 54);
                     else
                         e.Appearance.BackColor = Color.FromArgb(136, 194, 54);
