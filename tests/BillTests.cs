@@ -164,6 +164,11 @@ namespace MIVETRO.Tests
                     Assert.Equal(codes[2], printed.Tables[0].Rows[0]["SheetCode"]);
                     Assert.Equal(Db("select count(*) from BBT_BuyReceiveSheetDetail d join BBT_BuyReceiveSheet s on s.SheetID = d.SheetID where SheetCode = '" + codes[2] + "'").Rows[0][0],
                         printed.Tables[1].Rows.Count);
+                    gv.ClearSelection();
+                    gv.SelectRow(0);
+                    gv.SelectRow(3);
+                    Assert.Equal(2, Answering(() => Click(list, "btn_Report")).Count);
+                    Assert.Equal("1,0,1,1", string.Join(",", codes.Select(c => Db("select PrintCount from BBT_BuyReceiveSheet where SheetCode = '" + c + "'").Rows[0][0])));
                     foreach (Form p in Application.OpenForms.Cast<Form>().Where(x => x.Text.StartsWith("打印预览")).ToList()) p.Close();
                 }
             });
