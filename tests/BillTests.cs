@@ -81,7 +81,7 @@ namespace MIVETRO.Tests
                 }
             });
         }
-    
+
         [Fact]
         public void ExampleBillScreenNumbersSavesPostsAndCancelsASheet()
         {
@@ -109,6 +109,7 @@ namespace MIVETRO.Tests
                     Assert.Equal(2, Db("select count(*) from BBT_BuyReceiveSheetDetail where SheetID = " + id).Rows[0][0]);
                     List<string> asked = Answering(() => Click(f, "btn_OK"));
                     Assert.Equal("1:1:6/0,2", state());
+                    Assert.Equal(new[] { false, true }, new[] { Reflect.Get<Control>(f, "btn_OK").Enabled, Reflect.Get<Control>(f, "btn_UndoOK").Enabled });
                     asked.AddRange(Answering(() => Click(f, "btn_UndoOK")));
                     Assert.Equal("0:1:6/0,2,3", state());
                     PopupContainerEdit func = Reflect.Get<PopupContainerEdit>(f, "btn_Func");
