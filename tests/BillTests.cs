@@ -165,6 +165,9 @@ namespace MIVETRO.Tests
                     Assert.Equal(codes[2], printed.Tables[0].Rows[0]["SheetCode"]);
                     Assert.Equal(Db("select count(*) from BBT_BuyReceiveSheetDetail d join BBT_BuyReceiveSheet s on s.SheetID = d.SheetID where SheetCode = '" + codes[2] + "'").Rows[0][0],
                         printed.Tables[1].Rows.Count);
+                    Reflect.Call(f, "SheetCode_ButtonClick", null, null);     // the sheet-code box's button opens the list again
+                    Assert.NotSame(list, app.Main.ActiveMdiChild);
+                    Assert.Equal("40121、采购入库单浏览", ((FormBillList)app.Main.ActiveMdiChild).SheetName);
                     gv.ClearSelection();
                     gv.SelectRow(0);
                     gv.SelectRow(3);
