@@ -42,7 +42,8 @@ namespace MIVETRO
             Controls.Add(status);
             MainMenuStrip = Menu;
             BuildMenu();
-            MdiChildActivate += delegate { if (ActiveMdiChild == null) SetButton(""); };
+            // Mono raises no Activated on an MDI child that becomes active again, so the screen's caption and buttons are renewed here.
+            MdiChildActivate += delegate { if (ActiveMdiChild == null) SetButton(""); else if (ActiveMdiChild is FormBase f) { f.SetCaption(); f.SetBarTool(); } };
             Load += delegate { OpenForm(new FormNav()); };
         }
 

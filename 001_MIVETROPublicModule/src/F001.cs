@@ -108,6 +108,7 @@ namespace MIVETRO.PublicModule
             mydn.MaxRows = ClientSys.User.PageSize;
             mydn.DispalyText(0);
             mydn.GridView = this.gvSelect;
+            mydn.PaginationEvent -= new MyDataNavigator.PagerEvent(this.PaginationEvent); // once only: InitData runs again on every 查找
             mydn.PaginationEvent += new MyDataNavigator.PagerEvent(this.PaginationEvent);
 
             sql = smi.SMI.Sql + " " + smi.SMI.WhereSql;
@@ -251,12 +252,12 @@ namespace MIVETRO.PublicModule
                 string str = smi.SMI.Sql.Substring(0, pos);
                 int pos1 = str.LastIndexOf(',');
                 if (pos1 == -1) pos1 = str.LastIndexOf(' ');
-                vm = str.Substring(pos1);
+                vm = str.Substring(pos1 + 1);
             }
 
             //3，执行查询
             wheresql += string.Format(" and {0}='{1}'", vm, EscapeSqlValue(value));
-            ds = da.DataSetLoadByPage(User.HostName ,smi.SMI.TableName, smi.SMI.Sql + wheresql, 0, 200);
+            ds = da.DataSetLoadByPage(User.HostName ,smi.SMI.TableName, smi.SMI.Sql + " " + wheresql, 0, 200);
             bs.DataSource = ds;
             bs.DataMember = smi.SMI.TableName;
             if (ds.Tables[smi.SMI.TableName].Rows.Count == 0)
@@ -449,7 +450,7 @@ namespace MIVETRO.PublicModule
             // btnOK
             // 
             this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.Location = new System.Drawing.Point(252, 6);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);

@@ -84,6 +84,7 @@ namespace MIVETRO.PublicModule
                 // marked false.
                 bs_App.DataSource = bs_AppGroup;
                 bs_App.DataMember = "AppGroup_App";
+                bs_AppGroup.Filter = "Visible = true"; // again: under Mono, binding bs_App to bs_AppGroup clears bs_AppGroup's filter
                 bs_App.Filter = "Visible = true";
                 gc_AppGroup.DataSource = bs_AppGroup;
                 gc_App.DataSource = bs_App; 
