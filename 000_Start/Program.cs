@@ -48,6 +48,8 @@ namespace MIVETRO
             menu.Tables.Add(sheets.Tables["App"].Copy());
             User.MenuDataSet = menu;
             User.DSReportTemplate = da.DataSetLoad(User.HostName, "TreeList", "select * from TreeList order by TreeListID");
+            // The lookups bake the user's values into their SQL when first used: a new session registers them afresh.
+            MIVETRO.PublicModule.SelectModulesRegister.ModulesInfoList.Clear();
         }
     }
 }

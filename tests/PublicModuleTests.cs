@@ -17,7 +17,7 @@ namespace MIVETRO.Tests
     {
         /// <summary>Runs a step while a timer answers the modal dialogs it opens: a message box's text is kept and the box closed,
         /// any other dialog is handed to answer.</summary>
-        static List<string> Answering(Action step, Action<Form> answer = null)
+        internal static List<string> Answering(Action step, Action<Form> answer = null)
         {
             List<string> boxes = new List<string>();
             HashSet<Form> seen = new HashSet<Form>();
@@ -42,9 +42,15 @@ namespace MIVETRO.Tests
             return Enumerable.Range(0, gv.RowCount).Select(i => gv.GetDataRow(i)[field].ToString()).ToArray();
         }
 
-        static string Scalar(string sql)
+        internal static string Scalar(string sql)
         {
             return Convert.ToString(User.RemotingFactory.CreatePDataAccess().GetFieldValue(User.HostName, sql));
+        }
+
+        /// <summary>A layout file, named as FormBase and ModuleControl name it (under the runner the base folder has no closing separator).</summary>
+        static string Layout(string name)
+        {
+            return AppDomain.CurrentDomain.BaseDirectory + "GridStytle\\" + name;
         }
 
         [Fact]
@@ -234,7 +240,7 @@ namespace MIVETRO.Tests
         [Fact]
         public void GridLayoutSavedWithTableComesBackAndIsGoneAfterClearStyle()
         {
-            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GridStytle", "MIVETRO.PublicModule.FormBillList_gc.xml");
+            string file = Layout("MIVETRO.PublicModule.FormBillList_gc.xml");
             File.Delete(file);
             Ui.Run(() =>
             {
@@ -245,6 +251,7 @@ namespace MIVETRO.Tests
                     gv.Columns["Remark"].Width = 321;
                     ToolStripItem table = app.Main.ToolBar.Items.Cast<ToolStripItem>().Single(b => (string)b.Tag == "Table");
                     Assert.Equal(new[] { "样式保存成功！" }, Answering(() => table.PerformClick()));
+                    Assert.True(File.Exists(file));
                     list.Close();
                     list = (FormBase)app.OpenMenu("40121");
                     gv = Reflect.Get<GridView>(list, "gridView1");
@@ -255,6 +262,31 @@ namespace MIVETRO.Tests
                     list.Close();
                     gv = Reflect.Get<GridView>(app.OpenMenu("40121"), "gridView1");
                     Assert.NotEqual(321, gv.Columns["Remark"].Width);
+                }
+            });
+        }
+    
+        [Fact]
+        public void AReportPanelsLayoutComesBackAndItsClearStyleRemovesIt()
+        {
+            string file = Layout("P100.M010.F010_040_001_gc_TerminalReport.xml");
+            File.Delete(file);
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    P100.M010.F001 centre = app.ReportCentre();
+                    GridView gv = Reflect.Get<GridView>(App.OpenReport(centre, "F010_040_001"), "gv_TerminalReport");
+                    gv.Columns["Remark"].Width = 321;
+                    ToolStripItem table = app.Main.ToolBar.Items.Cast<ToolStripItem>().Single(b => (string)b.Tag == "Table");
+                    Assert.Equal(new[] { "样式保存成功！" }, Answering(() => table.PerformClick()));
+                    Assert.True(File.Exists(file));
+                    centre.Close();
+                    ModuleControl panel = App.OpenReport(app.ReportCentre(), "F010_040_001");
+                    Assert.Equal(321, Reflect.Get<GridView>(panel, "gv_TerminalReport").Columns["Remark"].Width);
+                    ToolStripItem clear = Reflect.Get<ContextMenuStrip>(panel, "cms").Items.Cast<ToolStripItem>().Single(i => i.Text == "清除表格样式");
+                    Assert.Equal(new[] { "表格样式清除成功,页面需要重新加载才可生效!" }, Answering(() => clear.PerformClick()));
+                    Assert.False(File.Exists(file));
                 }
             });
         }

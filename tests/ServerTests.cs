@@ -1,6 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using MIVETRO.PublicModule;
 using P001.M080;
 using Xunit;
@@ -28,7 +33,6 @@ namespace MIVETRO.Tests
             Ui.Run(() =>
             {
                 Session.As(user);
-                SelectModulesRegister.Register();
                 foreach (SelectPopupType t in Enum.GetValues(typeof(SelectPopupType)))
                 {
                     try
@@ -48,6 +52,58 @@ namespace MIVETRO.Tests
                 }
             });
             Assert.True(failed.Count == 0, string.Join("\n", failed));
+        }
+    
+        /// <summary>Opens 采购入库单浏览 from the menu and lists March's receipts with F8; returns the list.</summary>
+        static FormBase MarchReceipts(App app)
+        {
+            FormBase list = (FormBase)app.OpenMenu("40121");
+            Reflect.Get<DateEdit>(list, "de_StartDate").EditValue = new DateTime(2026, 3, 1);
+            Reflect.Get<DateEdit>(list, "de_EndDate").EditValue = new DateTime(2026, 3, 31);
+            Reflect.Call(list, "OnKeyDown", new KeyEventArgs(Keys.F8));
+            return list;
+        }
+
+        [Fact]
+        public void ARemarkSavedFromTheListIsWrittenAndReadBack()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    FormBase list = MarchReceipts(app);
+                    GridView gv = Reflect.Get<GridView>(list, "gridView1");
+                    Assert.Equal(PublicModuleTests.Scalar("select count(*) from BBT_BuyReceiveSheet where SheetDate >= '2026-03-01' and SheetDate < '2026-04-01' and SheetLocID = " + ClientSys.User.LocationID), gv.RowCount.ToString());
+                    string code = gv.GetDataRow(0)["SheetCode"].ToString(), sql = "select Remark from BBT_BuyReceiveSheet where SheetCode = '" + code + "'";
+                    string old = PublicModuleTests.Scalar(sql);
+                    gv.SetRowCellValue(0, gv.Columns["Remark"], "已核对");
+                    ToolStripItem save = app.Main.ToolBar.Items.Cast<ToolStripItem>().Single(b => (string)b.Tag == "Save");
+                    save.PerformClick();
+                    Assert.Equal("已核对", PublicModuleTests.Scalar(sql));
+                    Assert.False(list.ds.HasChanges());
+                    gv.SetRowCellValue(0, gv.Columns["Remark"], old);
+                    save.PerformClick();
+                    Assert.Equal(old, PublicModuleTests.Scalar(sql));
+                }
+            });
+        }
+
+        [Fact]
+        public void ADuplicateKeyShowsTheClientsOwnMessage()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    FormBase list = MarchReceipts(app);
+                    DataTable t = list.ds.Tables[list.MainTableName];
+                    t.Rows[1]["SheetCode"] = t.Rows[0]["SheetCode"];
+                    List<string> boxes = PublicModuleTests.Answering(() => Reflect.Call(list, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.S)));
+                    Assert.Equal(new[] { "数据重复,请核对后重新输入！" }, boxes);
+                    Assert.True(list.ds.HasChanges());
+                    list.ds.RejectChanges();
+                }
+            });
         }
     }
 }

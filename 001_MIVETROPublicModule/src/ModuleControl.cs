@@ -413,12 +413,12 @@ namespace MIVETRO.PublicModule
         public virtual void ClearStyle()
         {
             string dirPath = AppDomain.CurrentDomain.BaseDirectory + "GridStytle";
-            // Deletes GridStytle\<screen type full name>.xml. The message tells the user the
-            // screen must be reloaded before the change shows.
-            string filePath = dirPath + "\\" + this.GetType().FullName + ".xml";
-            if (Directory.Exists(dirPath) && File.Exists(filePath))
+            // Deletes GridStytle\<screen type full name>_<grid>.xml, the names the layouts are saved under. The message
+            // tells the user the screen must be reloaded before the change shows.
+            string[] files = Directory.Exists(dirPath) ? Directory.GetFiles(dirPath, this.GetType().FullName + "_*.xml") : new string[0];
+            if (files.Length > 0)
             {
-                File.Delete(filePath);
+                foreach (string filePath in files) File.Delete(filePath);
                 MessageBox.Show("表格样式清除成功,页面需要重新加载才可生效!", "系统提示");
             }
             else
