@@ -84,7 +84,7 @@ namespace MIVETRO.Tests
                     Reflect.Raise(Reflect.Get<Control>(nav, "button12"), "OnClick");
                     Assert.IsType<FormList>(app.Main.ActiveMdiChild);
                     Reflect.Raise(reports.Controls[0], "OnClick");
-                    Assert.IsType<P100.M025.F001>(app.Main.ActiveMdiChild);
+                    Assert.Equal(Scalar("select ReportCode from FOT_NavReport where ReportName = '门店销售日报'"), Reflect.Get<string>(app.Main.ActiveMdiChild, "openReportCode"));
                     app.Main.ActiveMdiChild.Close();
                     Reflect.Raise(Reflect.Get<Control>(nav, "simpleButton70"), "OnClick");
                     Assert.IsType<P100.M025.F001>(app.Main.ActiveMdiChild);

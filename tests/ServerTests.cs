@@ -53,7 +53,7 @@ namespace MIVETRO.Tests
             });
             Assert.True(failed.Count == 0, string.Join("\n", failed));
         }
-    
+
         /// <summary>Opens 采购入库单浏览 from the menu and lists March's receipts with F8; returns the list.</summary>
         static FormBase MarchReceipts(App app)
         {
