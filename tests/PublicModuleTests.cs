@@ -200,13 +200,18 @@ namespace MIVETRO.Tests
                         SelectEdit goods = Reflect.Get<SelectEdit>(list, "selGoodsCode"), color = Reflect.Get<SelectEdit>(list, "selColor");
                         int first = 0, paged = 0, found = 0, foundPaged = 0;
                         string text = null;
-                        Answering(() => Reflect.Call(goods, "OnKeyDown", new KeyEventArgs(Keys.Return)), d =>
+                        bool stayed = false;
+                        List<string> boxes = Answering(() => Reflect.Call(goods, "OnKeyDown", new KeyEventArgs(Keys.Return)), d =>
                         {
                             GridView gv = Reflect.Get<GridView>(d, "gvSelect");
                             MyDataNavigator nav = Reflect.Get<MyDataNavigator>(d, "mydn");
                             first = gv.RowCount;
                             Reflect.Call(nav, "OnButtonClick", nav.CustomButtons[2]);
                             paged = gv.RowCount;
+                            Reflect.Get<TextEdit>(d, "teKey").Text = "ZZZ";
+                            Reflect.Raise(Reflect.Get<Control>(d, "btnFind"), "OnClick");
+                            Reflect.Raise(Reflect.Get<Control>(d, "btnOK"), "OnClick");
+                            stayed = d.DialogResult == DialogResult.None;
                             Reflect.Get<TextEdit>(d, "teKey").Text = "X";
                             Reflect.Raise(Reflect.Get<Control>(d, "btnFind"), "OnClick");
                             found = nav.TotalRows;
@@ -216,6 +221,8 @@ namespace MIVETRO.Tests
                             text = gv.GetDataRow(2)["HelpCode"].ToString();
                             Reflect.Raise(Reflect.Get<Control>(d, "btnOK"), "OnClick");
                         });
+                        Assert.Equal(new[] { "必须选择一项！" }, boxes);
+                        Assert.True(stayed);
                         Assert.Equal(2, first);
                         Assert.Equal(4, paged);
                         Assert.Equal(3, found);
@@ -234,6 +241,22 @@ namespace MIVETRO.Tests
                     }
                     finally { User.PageSize = pageSize; User.InitPageSize = initPageSize; }
                 }
+            });
+        }
+
+        [Fact]
+        public void ALookupBoxLoadsAStoredKeyBack()
+        {
+            Ui.Run(() =>
+            {
+                Session.As("admin");
+                SelectEdit place = new SelectEdit { SDI = new SelectDataInfo(SelectPopupType.库位), ValueMemeber = "WarehouseID", ShowMember = "WarehouseName",
+                    ReqDataSource = new System.Collections.Hashtable { { "StoID", "1" } } };
+                place.InitValue("2");
+                Assert.Equal(Scalar("select Name from FOD_Warehouse where ID = 2"), place.Text);
+                SelectEdit goods = new SelectEdit { SDI = new SelectDataInfo(SelectPopupType.商品组), ValueMemeber = "HelpCode", ShowMember = "GoodsGroupName" };
+                goods.InitValue("MSNZK");
+                Assert.Equal(Scalar("select GoodsGroupName from FGT_GoodsGroup where HelpCode = 'MSNZK'"), goods.Text);
             });
         }
 
