@@ -27,7 +27,7 @@ namespace MIVETRO.Tests
         [Theory]
         [InlineData("admin")]
         [InlineData("user01")]
-        public void EveryLookupReturnsRowsThroughTheLookupDialog(string user)
+        public void EveryLookupReturnsRowsWithTheFieldsItHandsBack(string user)
         {
             List<string> failed = new List<string>();
             Ui.Run(() =>
@@ -43,6 +43,9 @@ namespace MIVETRO.Tests
                             bool rows = f.InitData();
                             int total = Reflect.Get<MyDataNavigator>(f, "mydn").TotalRows;
                             if (!rows || total == 0) failed.Add(t + ": " + (rows ? "count 0" : "no rows") + " | " + f.sql);
+                            DataTable got = Reflect.Get<DataSet>(f, "ds").Tables[0];
+                            foreach (string r in new SelectDataInfo(t).SMI.RetFields.Where(r => !got.Columns.Contains(r.Split(':')[0])))
+                                failed.Add(t + ": returns no " + r);
                         }
                     }
                     catch (Exception e)

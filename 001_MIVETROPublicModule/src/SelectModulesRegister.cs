@@ -131,9 +131,9 @@ namespace MIVETRO.PublicModule
                },
                    new[]
                {
-                        "AreaID:AreaID",
-                        "AreaCode:AreaCode",
-                        "AreaName"
+                        "ID:AreaID",
+                        "Code:AreaCode",
+                        "Name:AreaName"
                }
                    ));
             ModulesInfoList.Add(
@@ -855,7 +855,7 @@ namespace MIVETRO.PublicModule
                }));
             ModulesInfoList.Add(
                SelectPopupType.团购客户_地址_联系人, new SelectModulesInfo("选择客户", "FOT_RelatedUnit",
-               "select Rel.RelID,Rel.RelCode,Rel.RelName,(select top 1 ContactName from FOT_RelatedUnitContact where IsDefault=1 and RelID=Rel.RelID) ContactName,(select top 1 AddressName from FOT_RelatedUnitAddress where IsDefault=1 and RelID=Rel.RelID) AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID",
+               "select Rel.RelID,Rel.RelCode,Rel.RelName,Rel.HelpCode,(select top 1 ContactName from FOT_RelatedUnitContact where IsDefault=1 and RelID=Rel.RelID) ContactName,(select top 1 AddressName from FOT_RelatedUnitAddress where IsDefault=1 and RelID=Rel.RelID) AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID",
                 " where Rel.IsDeleted = 0 and (Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 2 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 2 and Rel.IsLocked=0)",
                "", new[]
                {
@@ -871,7 +871,7 @@ namespace MIVETRO.PublicModule
                }));
             ModulesInfoList.Add(
                SelectPopupType.分销客户_地址_联系人, new SelectModulesInfo("选择客户", "FOT_RelatedUnit",
-                 "select Rel.RelID,Rel.RelCode,Rel.RelName,(select top 1 ContactName from FOT_RelatedUnitContact where IsDefault=1 and RelID=Rel.RelID) ContactName,(select top 1 AddressName from FOT_RelatedUnitAddress where IsDefault=1 and RelID=Rel.RelID) AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID",
+                 "select Rel.RelID,Rel.RelCode,Rel.RelName,Rel.HelpCode,(select top 1 ContactName from FOT_RelatedUnitContact where IsDefault=1 and RelID=Rel.RelID) ContactName,(select top 1 AddressName from FOT_RelatedUnitAddress where IsDefault=1 and RelID=Rel.RelID) AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID",
               " where Rel.IsDeleted = 0 and (Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) ",
               "", new[]
               {
@@ -887,7 +887,7 @@ namespace MIVETRO.PublicModule
               }));
             ModulesInfoList.Add(
              SelectPopupType.客户_地址_联系人, new SelectModulesInfo("选择客户", "FOT_RelatedUnit",
-                "select Rel.RelID,Rel.RelCode,Rel.RelName,(select top 1 ContactName from FOT_RelatedUnitContact where IsDefault=1 and RelID=Rel.RelID) ContactName,(select top 1 AddressName from FOT_RelatedUnitAddress where IsDefault=1 and RelID=Rel.RelID) AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID",
+                "select Rel.RelID,Rel.RelCode,Rel.RelName,Rel.HelpCode,(select top 1 ContactName from FOT_RelatedUnitContact where IsDefault=1 and RelID=Rel.RelID) ContactName,(select top 1 AddressName from FOT_RelatedUnitAddress where IsDefault=1 and RelID=Rel.RelID) AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID",
               " where Rel.IsDeleted = 0 and ((Rel.CSTypeID = 1 and Rel.UnitTypeID = 2) or (Rel.CSTypeID = 1 and Rel.UnitTypeID = 1) and Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.IsLocked=0) or ((Rel.CSTypeID = 1 and Rel.UnitTypeID = 2) or (Rel.CSTypeID = 1 and Rel.UnitTypeID = 1) and FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.IsLocked=0)",
               "", new[]
               {
