@@ -1,0 +1,112 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using MIVETRO.PublicModule;
+using P001.M080;
+using Xunit;
+
+namespace MIVETRO.Tests
+{
+    public class ServerTests
+    {
+        /// <summary>The #parameters of the lookups, with values that have rows in the seed (the form's current row gives them in the program).</summary>
+        static Hashtable Params(SelectPopupType t)
+        {
+            string rel = t == SelectPopupType.销售订单 ? "5" : t == SelectPopupType.客户地址 || t == SelectPopupType.客户联系人 ? "4" : "1";
+            Hashtable h = new Hashtable { { "RelID", rel }, { "GradeName", "一级" }, { "PriceName", "零售价" } };
+            foreach (string k in new[] { "CSTypeID", "UnitTypeID", "StoID", "GoodsGroupID", "ColorID", "ColorGroupID", "GSizeGID", "PosID", "BBTypeID", "BMTypeID" })
+                h[k] = "1";
+            return h;
+        }
+
+        [Theory]
+        [InlineData("admin")]
+        [InlineData("user01")]
+        public void EveryLookupReturnsRowsWithTheFieldsItHandsBack(string user)
+        {
+            List<string> failed = new List<string>();
+            Ui.Run(() =>
+            {
+                Session.As(user);
+                foreach (SelectPopupType t in Enum.GetValues(typeof(SelectPopupType)))
+                {
+                    try
+                    {
+                        // 优惠券 takes the typed text as the store's PosID.
+                        using (F001 f = new F001(new SelectDataInfo(t), t == SelectPopupType.优惠券 ? "1" : "", Params(t)))
+                        {
+                            bool rows = f.InitData();
+                            int total = Reflect.Get<MyDataNavigator>(f, "mydn").TotalRows;
+                            if (!rows || total == 0) failed.Add(t + ": " + (rows ? "count 0" : "no rows") + " | " + f.sql);
+                            DataTable got = Reflect.Get<DataSet>(f, "ds").Tables[0];
+                            foreach (string r in new SelectDataInfo(t).SMI.RetFields.Where(r => !got.Columns.Contains(r.Split(':')[0])))
+                                failed.Add(t + ": returns no " + r);
+                        }
+                    }
+                    catch (Exception e)
+                    {
+                        failed.Add(t + ": " + (e.InnerException ?? e).Message.Split('\n')[0]);
+                    }
+                }
+            });
+            Assert.True(failed.Count == 0, string.Join("\n", failed));
+        }
+
+        /// <summary>Opens 采购入库单浏览 from the menu and lists March's receipts with F8; returns the list.</summary>
+        static FormBase MarchReceipts(App app)
+        {
+            FormBase list = (FormBase)app.OpenMenu("40121");
+            Reflect.Get<DateEdit>(list, "de_StartDate").EditValue = new DateTime(2026, 3, 1);
+            Reflect.Get<DateEdit>(list, "de_EndDate").EditValue = new DateTime(2026, 3, 31);
+            Reflect.Call(list, "OnKeyDown", new KeyEventArgs(Keys.F8));
+            return list;
+        }
+
+        [Fact]
+        public void ARemarkSavedFromTheListIsWrittenAndReadBack()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    FormBase list = MarchReceipts(app);
+                    GridView gv = Reflect.Get<GridView>(list, "gridView1");
+                    Assert.Equal(PublicModuleTests.Scalar("select count(*) from BBT_BuyReceiveSheet where SheetDate >= '2026-03-01' and SheetDate < '2026-04-01' and SheetLocID = " + ClientSys.User.LocationID), gv.RowCount.ToString());
+                    string code = gv.GetDataRow(0)["SheetCode"].ToString(), sql = "select Remark from BBT_BuyReceiveSheet where SheetCode = '" + code + "'";
+                    object old = gv.GetDataRow(0)["Remark"];
+                    gv.SetRowCellValue(0, gv.Columns["Remark"], "已核对");
+                    ToolStripItem save = app.Main.ToolBar.Items.Cast<ToolStripItem>().Single(b => (string)b.Tag == "Save");
+                    save.PerformClick();
+                    Assert.Equal("已核对", PublicModuleTests.Scalar(sql));
+                    Assert.False(list.ds.HasChanges());
+                    gv.SetRowCellValue(0, gv.Columns["Remark"], old);
+                    save.PerformClick();
+                    Assert.Equal(Convert.ToString(old), PublicModuleTests.Scalar(sql));
+                }
+            });
+        }
+
+        [Fact]
+        public void ADuplicateKeyShowsTheClientsOwnMessage()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    FormBase list = MarchReceipts(app);
+                    DataTable t = list.ds.Tables[list.MainTableName];
+                    t.Rows[1]["SheetCode"] = t.Rows[0]["SheetCode"];
+                    List<string> boxes = PublicModuleTests.Answering(() => Reflect.Call(list, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.S)));
+                    Assert.Equal(new[] { "数据重复,请核对后重新输入！" }, boxes);
+                    Assert.True(list.ds.HasChanges());
+                    list.ds.RejectChanges();
+                }
+            });
+        }
+    }
+}
