@@ -11,7 +11,7 @@ scripts/server.sh --restart
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* bin/
 mkdir -p tests/out
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" mono bin/xunit.console.exe bin/MIVETRO.Tests.dll -noshadow -parallel none -xml tests/out/result.xml "$@"
+xvfb-run -a -n $((100 + RANDOM % 800)) -s "-screen 0 1280x1024x24" mono bin/xunit.console.exe bin/MIVETRO.Tests.dll -noshadow -parallel none -xml tests/out/result.xml "$@"
 code=$?
 set -e
 python3 - tests/out/result.xml <<'PY'
