@@ -1,4 +1,4 @@
--- The program's session load: the configured user's row with its location's organisation (value bound as a parameter).
+-- Stand-in for the app server (not available here): the session load and permission procedures the program calls.
 create function Sys_SessionUser(usercode text default null)
 returns table ("UserID" integer, "UserCode" text, "UserName" text, "LocID" integer, "OrgID" integer, "IsSys" boolean) language sql stable as $$
   select u.UserID, u.UserCode::text, u.UserName::text, u.LocID, l.OrgID, u.IsSys
