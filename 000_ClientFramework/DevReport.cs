@@ -81,9 +81,6 @@ namespace DevReport
     /// <summary>把给定的行（DataTable/DataSet；单据 ID 时为按模板名运行的过程的结果）排成简单表格，显示打印预览。</summary>
     public static class DevPrint
     {
-        /// <summary>最近一次排版打印的数据。</summary>
-        public static DataSet LastData { get; private set; }
-
         public static void PrintDevReport(string reportName, object[] args)
         {
             PrintDevReport((int)MyDialogResult.Preview, reportName, args);
@@ -107,9 +104,8 @@ namespace DevReport
         /// <summary>排版到 PrintDocument；预览按 A4（百分之一英寸）逐页画成图片显示，预览窗口的“打印”交给打印机。</summary>
         public static void PrintDevReport_NoProc(int op, string reportName, DataSet ds)
         {
-            LastData = ds;
             TableLayout layout = new TableLayout(reportName, ds);
-            PrintDocument doc = new PrintDocument { DocumentName = reportName };
+            TablePrintDocument doc = new TablePrintDocument { DocumentName = reportName, Data = ds };
             doc.BeginPrint += (s, e) => layout.Next = 0;
             doc.PrintPage += (s, e) => e.HasMorePages = layout.DrawPage(e.Graphics, e.MarginBounds);
             Size page = layout.Landscape ? new Size(1169, 827) : new Size(827, 1169);
@@ -125,7 +121,7 @@ namespace DevReport
                 }
                 pages.Controls.Add(new PictureBox { Image = bmp, SizeMode = PictureBoxSizeMode.AutoSize });
             }
-            Form preview = new Form { Text = "打印预览 - " + reportName, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterScreen };
+            PrintPreview preview = new PrintPreview { Document = doc, Text = "打印预览 - " + reportName, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterScreen };
             Button print = new Button { Text = "打印", Dock = DockStyle.Top };
             print.Click += (s, e) =>
             {
@@ -136,6 +132,18 @@ namespace DevReport
             preview.Controls.Add(print);
             if (User.ParentForm != null && !User.ParentForm.IsDisposed) preview.Owner = User.ParentForm;
             preview.Show();
+        }
+
+        /// <summary>打印预览窗口，像 PrintPreviewDialog 一样持有它的 Document。</summary>
+        public class PrintPreview : Form
+        {
+            public PrintDocument Document { get; set; }
+        }
+
+        /// <summary>排成表格打印的文档和它的数据。</summary>
+        public class TablePrintDocument : PrintDocument
+        {
+            public DataSet Data { get; set; }
         }
 
         private class TableLayout

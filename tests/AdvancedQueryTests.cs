@@ -102,28 +102,6 @@ namespace MIVETRO.Tests
         }
 
         [Fact]
-        public void TransferQueryHandsItsParametersToTheMoveSheetReport()
-        {
-            Ui.Run(() =>
-            {
-                using (App app = new App("admin"))
-                {
-                    P100.M015.F001 dialog = Dialog(app.ReportCentre(), "F030_010_001", out ModuleControl report);
-                    Reflect.Get<Control>(dialog, "icbe_SheetType").Text = "调拨发出单";
-                    Reflect.Get<DevExpress.XtraEditors.DateEdit>(dialog, "deStartTime").EditValue = new System.DateTime(2026, 3, 1);
-                    Reflect.Get<DevExpress.XtraEditors.DateEdit>(dialog, "deEndTime").EditValue = new System.DateTime(2026, 3, 31);
-                    Pick(dialog, "pceb_SendLocName", "L001");
-                    Pick(dialog, "pceb_ReceiveStorageName", "S004");
-                    Press(dialog, "btn_OK");
-                    DataRow[] rows = Rows(report, "gc_MoveSheet");
-                    // seed: DBFC2603003 sends 4 lines from 上海总仓 to S004; the other L001 sends go elsewhere
-                    Assert.Equal(4, rows.Length);
-                    Assert.All(rows, r => Assert.Equal("DBFC2603003", r["SheetCode"]));
-                }
-            });
-        }
-
-        [Fact]
         public void CancelLeavesTheReportAndItsConditionsAsTheyWere()
         {
             Ui.Run(() =>

@@ -102,11 +102,11 @@ namespace MIVETRO.Tests
                     }
                     f.MainFormEvents("Save");
                     int id = (int)h["SheetID"];
-                    Func<string> state = () => Db("select StatusID || ':' || coalesce(AuditorID, -1) || ':' || Quantity::int from BBT_BuyReceiveSheet where SheetID = " + id).Rows[0][0] + "/"
-                        + string.Join(",", Db("select ActionID from BP_SheetEvent where SheetID = " + id + " order by EventID").Rows.Cast<DataRow>().Select(r => r[0]));
+                    Func<string> state = () => Pg.Scalar("select StatusID || ':' || coalesce(AuditorID, -1) || ':' || Quantity::int from BBT_BuyReceiveSheet where SheetID = @p0", id) + "/"
+                        + string.Join(",", Pg.Query("select ActionID from BP_SheetEvent where SheetID = @p0 order by EventID", id).Rows.Cast<DataRow>().Select(r => r[0]));
                     Assert.StartsWith(Db("select LocCode from FOT_Location where LocID = 1").Rows[0][0] + DateTime.Today.ToString("yyyyMMdd"), (string)h["SheetCode"]);
                     Assert.Equal("0:-1:6/0", state());
-                    Assert.Equal(2, Db("select count(*) from BBT_BuyReceiveSheetDetail where SheetID = " + id).Rows[0][0]);
+                    Assert.Equal("2", Pg.Scalar("select count(*) from BBT_BuyReceiveSheetDetail where SheetID = @p0", id));
                     List<string> asked = Answering(() => Click(f, "btn_OK"));
                     Assert.Equal("1:1:6/0,2", state());
                     Assert.Equal(new[] { false, true }, new[] { Reflect.Get<Control>(f, "btn_OK").Enabled, Reflect.Get<Control>(f, "btn_UndoOK").Enabled });
@@ -160,11 +160,11 @@ namespace MIVETRO.Tests
                     f.MainFormEvents("Previous");
                     Assert.Equal(codes[2], at());
                     Assert.Equal(new[] { "40120、采购入库单打印" }, Answering(() => f.MainFormEvents("Print")));
-                    Assert.Equal(1, Db("select PrintCount from BBT_BuyReceiveSheet where SheetCode = '" + codes[2] + "'").Rows[0][0]);
-                    DataSet printed = DevReport.DevPrint.LastData;
+                    Assert.Equal("1", Pg.Scalar("select PrintCount from BBT_BuyReceiveSheet where SheetCode = @p0", codes[2]));
+                    DataSet printed = ((DevReport.DevPrint.TablePrintDocument)Application.OpenForms.OfType<DevReport.DevPrint.PrintPreview>().Last().Document).Data;
                     Assert.Equal(codes[2], printed.Tables[0].Rows[0]["SheetCode"]);
-                    Assert.Equal(Db("select count(*) from BBT_BuyReceiveSheetDetail d join BBT_BuyReceiveSheet s on s.SheetID = d.SheetID where SheetCode = '" + codes[2] + "'").Rows[0][0],
-                        printed.Tables[1].Rows.Count);
+                    Assert.Equal(Pg.Scalar("select count(*) from BBT_BuyReceiveSheetDetail d join BBT_BuyReceiveSheet s on s.SheetID = d.SheetID where SheetCode = @p0", codes[2]),
+                        printed.Tables[1].Rows.Count.ToString());
                     Reflect.Call(f, "SheetCode_ButtonClick", null, null);     // the sheet-code box's button opens the list again
                     Assert.NotSame(list, app.Main.ActiveMdiChild);
                     Assert.Equal("40121、采购入库单浏览", ((FormBillList)app.Main.ActiveMdiChild).SheetName);
@@ -172,7 +172,7 @@ namespace MIVETRO.Tests
                     gv.SelectRow(0);
                     gv.SelectRow(3);
                     Assert.Equal(2, Answering(() => Click(list, "btn_Report")).Count);
-                    Assert.Equal("1,0,1,1", string.Join(",", codes.Select(c => Db("select PrintCount from BBT_BuyReceiveSheet where SheetCode = '" + c + "'").Rows[0][0])));
+                    Assert.Equal("1,0,1,1", string.Join(",", codes.Select(c => Pg.Scalar("select PrintCount from BBT_BuyReceiveSheet where SheetCode = @p0", c))));
                     foreach (Form p in Application.OpenForms.Cast<Form>().Where(x => x.Text.StartsWith("打印预览")).ToList()) p.Close();
                 }
             });
@@ -193,7 +193,7 @@ namespace MIVETRO.Tests
                     foreach (string[] pick in new[] { new[] { "商品品牌", "都市丽影" }, new[] { "性别", "女" } })
                     {
                         // what the range and object popups put into the row, from the ranges' own lists
-                        DataRow range = Db("select RangeID, RangeName, RangeSql from BD_Rang where RangeName = '" + pick[0] + "'").Rows[0];
+                        DataRow range = Db("select RangeID, RangeName, RangeSql from BD_Rang").Select("RangeName = '" + pick[0] + "'")[0];
                         DataRow type = Db(range["RangeSql"].ToString()).Select("TypeName = '" + pick[1] + "'")[0];
                         DataRow row = gv.GetDataRow(gv.RowCount - 1);
                         foreach (string c in new[] { "RangeID", "RangeName", "RangeSql" }) row[c] = range[c];

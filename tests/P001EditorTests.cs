@@ -44,12 +44,7 @@ namespace MIVETRO.Tests
         /// <summary>Sets a system option (BD_SysOption) through the server, as the options screen saves it.</summary>
         static void SetOption(string code, string value)
         {
-            Session.As("admin");
-            RemotingUtility.IRDataAccess da = ClientSys.User.RemotingFactory.CreatePDataAccess();
-            DataSet ds = da.DataSetLoad(ClientSys.User.HostName, "BD_SysOption", "select OptionCode, OptionName, OptionValue from BD_SysOption where OptionCode='" + code + "'");
-            ds.Tables[0].PrimaryKey = new[] { ds.Tables[0].Columns["OptionCode"] };
-            ds.Tables[0].Rows[0]["OptionValue"] = value;
-            da.DataSetSave(ClientSys.User.HostName, ds, new[] { "BD_SysOption" });
+            Pg.Execute("update BD_SysOption set OptionValue = @p1 where OptionCode = @p0", code, value);
         }
 
         [Fact]

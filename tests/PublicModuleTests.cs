@@ -228,7 +228,7 @@ namespace MIVETRO.Tests
                         Assert.Equal(3, found);
                         Assert.Equal(3, foundPaged);
                         Assert.Equal(text, goods.Text);
-                        Assert.Equal(Scalar("select GoodsGroupID from FGT_GoodsGroup where HelpCode='" + text + "'"), goods.Value.ToString());
+                        Assert.Equal(Pg.Scalar("select GoodsGroupID from FGT_GoodsGroup where HelpCode = @p0", text), goods.Value.ToString());
                         User.PageSize = pageSize; User.InitPageSize = initPageSize;
                         string[] colours = null;
                         Answering(() => Reflect.Call(color, "OnKeyDown", new KeyEventArgs(Keys.Return)), d =>

@@ -236,12 +236,7 @@ namespace MIVETRO.Tests
         /// <summary>Gives user01 (UserID 2) a function right, or takes it back, through the app server.</summary>
         static void Grant(string funcID, bool on)
         {
-            RemotingUtility.IRDataAccess da = new RemotingUtility.RemotingFactory("127.0.0.1", int.Parse(Environment.GetEnvironmentVariable("MIVETRO_TCPPORT") ?? "18085")).CreatePDataAccess();
-            System.Data.DataSet ds = da.DataSetLoad("TEST", "FOR_UserFunction", "select UserID, FuncID from FOR_UserFunction where UserID=2 and FuncID='" + funcID + "'");
-            System.Data.DataTable t = ds.Tables["FOR_UserFunction"];
-            if (on && t.Rows.Count == 0) t.Rows.Add(2, funcID);
-            if (!on) foreach (System.Data.DataRow row in t.Rows) row.Delete();
-            da.DataSetSave("TEST", ds, new[] { "FOR_UserFunction" });
+            Pg.Execute(on ? "insert into FOR_UserFunction (UserID, FuncID) values (2, @p0) on conflict do nothing" : "delete from FOR_UserFunction where UserID = 2 and FuncID = @p0", funcID);
         }
 
         [Fact]
@@ -266,7 +261,7 @@ namespace MIVETRO.Tests
                 }
                 Assert.Empty(Application.OpenForms.OfType<DevReport.MessageBoxForm>());
                 Form preview = Application.OpenForms.Cast<Form>().Single(f => f.Text == "打印预览 - R100.R10030");
-                System.Data.DataTable printed = DevReport.DevPrint.LastData.Tables["TerminalReport"];
+                System.Data.DataTable printed = ((DevReport.DevPrint.TablePrintDocument)((DevReport.DevPrint.PrintPreview)preview).Document).Data.Tables["TerminalReport"];
                 Assert.Equal(1, printed.Rows.Count);
                 Assert.Equal("P003", printed.Rows[0]["PosCode"]);
                 preview.Close();

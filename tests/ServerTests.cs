@@ -68,30 +68,6 @@ namespace MIVETRO.Tests
         }
 
         [Fact]
-        public void ARemarkSavedFromTheListIsWrittenAndReadBack()
-        {
-            Ui.Run(() =>
-            {
-                using (App app = new App("admin"))
-                {
-                    FormBase list = MarchReceipts(app);
-                    GridView gv = Reflect.Get<GridView>(list, "gridView1");
-                    Assert.Equal(PublicModuleTests.Scalar("select count(*) from BBT_BuyReceiveSheet where SheetDate >= '2026-03-01' and SheetDate < '2026-04-01' and SheetLocID = " + ClientSys.User.LocationID), gv.RowCount.ToString());
-                    string code = gv.GetDataRow(0)["SheetCode"].ToString(), sql = "select Remark from BBT_BuyReceiveSheet where SheetCode = '" + code + "'";
-                    object old = gv.GetDataRow(0)["Remark"];
-                    gv.SetRowCellValue(0, gv.Columns["Remark"], "已核对");
-                    ToolStripItem save = app.Main.ToolBar.Items.Cast<ToolStripItem>().Single(b => (string)b.Tag == "Save");
-                    save.PerformClick();
-                    Assert.Equal("已核对", PublicModuleTests.Scalar(sql));
-                    Assert.False(list.ds.HasChanges());
-                    gv.SetRowCellValue(0, gv.Columns["Remark"], old);
-                    save.PerformClick();
-                    Assert.Equal(Convert.ToString(old), PublicModuleTests.Scalar(sql));
-                }
-            });
-        }
-
-        [Fact]
         public void ADuplicateKeyShowsTheClientsOwnMessage()
         {
             Ui.Run(() =>

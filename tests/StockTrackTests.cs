@@ -14,6 +14,8 @@ namespace MIVETRO.Tests
     /// <summary>单品库存跟踪 (menu 100020) as user01, whose location is L001 上海公司.</summary>
     public class StockTrackTests
     {
+        static DataSet Printed(Form preview) => ((DevReport.DevPrint.TablePrintDocument)((DevReport.DevPrint.PrintPreview)preview).Document).Data;
+
         // seed, L001's lines of style B26002 in March: CGRK2603003 ×6 (S001), DBFC2603003 ×3, XSFH2603003, DBFC2603002 (S001),
         // DBJS2603002 ×3 (S004, 03-13), LS2603140001 ×2 (S004, 03-14); 广州公司's lines of B26002 are not L001's.
         static readonly string[] March = { "CGRK2603003", "CGRK2603003", "CGRK2603003", "CGRK2603003", "CGRK2603003", "CGRK2603003",
@@ -88,7 +90,7 @@ namespace MIVETRO.Tests
                     {
                         Assert.False(preview.Modal);
                         Assert.NotEmpty(preview.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>());
-                        Assert.Equal(March.OrderBy(c => c), Codes(DevReport.DevPrint.LastData.Tables["jxc"].Rows.Cast<DataRow>()));
+                        Assert.Equal(March.OrderBy(c => c), Codes(Printed(preview).Tables["jxc"].Rows.Cast<DataRow>()));
                     }
                     finally { preview.Close(); }
                 }
