@@ -43,6 +43,31 @@ namespace MIVETRO.Tests
         }
 
         [Fact]
+        public void EachReportWithADialogOffersItWithTheSessionDatesAndOthersDoNot()
+        {
+            string[] withDialog = { "F010_010_001", "F010_020_001", "F010_020_002", "F010_030_001", "F010_030_002", "F010_030_003", "F010_030_004",
+                "F010_030_005", "F010_040_001", "F010_040_003", "F010_050_001", "F010_050_002", "F010_060_001", "F030_010_001" };
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    P100.M010.F001 centre = app.ReportCentre();
+                    foreach (string code in withDialog)
+                    {
+                        P100.M015.F001 dialog = Dialog(centre, code, out ModuleControl report);
+                        Assert.Equal("P100.M015." + code, dialog.GetType().FullName);
+                        foreach (string date in new[] { "deStartTime", "deEndTime" })
+                            if (dialog.GetType().GetField(date, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null)
+                                Assert.Equal(ClientSys.User.DDate.Date, Reflect.Get<DevExpress.XtraEditors.DateEdit>(dialog, date).DateTime.Date);
+                        dialog.Close();
+                    }
+                    App.OpenReport(centre, "F010_010_002");     // no P100.M015.F010_010_002 exists
+                    Assert.False(Reflect.Get<Control>(centre, "btnAdvancedSearch").Visible);
+                }
+            });
+        }
+
+        [Fact]
         public void PickedWarehouseNarrowsTheStockReportToItsRows()
         {
             Ui.Run(() =>
