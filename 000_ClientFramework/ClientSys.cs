@@ -34,14 +34,15 @@ namespace ClientSys
     {
         /// <summary>
         /// 去掉仍带未替换占位符 {…} 的字段或条件：选择列表按逗号、条件按 and 切分（括号与引号内不切）。
-        /// 条件全部去掉时 where 也一并去掉。
+        /// 条件全部去掉时 where 也一并去掉；条件后的 group by / order by / having 原样保留。
         /// </summary>
         public static string RemoveNullFiled(string sql, bool flag)
         {
             if (string.IsNullOrEmpty(sql) || sql.IndexOf('{') < 0) return sql;
             Match head = Regex.Match(sql, @"^\s*(select(\s+distinct)?(\s+top\s+\d+)?|where)\s", RegexOptions.IgnoreCase);
             string prefix = head.Success ? head.Value : "";
-            string body = sql.Substring(prefix.Length);
+            bool where = prefix.Trim().ToLower().StartsWith("where");
+            string body = sql.Substring(prefix.Length), tail = "";
             List<string> parts = new List<string>(), seps = new List<string>();
             int depth = 0, start = 0;
             bool quote = false;
@@ -53,8 +54,14 @@ namespace ClientSys
                 if (c == '(') depth++;
                 else if (c == ')') depth--;
                 if (depth != 0) continue;
+                if (where && i > 0 && char.IsWhiteSpace(body[i - 1]) && Regex.IsMatch(body.Substring(i), @"^(group\s+by|order\s+by|having)\s", RegexOptions.IgnoreCase))
+                {
+                    tail = " " + body.Substring(i);
+                    body = body.Substring(0, i);
+                    break;
+                }
                 int len = 0;
-                if (c == ',') len = 1;
+                if (c == ',' && !where) len = 1;
                 else if ((c == 'a' || c == 'A') && i > 0 && char.IsWhiteSpace(body[i - 1]) && i + 3 < body.Length
                     && string.Compare(body, i, "and", 0, 3, true) == 0 && char.IsWhiteSpace(body[i + 3])) len = 3;
                 if (len == 0) continue;
@@ -71,8 +78,8 @@ namespace ClientSys
                 if (sb.Length > 0) sb.Append(seps[i - 1]);
                 sb.Append(parts[i]);
             }
-            if (sb.Length == 0) return prefix.Trim().ToLower().StartsWith("where") ? "" : prefix;
-            return prefix + sb.ToString().TrimStart();
+            if (sb.Length == 0) return where ? tail.TrimStart() : prefix;
+            return prefix + sb.ToString().Trim() + tail;
         }
     }
 }

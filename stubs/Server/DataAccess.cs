@@ -92,14 +92,27 @@ namespace Server
             return t;
         }
 
-        static DataTable Query(NpgsqlConnection c, string tableName, string sql, int skip = 0, int take = int.MaxValue)
+        static DataTable Query(NpgsqlConnection c, string tableName, string sql, int skip = 0, int take = int.MaxValue, bool withKey = false)
         {
             string pg = SqlText.Rewrite(sql);
             try
             {
+                DataTable t;
+                uint oid = 0;
+                short[] atts = null;
                 using (var cmd = new NpgsqlCommand(pg, c))
                 using (var r = cmd.ExecuteReader())
-                    return Read(r, tableName, sql, skip, take);
+                {
+                    if (withKey)
+                    {
+                        var cs = r.GetColumnSchema();
+                        var oids = cs.Select(x => x.TableOID).Where(o => o != 0).Distinct().ToList();
+                        if (oids.Count == 1) { oid = oids[0]; atts = cs.Select(x => x.TableOID == oid ? x.ColumnAttributeNumber ?? 0 : (short)0).ToArray(); }
+                    }
+                    t = Read(r, tableName, sql, skip, take);
+                }
+                if (oid != 0) SetKey(c, t, oid, atts);
+                return t;
             }
             catch (PostgresException) when (pg != sql)
             {
@@ -108,9 +121,31 @@ namespace Server
             }
         }
 
+        /// <summary>As SqlDataAdapter with MissingSchemaAction.AddWithKey: a result read from one table carries that table's primary key,
+        /// so that merging it again into a DataSet updates the rows instead of adding them twice.</summary>
+        static void SetKey(NpgsqlConnection c, DataTable t, uint oid, short[] atts)
+        {
+            var key = new List<DataColumn>();
+            using (var cmd = new NpgsqlCommand("select unnest(indkey::int2[]) from pg_index where indrelid = @o and indisprimary", c))
+            {
+                cmd.Parameters.AddWithValue("o", NpgsqlTypes.NpgsqlDbType.Oid, oid);
+                using (var r = cmd.ExecuteReader())
+                    while (r.Read())
+                    {
+                        int i = Array.IndexOf(atts, r.GetInt16(0));
+                        if (i < 0) return;
+                        key.Add(t.Columns[i]);
+                    }
+            }
+            if (key.Count == 0) return;
+            try { t.PrimaryKey = key.ToArray(); }
+            catch (ArgumentException) { }
+            catch (DataException) { }
+        }
+
         public DataSet DataSetLoad(string hostName, string tableName, string sql)
         {
-            return Run(sql, c => { var ds = new DataSet(); ds.Tables.Add(Query(c, tableName, sql)); return ds; });
+            return Run(sql, c => { var ds = new DataSet(); ds.Tables.Add(Query(c, tableName, sql, withKey: true)); return ds; });
         }
 
         public DataSet DataSetLoad(string hostName, string[] tableNames, string[] sqls)
@@ -118,7 +153,7 @@ namespace Server
             return Run(string.Join(";\n", sqls), c =>
             {
                 var ds = new DataSet();
-                for (int i = 0; i < sqls.Length; i++) ds.Tables.Add(Query(c, tableNames[i], sqls[i]));
+                for (int i = 0; i < sqls.Length; i++) ds.Tables.Add(Query(c, tableNames[i], sqls[i], withKey: true));
                 return ds;
             });
         }

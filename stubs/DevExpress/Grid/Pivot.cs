@@ -192,7 +192,7 @@ namespace DevExpress.XtraPivotGrid
                     case PivotSummaryType.Min: return a.Min;
                     case PivotSummaryType.Max: return a.Max;
                     case PivotSummaryType.Average: return a.Num == 0 ? (object)null : a.Sum / a.Num;
-                    default: return df[d].UnboundType == UnboundColumnType.Integer ? (object)(long)a.Sum : a.Sum;
+                    default: return a.Sum; // UnboundType types only unbound fields; a field named like a data column stays bound
                 }
             };
             var h = rf.Select(f => f.GetCaption()).ToList(); var w = rf.Select(f => f.Width).ToList();

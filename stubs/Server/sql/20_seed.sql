@@ -430,7 +430,7 @@ insert into BD_CustomReport (ReportID, ReportTypeID, ReportCode, ReportName, Pro
   (2, 12, '100025002', '商品销售排行', '',
    'select row_number() over (order by sum(d.SaleAmount) desc, g.GoodsCode, g.Color) 序号, g.GoodsCode, g.GoodsName, g.Color, sum(d.Quantity) Quantity, sum(d.SaleAmount) SaleAmount',
    'from BRT_PosSheet s join BRT_PosSheetDetail d on d.SheetID = s.SheetID join FGT_Goods g on g.GoodsID = d.GoodsID',
-   'where s.SheetDate >= ''{@BeginDate}'' and s.SheetDate < cast(''{@EndDate}'' as timestamp) + interval ''1 day'' group by g.GoodsCode, g.GoodsName, g.Color', null, null),
+   'where s.SheetDate >= ''{@BeginDate}'' and s.SheetDate < cast(''{@EndDate}'' as timestamp) + interval ''1 day'' and g.GoodsCode = ''{@GoodsCode}'' group by g.GoodsCode, g.GoodsName, g.Color', null, null),
   (3, 21, '100025003', '库存查询(图片)', 'CustomReport_Stock', null, null, null, null, 'GoodsName'),
   (4, 31, '100025004', '采购入库明细', 'CustomReport_BuyReceive', null, null, null, null, null);
 insert into BD_CustomReport_Parameter (ReportID, ParaName, ParaText, ControlType, ControlDll, ControlWidth, DataSource, DataType, ShowOrder) values
@@ -440,6 +440,7 @@ insert into BD_CustomReport_Parameter (ReportID, ParaName, ParaText, ControlType
    'select PosID, PosName from FOT_Pos where IsDeleted = 0 order by PosCode', 'other', 3),
   (2, 'BeginDate', '开始日期', 'DevExpress.XtraEditors.DateEdit', 'DevExpress.XtraEditors.v7.1.dll', 110, null, 'datetime', 1),
   (2, 'EndDate', '结束日期', 'DevExpress.XtraEditors.DateEdit', 'DevExpress.XtraEditors.v7.1.dll', 110, null, 'datetime', 2),
+  (2, 'GoodsCode', '款号', 'DevExpress.XtraEditors.TextEdit', 'DevExpress.XtraEditors.v7.1.dll', 100, null, 'other', 3),
   (3, 'StoID', '仓库', 'DevExpress.XtraEditors.LookUpEdit', 'DevExpress.XtraEditors.v7.1.dll', 120,
    'select StoID, StoName from FOT_Storage where IsDeleted = 0 order by StoCode', 'other', 1),
   (3, 'GoodsCode', '款号', 'DevExpress.XtraEditors.TextEdit', 'DevExpress.XtraEditors.v7.1.dll', 100, null, 'other', 2),
@@ -461,7 +462,7 @@ insert into BD_CustomReport_Field (ReportID, FieldName, Caption, DataType, Displ
     (4, '_SheetTypeID', '单据类型', 'int', 0, 7), (4, '_SheetID', '单据ID', 'int', 0, 8)) as t (r, f, c, t, w, o);
 insert into BD_CustomReport_Summary (ReportCode, FieldName, SummaryType) values ('100025001', 'SheetCount', 'Sum'), ('100025004', 'SheetCode', 'Count');
 insert into BD_CustomReport_Project (ProjectID, ReportID, ProjectName, ProjectType, ViewType, MaxItem, ShowOrder) values
-  (1, 1, '门店按日交叉', 1, 0, 0, 1), (2, 1, '门店销售柱状图', 2, 0, 10, 2), (3, 4, '供应商入库饼图', 2, 5, 10, 1);
+  (1, 1, '门店按日交叉', 1, 0, 0, 1), (2, 1, '门店销售柱状图', 2, 0, 10, 2), (3, 4, '供应商入库饼图', 2, 3, 10, 1);
 insert into BD_CustomReport_Project_Field (FieldID, ProjectID, FieldName, FieldType, SummaryType, DisplayFormat, ShowOrder) values
   (1, 1, 'PosName', 1, '', null, 1), (2, 1, 'SheetDate', 2, '', null, 2), (3, 1, 'SaleAmount', 3, 'Sum', '{0:N2}', 3), (4, 1, 'Quantity', 3, 'Sum', '{0:N0}', 4),
   (5, 2, 'PosName', 1, '', null, 1), (6, 2, 'SaleAmount', 3, 'Sum', '{0:N2}', 2),
