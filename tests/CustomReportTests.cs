@@ -252,6 +252,7 @@ namespace MIVETRO.Tests
         public void ChartPlotsTheProjectsYFieldsSummedByTheXField()
         {
             string expected = string.Join("\n", Db("select r.RelName, sum(s.Amount)::numeric(18,2) from BBT_BuyReceiveSheet s join FOT_RelatedUnit r on r.RelID = s.RelID where s.StatusID = 1 and " + Month + " group by r.RelName order by min(s.SheetDate), min(s.SheetCode)"));
+            string stores = string.Join("\n", Db("select p.PosName, sum(s.SaleAmount)::numeric(18,2), count(*)::numeric(18,2) from BRT_PosSheet s join FOT_Pos p on p.PosID = s.PosID where " + Month + " group by p.PosName order by min(s.SheetDate), min(p.PosCode)"));
             Ui.Run(() =>
             {
                 using (App app = new App("admin"))
@@ -261,6 +262,10 @@ namespace MIVETRO.Tests
                     DevExpress.XtraCharts.ChartControl cc = Reflect.Get<DevExpress.XtraCharts.ChartControl>(f, "ccChart");
                     Assert.IsType<DevExpress.XtraCharts.PieSeriesView>(cc.Series[0].View);
                     Assert.Equal(expected, Rows((DataTable)cc.DataSource, "RelName", "Amount"));
+                    // a bar chart whose second Y field is an int column
+                    Search(f, "100025001", 2);
+                    Assert.IsType<DevExpress.XtraCharts.SideBySideBarSeriesView>(cc.Series[0].View);
+                    Assert.Equal(stores, Rows((DataTable)cc.DataSource, "PosName", "SaleAmount", "SheetCount"));
                 }
             });
         }

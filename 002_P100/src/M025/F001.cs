@@ -1308,7 +1308,7 @@ namespace P100.M025
                 {
                     foreach (string field in fields)
                     {
-                        drNew[field] = (decimal)drNew[field] + (decimal)dr[field];
+                        drNew[field] = (decimal)drNew[field] + (dr[field] == DBNull.Value ? 0m : Convert.ToDecimal(dr[field])); // int Y fields (F003 offers them) and empty cells
                     }
                 }
                 dtChart.Rows.Add(drNew);

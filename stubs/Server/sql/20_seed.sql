@@ -465,5 +465,5 @@ insert into BD_CustomReport_Project (ProjectID, ReportID, ProjectName, ProjectTy
   (1, 1, '门店按日交叉', 1, 0, 0, 1), (2, 1, '门店销售柱状图', 2, 0, 10, 2), (3, 4, '供应商入库饼图', 2, 3, 10, 1);
 insert into BD_CustomReport_Project_Field (FieldID, ProjectID, FieldName, FieldType, SummaryType, DisplayFormat, ShowOrder) values
   (1, 1, 'PosName', 1, '', null, 1), (2, 1, 'SheetDate', 2, '', null, 2), (3, 1, 'SaleAmount', 3, 'Sum', '{0:N2}', 3), (4, 1, 'Quantity', 3, 'Sum', '{0:N0}', 4),
-  (5, 2, 'PosName', 1, '', null, 1), (6, 2, 'SaleAmount', 3, 'Sum', '{0:N2}', 2),
+  (5, 2, 'PosName', 1, '', null, 1), (6, 2, 'SaleAmount', 3, 'Sum', '{0:N2}', 2), (9, 2, 'SheetCount', 3, 'Sum', '{0:N0}', 3),
   (7, 3, 'RelName', 1, '', null, 1), (8, 3, 'Amount', 3, 'Sum', '{0:N2}', 2);
