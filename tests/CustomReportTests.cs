@@ -239,7 +239,7 @@ namespace MIVETRO.Tests
                     Assert.Equal("PosName:RowArea SheetDate:ColumnArea SaleAmount:DataArea Quantity:DataArea", string.Join(" ", pg.Fields.Select(x => x.FieldName + ":" + x.Area)));
                     PivotGridOptionsView o = pg.OptionsView;
                     Assert.Equal(dict, new[] { o.ShowColumnTotals, o.ShowCustomTotalsForSingleValues, o.ShowRowTotals, o.ShowTotalsForSingleValues, o.ShowColumnGrandTotals, o.ShowRowGrandTotals }.Select(b => b.ToString().ToLower()));
-                    // per store over the days: with the column grand totals off, the days' cells add up to the store's sales
+                    // with the column grand totals shown, each store's totals are its sales over the days
                     pg.OptionsView.ShowColumnGrandTotals = true;
                     Reflect.Call(pg, "Calculate");
                     List<object[]> cells = Reflect.Get<List<object[]>>(pg, "cells");
