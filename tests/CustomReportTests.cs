@@ -332,7 +332,7 @@ namespace MIVETRO.Tests
                 });
                 Assert.Equal("门店数量|PosName,Quantity", Db("select p.ProjectName, string_agg(f.FieldName, ',' order by f.ShowOrder) from BD_CustomReport_Project p join BD_CustomReport_Project_Field f on f.ProjectID = p.ProjectID where p.ReportID = 1 and p.ProjectType = 1 and p.ShowOrder > 1 group by p.ProjectName")[0]);
             }
-            finally { Db("delete from BD_CustomReport_Project where ProjectID not in (select ProjectID from BD_CustomReport_Project order by ProjectID limit " + before + ")"); }
+            finally { Pg.Execute("delete from BD_CustomReport_Project where ProjectID not in (select ProjectID from BD_CustomReport_Project order by ProjectID limit @p0)", long.Parse(before)); }
         }
 
         [Fact]
@@ -415,7 +415,7 @@ namespace MIVETRO.Tests
                     DataTable t = Result(f);
                     Toolbar(app, "Msg");
                     Reflect.Get<BindingSource>(f, "bsResult").Position = 2;
-                    string group = Db("select GoodsGroupID from View_GoodsCode where GoodsName = '" + t.Rows[2]["GoodsName"] + "' limit 1")[0];
+                    string group = Pg.Scalar("select GoodsGroupID from View_GoodsCode where GoodsName = @p0 limit 1", t.Rows[2]["GoodsName"].ToString());
                     Assert.Equal(group, Reflect.Get<string>(f, "strGoodsGroupId"));
                     // the picture service's picture of that group (the stand-in draws one where it holds none)
                     Assert.Equal(new System.Drawing.Size(400, 200), ImageUtil.Util.CurrentImage.Size);
