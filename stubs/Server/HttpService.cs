@@ -117,7 +117,6 @@ namespace Server
             using (var ms = new MemoryStream())
             {
                 g.Clear(Color.WhiteSmoke);
-                g.DrawString(Path.GetFileNameWithoutExtension(name), SystemFonts.DefaultFont, Brushes.Gray, 10, 90);
                 bmp.Save(ms, ImageFormat.Png);
                 return ms.ToArray();
             }
