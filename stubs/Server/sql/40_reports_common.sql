@@ -18,6 +18,19 @@ from rpt_line l where l.Kind = 'MoveSend' and l.AccDate is not null
   and not exists (select 1 from rpt_sheet r where r.Kind = 'MoveReceive' and r.RefSheetID = l.SheetID)
 group by 1, 2, 3, 4;
 
+-- stock now beside the goods in transit to the same warehouse and item
+create or replace view rpt_stock_transit as
+select coalesce(a.LocID, t.LocID) as LocID, coalesce(a.StoID, t.StoID) as StoID, coalesce(a.GoodsID, t.GoodsID) as GoodsID, coalesce(a.SizeID, t.SizeID) as SizeID,
+  coalesce(a.BalQuantity, 0) as BalQuantity, coalesce(t.ZTQuantity, 0) as ZTQuantity, greatest(a.AccDate, t.AccDate) as AccDate
+from rpt_stock(null) a full join rpt_transit t on t.StoID = a.StoID and t.GoodsID = a.GoodsID and t.SizeID = a.SizeID;
+
+-- a receivable or payable ledger under its table's name, from the period start ($1 of the caller's query): one opening row
+-- (ID 0, 期初) per location and unit, then the period's rows, amounts as pl (plus) and mi (minus)
+create or replace function rpt_ledger(tbl text, plus text, minus text) returns text language sql immutable as $$ select
+  '(select d.ID, d.LocID, d.RelID, d.AccDate, d.SheetType::text as SheetType, d.SheetCode::text as SheetCode, d.' || plus || ' as pl, d.' || minus
+  || ' as mi from ' || tbl || ' d where $1 is null or d.AccDate >= $1 union all select 0, d.LocID, d.RelID, $1, ''期初'', null, sum(d.' || plus
+  || ' - d.' || minus || '), 0 from ' || tbl || ' d where d.AccDate < $1 group by d.LocID, d.RelID) ' || tbl $$;
+
 -- the client's condition text, made PostgreSQL-valid and led by "and"
 create or replace function rpt_cond(c text) returns text language sql immutable as $$
   select case when coalesce(btrim(c), '') = '' then ''

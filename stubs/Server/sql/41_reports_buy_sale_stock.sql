@@ -229,7 +229,7 @@ begin
     (g.BSTypeName)::text, (g.SeriesCode)::text, (g.SeriesName)::text, (g.PostSeasonCode)::text, (g.DecadeCode)::text, (g.SeasonCode)::text,
     (g.GenderCode)::text, (g.OnLineDate)::timestamp, (g.Unit)::text, (g.FabricCode)::text, (g.FabricName)::text, (g.CostPrice)::numeric,
     (s.BalQuantity*g.CostPrice)::numeric, (s.ZTQuantity*g.CostPrice)::numeric
-    from $q$ || $q$(select st.*, g0.RelID from (select coalesce(a.LocID, t.LocID) as LocID, coalesce(a.StoID, t.StoID) as StoID, coalesce(a.GoodsID, t.GoodsID) as GoodsID, coalesce(a.SizeID, t.SizeID) as SizeID, coalesce(a.BalQuantity, 0) as BalQuantity, coalesce(t.ZTQuantity, 0) as ZTQuantity, greatest(a.AccDate, t.AccDate) as AccDate from rpt_stock(null) a full join rpt_transit t on t.StoID = a.StoID and t.GoodsID = a.GoodsID and t.SizeID = a.SizeID) st left join rpt_goods g0 on g0.GoodsID = st.GoodsID) s$q$ || rpt_j() || ' where ' || rpt_flt() || rpt_cond(query) using rpt_int(userid), rpt_int(locid), rpt_int(stoid), rpt_bool(issys);
+    from $q$ || $q$(select st.*, g0.RelID from rpt_stock_transit st left join rpt_goods g0 on g0.GoodsID = st.GoodsID) s$q$ || rpt_j() || ' where ' || rpt_flt() || rpt_cond(query) using rpt_int(userid), rpt_int(locid), rpt_int(stoid), rpt_bool(issys);
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_PassageReport_4', 'PassageReport_4') on conflict do nothing;
 
@@ -250,7 +250,7 @@ begin
     (g.BSTypeName)::text, (g.SeriesCode)::text, (g.SeriesName)::text, (g.PostSeasonCode)::text, (g.DecadeCode)::text, (g.SeasonCode)::text,
     (g.GenderCode)::text, (g.OnLineDate)::timestamp, (g.Unit)::text, (g.FabricCode)::text, (g.FabricName)::text, (g.CostPrice)::numeric,
     (s.BalQuantity*g.CostPrice)::numeric, (s.ZTQuantity*g.CostPrice)::numeric
-    from $q$ || $q$(select st.*, g0.RelID from (select coalesce(a.LocID, t.LocID) as LocID, coalesce(a.StoID, t.StoID) as StoID, coalesce(a.GoodsID, t.GoodsID) as GoodsID, coalesce(a.SizeID, t.SizeID) as SizeID, coalesce(a.BalQuantity, 0) as BalQuantity, coalesce(t.ZTQuantity, 0) as ZTQuantity, greatest(a.AccDate, t.AccDate) as AccDate from rpt_stock(null) a full join rpt_transit t on t.StoID = a.StoID and t.GoodsID = a.GoodsID and t.SizeID = a.SizeID) st left join rpt_goods g0 on g0.GoodsID = st.GoodsID) s$q$ || rpt_j() || ' where ' || rpt_flt() || rpt_cond(query) using rpt_int(userid), rpt_int(locid), rpt_int(stoid), rpt_bool(issys);
+    from $q$ || $q$(select st.*, g0.RelID from rpt_stock_transit st left join rpt_goods g0 on g0.GoodsID = st.GoodsID) s$q$ || rpt_j() || ' where ' || rpt_flt() || rpt_cond(query) using rpt_int(userid), rpt_int(locid), rpt_int(stoid), rpt_bool(issys);
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_StockReport_ZT', 'StockReport_ZT') on conflict do nothing;
 

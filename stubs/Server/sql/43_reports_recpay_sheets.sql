@@ -9,7 +9,7 @@ begin
     (sum(case when BVT_RecCurtAccDetail.ID = 0 then BVT_RecCurtAccDetail.pl else 0 end))::numeric,
     (sum(case when BVT_RecCurtAccDetail.ID <> 0 then BVT_RecCurtAccDetail.pl else 0 end))::numeric, (sum(BVT_RecCurtAccDetail.mi))::numeric,
     (sum(BVT_RecCurtAccDetail.pl - BVT_RecCurtAccDetail.mi))::numeric
-    from $q$ || $q$(select d.ID, d.LocID, d.RelID, d.AccDate, d.SheetType::text as SheetType, d.SheetCode::text as SheetCode, d.RecAmount as pl, d.WithdrawAmount as mi from BVT_RecCurtAccDetail d where $1 is null or d.AccDate >= $1 union all select 0, d.LocID, d.RelID, $1, '期初', null, sum(d.RecAmount - d.WithdrawAmount), 0 from BVT_RecCurtAccDetail d where d.AccDate < $1 group by d.LocID, d.RelID) BVT_RecCurtAccDetail$q$ || rpt_j_org('BVT_RecCurtAccDetail.LocID') || ' left join FOT_RelatedUnit on FOT_RelatedUnit.RelID = BVT_RecCurtAccDetail.RelID' || ' where true' || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10' || ' order by 9,7' using rpt_date(substring(query from '(?i)AccDate\s*>=\s*''([^'']+)'''));
+    from $q$ || rpt_ledger('BVT_RecCurtAccDetail', 'RecAmount', 'WithdrawAmount') || rpt_j_org('BVT_RecCurtAccDetail.LocID') || ' left join FOT_RelatedUnit on FOT_RelatedUnit.RelID = BVT_RecCurtAccDetail.RelID' || ' where true' || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10' || ' order by 9,7' using rpt_date(substring(query from '(?i)AccDate\s*>=\s*''([^'']+)'''));
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_ReceivableBalance', 'ReceivableBalance') on conflict do nothing;
 
@@ -23,7 +23,7 @@ begin
     (la.LocName)::text, (BVT_RecCurtAccDetail.AccDate)::timestamp, (FOT_RelatedUnit.RelCode)::text, (FOT_RelatedUnit.RelName)::text,
     (BVT_RecCurtAccDetail.SheetType)::text, (BVT_RecCurtAccDetail.SheetCode)::text, (BVT_RecCurtAccDetail.pl)::numeric, (BVT_RecCurtAccDetail.mi)::numeric,
     (sum(BVT_RecCurtAccDetail.pl - BVT_RecCurtAccDetail.mi) over (partition by BVT_RecCurtAccDetail.LocID, BVT_RecCurtAccDetail.RelID order by BVT_RecCurtAccDetail.AccDate, BVT_RecCurtAccDetail.ID))::numeric
-    from $q$ || $q$(select d.ID, d.LocID, d.RelID, d.AccDate, d.SheetType::text as SheetType, d.SheetCode::text as SheetCode, d.RecAmount as pl, d.WithdrawAmount as mi from BVT_RecCurtAccDetail d where $1 is null or d.AccDate >= $1 union all select 0, d.LocID, d.RelID, $1, '期初', null, sum(d.RecAmount - d.WithdrawAmount), 0 from BVT_RecCurtAccDetail d where d.AccDate < $1 group by d.LocID, d.RelID) BVT_RecCurtAccDetail$q$ || rpt_j_org('BVT_RecCurtAccDetail.LocID') || ' left join FOT_RelatedUnit on FOT_RelatedUnit.RelID = BVT_RecCurtAccDetail.RelID' || ' where true' || rpt_cond(query) || ' order by 7,9,10,BVT_RecCurtAccDetail.ID' using rpt_date(substring(query from '(?i)AccDate\s*>=\s*''([^'']+)'''));
+    from $q$ || rpt_ledger('BVT_RecCurtAccDetail', 'RecAmount', 'WithdrawAmount') || rpt_j_org('BVT_RecCurtAccDetail.LocID') || ' left join FOT_RelatedUnit on FOT_RelatedUnit.RelID = BVT_RecCurtAccDetail.RelID' || ' where true' || rpt_cond(query) || ' order by 7,9,10,BVT_RecCurtAccDetail.ID' using rpt_date(substring(query from '(?i)AccDate\s*>=\s*''([^'']+)'''));
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_ReceivableReconciliation', 'ReceivableReconciliation') on conflict do nothing;
 
@@ -37,7 +37,7 @@ begin
     (sum(case when BPT_PayCurtAccDetail.ID = 0 then BPT_PayCurtAccDetail.pl else 0 end))::numeric,
     (sum(case when BPT_PayCurtAccDetail.ID <> 0 then BPT_PayCurtAccDetail.pl else 0 end))::numeric, (sum(BPT_PayCurtAccDetail.mi))::numeric,
     (sum(BPT_PayCurtAccDetail.pl - BPT_PayCurtAccDetail.mi))::numeric
-    from $q$ || $q$(select d.ID, d.LocID, d.RelID, d.AccDate, d.SheetType::text as SheetType, d.SheetCode::text as SheetCode, d.PayAmount as pl, d.ExpendAmount as mi from BPT_PayCurtAccDetail d where $1 is null or d.AccDate >= $1 union all select 0, d.LocID, d.RelID, $1, '期初', null, sum(d.PayAmount - d.ExpendAmount), 0 from BPT_PayCurtAccDetail d where d.AccDate < $1 group by d.LocID, d.RelID) BPT_PayCurtAccDetail$q$ || rpt_j_org('BPT_PayCurtAccDetail.LocID') || ' left join FOT_RelatedUnit on FOT_RelatedUnit.RelID = BPT_PayCurtAccDetail.RelID' || ' where true' || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10' || ' order by 9,7' using rpt_date(substring(query from '(?i)AccDate\s*>=\s*''([^'']+)'''));
+    from $q$ || rpt_ledger('BPT_PayCurtAccDetail', 'PayAmount', 'ExpendAmount') || rpt_j_org('BPT_PayCurtAccDetail.LocID') || ' left join FOT_RelatedUnit on FOT_RelatedUnit.RelID = BPT_PayCurtAccDetail.RelID' || ' where true' || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10' || ' order by 9,7' using rpt_date(substring(query from '(?i)AccDate\s*>=\s*''([^'']+)'''));
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_PayableBalance', 'PayableBalance') on conflict do nothing;
 
@@ -51,7 +51,7 @@ begin
     (la.LocName)::text, (BPT_PayCurtAccDetail.AccDate)::timestamp, (FOT_RelatedUnit.RelCode)::text, (FOT_RelatedUnit.RelName)::text,
     (BPT_PayCurtAccDetail.SheetType)::text, (BPT_PayCurtAccDetail.SheetCode)::text, (BPT_PayCurtAccDetail.pl)::numeric, (BPT_PayCurtAccDetail.mi)::numeric,
     (sum(BPT_PayCurtAccDetail.pl - BPT_PayCurtAccDetail.mi) over (partition by BPT_PayCurtAccDetail.LocID, BPT_PayCurtAccDetail.RelID order by BPT_PayCurtAccDetail.AccDate, BPT_PayCurtAccDetail.ID))::numeric
-    from $q$ || $q$(select d.ID, d.LocID, d.RelID, d.AccDate, d.SheetType::text as SheetType, d.SheetCode::text as SheetCode, d.PayAmount as pl, d.ExpendAmount as mi from BPT_PayCurtAccDetail d where $1 is null or d.AccDate >= $1 union all select 0, d.LocID, d.RelID, $1, '期初', null, sum(d.PayAmount - d.ExpendAmount), 0 from BPT_PayCurtAccDetail d where d.AccDate < $1 group by d.LocID, d.RelID) BPT_PayCurtAccDetail$q$ || rpt_j_org('BPT_PayCurtAccDetail.LocID') || ' left join FOT_RelatedUnit on FOT_RelatedUnit.RelID = BPT_PayCurtAccDetail.RelID' || ' where true' || rpt_cond(query) || ' order by 7,9,10,BPT_PayCurtAccDetail.ID' using rpt_date(substring(query from '(?i)AccDate\s*>=\s*''([^'']+)'''));
+    from $q$ || rpt_ledger('BPT_PayCurtAccDetail', 'PayAmount', 'ExpendAmount') || rpt_j_org('BPT_PayCurtAccDetail.LocID') || ' left join FOT_RelatedUnit on FOT_RelatedUnit.RelID = BPT_PayCurtAccDetail.RelID' || ' where true' || rpt_cond(query) || ' order by 7,9,10,BPT_PayCurtAccDetail.ID' using rpt_date(substring(query from '(?i)AccDate\s*>=\s*''([^'']+)'''));
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_PayableReconciliation', 'PayableReconciliation') on conflict do nothing;
 
