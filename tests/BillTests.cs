@@ -13,38 +13,6 @@ using Xunit;
 
 namespace MIVETRO.Tests
 {
-    /// <summary>The README's example bill screen: purchase receipts (40120) deriving from FormBillSheetEdit.</summary>
-    public class BuyReceiveSheet : FormBillSheetEdit
-    {
-        public BuyReceiveSheet()
-        {
-            SheetCode = "40120"; SheetNameNoCode = "采购入库单"; SheetName = "40120、采购入库单"; SheetListCode = "40121";
-            MainTableName = "BBT_BuyReceiveSheet"; DetailTableName = "BBT_BuyReceiveSheetDetail";
-            Tables = new[] { MainTableName, DetailTableName, "BP_SheetEvent" };
-            SheetSQLFormat = "select * from BBT_BuyReceiveSheet where SheetID = {0}";
-            SheetSumFieldFormat = "Quantity,BBT_BuyReceiveSheetDetail.Quantity|Amount,BBT_BuyReceiveSheetDetail.Amount";
-            ReportTemplateName = "Print_40120";
-            ds = User.RemotingFactory.CreatePDataAccess().DataSetLoad(User.HostName, new[] { MainTableName, DetailTableName },
-                new[] { "select * from BBT_BuyReceiveSheet where 0=1", "select * from BBT_BuyReceiveSheetDetail where 0=1" });
-            ds.Tables[0].PrimaryKey = new[] { ds.Tables[0].Columns["SheetID"] };
-            ds.Relations.Add(ds.Tables[0].Columns["SheetID"], ds.Tables[1].Columns["SheetID"]);
-            ds.Tables[1].TableNewRow += (s, e) => { e.Row["DetailID"] = da.GetTableID(User.HostName, DetailTableName); e.Row["RefSheetID"] = e.Row["RefDetailID"] = -1; };
-            InitData();
-            txt_SheetCodeControl = new ButtonEdit { Location = new Point(80, 10) };
-            txt_SheetCodeControl.DataBindings.Add("EditValue", bsMain, "SheetCode");
-            icbe_StatusControl = new ImageComboBoxEdit { Location = new Point(300, 10) };
-            icbe_StatusControl.DataBindings.Add("EditValue", bsMain, "StatusID");
-            Controls.AddRange(new Control[] { txt_SheetCodeControl, icbe_StatusControl });
-        }
-
-        /// <summary>Opened from the bill list (确认): its sheets, at its current one.</summary>
-        public BuyReceiveSheet(DataSet list, BindingSource bs) : this()
-        {
-            ds.Merge(list.Tables[MainTableName]);
-            bsMain.Position = bs.Position;
-        }
-    }
-
     public class BillTests
     {
         static DataTable Db(string sql)
@@ -83,43 +51,55 @@ namespace MIVETRO.Tests
         }
 
         [Fact]
-        public void ExampleBillScreenNumbersSavesPostsAndCancelsASheet()
+        public void BillScreenFromTheStartPageTakesATypedSheetNumbersSavesPostsPrintsAndCancelsIt()
         {
             Ui.Run(() =>
             {
                 using (App app = new App("admin"))
                 {
-                    BuyReceiveSheet f = new BuyReceiveSheet();
-                    app.Main.OpenForm(f);
-                    f.MainFormEvents("New");
+                    Reflect.Raise(Reflect.Get<Control>(app.Main.MdiChildren[0], "button1"), "OnClick");     // 采购管理 › 采购入库单
+                    BuyReceiveSheet f = (BuyReceiveSheet)app.Main.ActiveMdiChild;
                     DataRow h = f.ds.Tables[0].Rows[0];
-                    h["StoID"] = h["RelID"] = h["SheetPropertyID"] = h["SaleTypeID"] = h["MonthID"] = 1;
+                    Assert.Equal(-1, h["SheetID"]);
+                    foreach (LookUpEdit e in Reflect.Get<Control>(f, "pcHeader").Controls.OfType<LookUpEdit>())
+                    {
+                        e.ItemIndex = 0;
+                        Reflect.Call(e, "OnValidating", new System.ComponentModel.CancelEventArgs());     // the user leaves the box
+                    }
+                    GridView gv = Reflect.Get<GridView>(f, "gvDetail");
                     foreach (int size in new[] { 1, 2 })
                     {
-                        DataRow d = f.ds.Tables[1].NewRow();
-                        d["SheetID"] = -1; d["GoodsID"] = 1; d["SizeID"] = size; d["Quantity"] = 3; d["DiscPrice"] = 80; d["Amount"] = 240;
-                        f.ds.Tables[1].Rows.Add(d);
+                        f.MainFormEvents("Add");
+                        gv.FocusedRowHandle = gv.RowCount - 1;
+                        gv.SetFocusedRowCellValue("GoodsID", 1); gv.SetFocusedRowCellValue("SizeID", size);
+                        gv.SetFocusedRowCellValue("Quantity", 3); gv.SetFocusedRowCellValue("DiscPrice", 80);
                     }
+                    Assert.Equal("240", gv.GetRowCellDisplayText(1, "Amount").Split('.')[0]);
                     f.MainFormEvents("Save");
                     int id = (int)h["SheetID"];
-                    Func<string> state = () => Pg.Scalar("select StatusID || ':' || coalesce(AuditorID, -1) || ':' || Quantity::int from BBT_BuyReceiveSheet where SheetID = @p0", id) + "/"
+                    string code = (string)h["SheetCode"];
+                    Func<string> state = () => Pg.Scalar("select StatusID || ':' || coalesce(AuditorID, -1) || ':' || Quantity::int || ':' || Amount::int || ':' || StoID from BBT_BuyReceiveSheet where SheetID = @p0", id) + "/"
                         + string.Join(",", Pg.Query("select ActionID from BP_SheetEvent where SheetID = @p0 order by EventID", id).Rows.Cast<DataRow>().Select(r => r[0]));
-                    Assert.StartsWith(Db("select LocCode from FOT_Location where LocID = 1").Rows[0][0] + DateTime.Today.ToString("yyyyMMdd"), (string)h["SheetCode"]);
-                    Assert.Equal("0:-1:6/0", state());
+                    Assert.StartsWith(Db("select LocCode from FOT_Location where LocID = 1").Rows[0][0] + DateTime.Today.ToString("yyyyMMdd"), code);
+                    Assert.Equal("0:-1:6:480:1/0", state());
                     Assert.Equal("2", Pg.Scalar("select count(*) from BBT_BuyReceiveSheetDetail where SheetID = @p0", id));
                     List<string> asked = Answering(() => Click(f, "btn_OK"));
-                    Assert.Equal("1:1:6/0,2", state());
+                    Assert.Equal("1:1:6:480:1/0,2", state());
                     Assert.Equal(new[] { false, true }, new[] { Reflect.Get<Control>(f, "btn_OK").Enabled, Reflect.Get<Control>(f, "btn_UndoOK").Enabled });
+                    Assert.Equal(2, gv.RowCount);      // the posted sheet is read back with its lines
+                    Assert.Equal(new[] { "40120、采购入库单打印" }, Answering(() => f.MainFormEvents("Print")));
+                    DataSet printed = ((DevReport.DevPrint.TablePrintDocument)Application.OpenForms.OfType<DevReport.DevPrint.PrintPreview>().Last().Document).Data;
+                    Assert.Equal(new object[] { code, 2 }, new object[] { printed.Tables[0].Rows[0]["SheetCode"], printed.Tables[1].Rows.Count });
                     asked.AddRange(Answering(() => Click(f, "btn_UndoOK")));
-                    Assert.Equal("0:1:6/0,2,3", state());
+                    Assert.Equal("0:1:6:480:1/0,2,3", state());
                     PopupContainerEdit func = Reflect.Get<PopupContainerEdit>(f, "btn_Func");
                     func.ShowPopup();
                     Assert.Same(func, Reflect.Get<PopupContainerControl>(f, "pop_Func").OwnerEdit);
                     func.ClosePopup();
                     asked.AddRange(Answering(() => Click(f, "btn_Cancel")));
-                    Assert.Equal("2:1:6/0,2,3,4", state());
+                    Assert.Equal("2:1:6:480:1/0,2,3,4", state());
                     asked.AddRange(Answering(() => Click(f, "btn_UndoCancel")));
-                    Assert.Equal("0:1:6/0,2,3,4,5", state());
+                    Assert.Equal("0:1:6:480:1/0,2,3,4,5", state());
                     string[] want = { "您确认单据过帐吗?", "您确认单据撤消过帐吗?", "您确认取消单据吗?", "您确认撤消取消单据吗?" };
                     Assert.Equal(want, asked.Select(q => want.FirstOrDefault(q.Contains)));
                 }
@@ -127,19 +107,12 @@ namespace MIVETRO.Tests
         }
 
         [Fact]
-        public void ExampleBillScreenOpensFromTheListNavigatesAndPrints()
+        public void BillScreenOpensFromTheListWithItsLinesNavigatesAndPrints()
         {
             Ui.Run(() =>
             {
                 using (App app = new App("admin"))
                 {
-                    DataTable apps = User.MenuDataSet.Tables["App"];
-                    if (apps.Select("AppID = '40120'").Length == 0)
-                    {
-                        DataRow a = apps.NewRow();
-                        a["AppID"] = "40120"; a["SheetFullName"] = typeof(BuyReceiveSheet).FullName; a["SheetDll"] = "MIVETRO.Tests.dll";
-                        apps.Rows.Add(a);
-                    }
                     FormBillList list = (FormBillList)app.OpenMenu("40121");
                     Reflect.Get<DateEdit>(list, "de_StartDate").EditValue = new DateTime(2026, 3, 1);
                     Reflect.Get<DateEdit>(list, "de_EndDate").EditValue = new DateTime(2026, 3, 31);
@@ -151,6 +124,8 @@ namespace MIVETRO.Tests
                     BuyReceiveSheet f = (BuyReceiveSheet)app.Main.ActiveMdiChild;
                     Func<string> at = () => ((DataRowView)Reflect.Get<BindingSource>(f, "bsMain").Current)["SheetCode"].ToString();
                     Assert.Equal(codes[1], at());
+                    Func<int> lines = () => Reflect.Get<GridView>(f, "gvDetail").RowCount;
+                    Assert.Equal(Pg.Scalar("select count(*) from BBT_BuyReceiveSheetDetail d join BBT_BuyReceiveSheet s on s.SheetID = d.SheetID where SheetCode = @p0", codes[1]), lines().ToString());
                     f.MainFormEvents("Next");
                     Assert.Equal(codes[2], at());
                     f.MainFormEvents("First");
@@ -174,6 +149,64 @@ namespace MIVETRO.Tests
                     Assert.Equal(2, Answering(() => Click(list, "btn_Report")).Count);
                     Assert.Equal("1,0,1,1", string.Join(",", codes.Select(c => Pg.Scalar("select PrintCount from BBT_BuyReceiveSheet where SheetCode = @p0", c))));
                     foreach (Form p in Application.OpenForms.Cast<Form>().Where(x => x.Text.StartsWith("打印预览")).ToList()) p.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void ReturnAndTransferReceiptScreensOpenNewFromTheStartPageAndAtTheListsSheetAndPrint()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    foreach (object[] t in new[] { new object[] { "button3", typeof(BuyReturnSheet), "40141", "CGTH2603001" }, new object[] { "button9", typeof(MoveReceiveSheet), "25151", "DBJS2603001" } })
+                    {
+                        Reflect.Raise(Reflect.Get<Control>(app.Main.MdiChildren[0], (string)t[0]), "OnClick");
+                        Assert.IsType((Type)t[1], app.Main.ActiveMdiChild);
+                        Assert.Equal(-1, ((FormBase)app.Main.ActiveMdiChild).ds.Tables[0].Rows[0]["SheetID"]);
+                        FormBillList list = (FormBillList)app.OpenMenu((string)t[2]);
+                        Reflect.Get<DateEdit>(list, "de_StartDate").EditValue = new DateTime(2026, 3, 1);
+                        Reflect.Get<DateEdit>(list, "de_EndDate").EditValue = new DateTime(2026, 3, 31);
+                        list.MainFormEvents("Search");
+                        GridView gv = Reflect.Get<GridView>(list, "gridView1");
+                        gv.FocusedRowHandle = Array.IndexOf(Codes(gv), t[3]);
+                        Click(list, "btn_OK");
+                        FormBase f = (FormBase)app.Main.ActiveMdiChild;
+                        Assert.IsType((Type)t[1], f);
+                        Assert.Equal(t[3], f.ds.Tables[0].Rows[gv.FocusedRowHandle]["SheetCode"]);
+                        int lines = int.Parse(Pg.Scalar("select count(*) from " + f.DetailTableName + " d join " + f.MainTableName + " s on s.SheetID = d.SheetID where SheetCode = @p0", t[3]));
+                        Assert.Equal(lines, Reflect.Get<GridView>(f, "gvDetail").RowCount);
+                        Answering(() => f.MainFormEvents("Print"));
+                        DataSet printed = ((DevReport.DevPrint.TablePrintDocument)Application.OpenForms.OfType<DevReport.DevPrint.PrintPreview>().Last().Document).Data;
+                        Assert.Equal(new object[] { t[3], lines }, new object[] { printed.Tables[0].Rows[0]["SheetCode"], printed.Tables[1].Rows.Count });
+                    }
+                    foreach (Form p in Application.OpenForms.Cast<Form>().Where(x => x.Text.StartsWith("打印预览")).ToList()) p.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void CustomReportDrillOpensTheBillScreenOnTheRowsSheet()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    P100.M025.F001 f = (P100.M025.F001)app.OpenMenu("100025");
+                    DevExpress.XtraTreeList.TreeList tree = Reflect.Get<DevExpress.XtraTreeList.TreeList>(f, "tl_treelists");
+                    tree.FocusedNode = tree.FindNodeByFieldValue("ReportCode", "100025004");     // 采购入库明细, rows with _SheetTypeID 40120
+                    Reflect.Raise(tree, "OnDoubleClick");
+                    foreach (DateEdit d in Reflect.Get<Control>(f, "pc_ParamControl").Controls.OfType<DateEdit>())
+                        d.EditValue = new DateTime(2026, 3, d.Name == "_EndDate" ? 31 : 1);
+                    Click(f, "btnSearch");
+                    BindingSource bs = Reflect.Get<BindingSource>(f, "bsResult");
+                    bs.Position = 1;
+                    object id = ((DataRowView)bs.Current)["_SheetID"];
+                    Reflect.Get<ContextMenuStrip>(f, "cms").Items.Cast<ToolStripItem>().First(i => i.Text == "单据浏览").PerformClick();
+                    BuyReceiveSheet sheet = (BuyReceiveSheet)app.Main.ActiveMdiChild;
+                    Assert.Equal(id, sheet.ds.Tables[0].Rows[0]["SheetID"]);
+                    Assert.Equal(Pg.Scalar("select count(*) from BBT_BuyReceiveSheetDetail where SheetID = @p0", id), Reflect.Get<GridView>(sheet, "gvDetail").RowCount.ToString());
                 }
             });
         }

@@ -360,6 +360,7 @@ insert into BPT_PayCancel (ID, LocID, RelID, AccDate, ReceiveSheetTypeID, Receiv
 
 -- menu (App, AppGroup) and report-centre tree (TreeList: root "First", groups "second", reports = P100.M010 class names).
 -- Each report is also a hidden App row (AppID and Permission 100010 + TreeListID, Caption = ReportName): PermissionManage.GetUserFun reads them.
+-- The bill screens (MIVETRO.exe) are hidden App rows too, opened from the start page, their lists and the custom reports.
 insert into AppGroup (AppGroupID, Caption, Permission, ShowOrder, Visible) values
   (1, '报表中心', '100', 1, true), (2, '单据浏览', '200', 2, true), (3, '系统管理', '900', 3, true), (4, '报表功能', '100010', 4, false);
 insert into App (AppID, AppGroupID, Caption, SheetFullName, SheetDll, Parameter, AppType, Visible, Permission, ShowOrder) values
@@ -369,6 +370,9 @@ insert into App (AppID, AppGroupID, Caption, SheetFullName, SheetDll, Parameter,
   (40121, 2, '采购入库单浏览', 'MIVETRO.PublicModule.FormBillList', 'MIVETRO.PublicModule.dll', '40121', 3, true, '40121', 1),
   (40141, 2, '采购退货单浏览', 'MIVETRO.PublicModule.FormBillList', 'MIVETRO.PublicModule.dll', '40141', 3, true, '40141', 2),
   (25151, 2, '调拨接收单浏览', 'MIVETRO.PublicModule.FormBillList', 'MIVETRO.PublicModule.dll', '25151', 3, true, '25151', 3),
+  (40120, 2, '采购入库单', 'MIVETRO.BuyReceiveSheet', 'MIVETRO.exe', '', 2, false, '40120', 4),
+  (40140, 2, '采购退货单', 'MIVETRO.BuyReturnSheet', 'MIVETRO.exe', '', 2, false, '40140', 5),
+  (25150, 2, '调拨接收单', 'MIVETRO.MoveReceiveSheet', 'MIVETRO.exe', '', 2, false, '25150', 6),
   (100001, 3, '系统应用程序列表', 'MIVETRO.PublicModule.FormList', 'MIVETRO.PublicModule.dll', '', 2, true, '100001', 1),
   (100000, 3, '系统导航', 'MIVETRO.PublicModule.FormNav', 'MIVETRO.PublicModule.dll', '', 2, false, '100000', 2);
 insert into TreeList (TreeListID, ParentID, ReportName, TreeListCode, MethodName) values
