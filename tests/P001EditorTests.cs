@@ -138,7 +138,7 @@ namespace MIVETRO.Tests
                     GridView gv = Reflect.Get<GridView>(report, "gv_TerminalReport");
                     int row = Rows(gv).ToList().FindIndex(r => (string)r["SheetCode"] == "LS2603140001");
                     Assert.Equal("2026-03-14", gv.GetRowCellDisplayText(row, "SheetDate"));
-                    Assert.Equal("2026-03-14 00:00:00", gv.GetRowCellDisplayText(row, "AccDate"));
+                    Assert.Equal("2026-03-14 11:05:00", gv.GetRowCellDisplayText(row, "AccDate"));
                 }
             });
         }

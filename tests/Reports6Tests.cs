@@ -59,6 +59,9 @@ namespace MIVETRO.Tests
         {
             March(c);
             Check(search(), 18, "ReceiveQuantity", 187, "ReceiveDiscPrice", 18480, "ReceiveRetailPrice", 47513, "ReturnQuantity", 3, "SumQuantity", 184, "SumDiscPrice", 18170);
+            Type(c, "deEndTime", "2026-03-06");     // CGRK2603001/002 (03-05, 03-06): 72 + 55; CGRK2603003 (03-07) is after the range
+            Check(search(), 12, "ReceiveQuantity", 127, "ReturnQuantity", 0);
+            Type(c, "deEndTime", "2026-03-31");
             Pick(c, "pcbe_RelCode", "G001");
             Check(search(), 8, "ReceiveQuantity", 72);
         });
@@ -77,7 +80,7 @@ namespace MIVETRO.Tests
         {
             March(c);
             Check(search(), 6, "Quantity", 20, "Amount", 3435.6, "GoodsCodeDiscPrice", 5620, "BalAmount", 2180);
-            Type(c, "deEndTime", "2026-03-10");
+            Type(c, "deEndTime", "2026-03-11");     // XSFH2603001/002 (03-08, 03-09), not XSFH2603003 of 03-12
             Check(search(), 4, "Quantity", 17);
         });
 

@@ -14,7 +14,7 @@ namespace MIVETRO.Tests
     /// Expected numbers were computed with psql from the seed tables (BRT_PosSheet*, BRT_PosDayEnd, FOT_PosGatherInfo, BP_JXC, FGT_GoodsCode).</summary>
     public class Reports7Tests
     {
-        static readonly DateTime Mar1 = new DateTime(2026, 3, 1), Mar31 = new DateTime(2026, 3, 31);
+        static readonly DateTime Mar1 = new DateTime(2026, 3, 1), Mar15 = new DateTime(2026, 3, 15), Mar31 = new DateTime(2026, 3, 31);
 
         /// <summary>Opens the report from the menu's report centre, sets the dates and filters, clicks 查询 and hands over the grid.</summary>
         static void Search(string user, string code, DateTime? from, DateTime? to, Action<ModuleControl> filters, Action<GridView> check)
@@ -69,9 +69,11 @@ namespace MIVETRO.Tests
         [Fact]
         public void SalesFlowOfOneStoreInTheUsersLocation()
         {
-            Search("admin", "F010_040_001", Mar1, Mar31, r => Pick(r, "pceb_Pos", "P001"), gv =>
+            // P001's last sales are on 03-15, the range's last day; 毛利率 of LS2603130002: (299 - 120) / 299
+            Search("admin", "F010_040_001", Mar1, Mar15, r => Pick(r, "pceb_Pos", "P001"), gv =>
             {
                 Assert.Equal(6, gv.RowCount);
+                Assert.Equal("59.87 %", gv.GetRowCellDisplayText(Enumerable.Range(0, 6).First(i => "LS2603130002".Equals(gv.GetRowCellValue(i, "SheetCode"))), "MLrate"));
                 Assert.Equal(5m, Footer(gv, "Quantity"));
                 Assert.Equal(1195m, Footer(gv, "Amount"));
                 Assert.Equal(1075.5m, Footer(gv, "SaleAmount"));
@@ -87,6 +89,7 @@ namespace MIVETRO.Tests
                 Assert.Equal(3m, Footer(gv, "SheetNumber"));
                 Assert.Equal(6m, Footer(gv, "quantity"));
                 Assert.Equal(1314.2m, Footer(gv, "SheetAmount"));
+                Assert.Equal("62.26 %", gv.GetRowCellDisplayText(1, "MLRate"));    // P002 on 03-14: 3 × (159 - 60) / (3 × 159)
             });
         }
 
@@ -104,7 +107,7 @@ namespace MIVETRO.Tests
         [Fact]
         public void PaymentsOfOneStoreByShiftAndMethod()
         {
-            Search("admin", "F010_040_004", new DateTime(2026, 3, 13), new DateTime(2026, 3, 14), r => { Pick(r, "pcbe_LocName", "L001"); Pick(r, "pcbe_PosCode", "P001"); }, gv =>
+            Search("admin", "F010_040_004", new DateTime(2026, 3, 13), new DateTime(2026, 3, 13), r => { Pick(r, "pcbe_LocName", "L001"); Pick(r, "pcbe_PosCode", "P001"); }, gv =>
             {
                 Assert.Equal(3, gv.RowCount);
                 Assert.Equal(837.2m, Footer(gv, "Amount"));
@@ -114,7 +117,7 @@ namespace MIVETRO.Tests
         [Fact]
         public void NegativeStockLeftByAStoreSale()
         {
-            Search("admin", "F010_040_005", Mar1, Mar31, null, gv =>
+            Search("admin", "F010_040_005", Mar1, Mar15, null, gv =>
             {
                 Assert.Equal(1, gv.RowCount);
                 Assert.Equal("LS2603150002", gv.GetRowCellValue(0, "SheetCode"));
@@ -191,7 +194,7 @@ namespace MIVETRO.Tests
         [Fact]
         public void ShopSalesOfOneLocation()
         {
-            Search("admin", "F070_010_001", Mar1, Mar31, r => Pick(r, "pceb_Loc", "L001"), gv =>
+            Search("admin", "F070_010_001", Mar1, Mar15, r => Pick(r, "pceb_Loc", "L001"), gv =>
             {
                 Assert.Equal(2, gv.RowCount);
                 Assert.Equal(8m, Footer(gv, "Quantity"));
@@ -203,7 +206,8 @@ namespace MIVETRO.Tests
         [Fact]
         public void FinanceStockFlowOfOneWarehouse()
         {
-            Search("admin", "F070_010_002", Mar1, Mar31, r => { Pick(r, "pceb_Loc", "L001"); Pick(r, "pceb_Sto", "S003"); }, gv =>
+            // up to 03-15, the day of S003's last sales: before the count of 03-18 (-1 A26001 at 199/80, +1 B26001 at 399/150)
+            Search("admin", "F070_010_002", Mar1, Mar15, r => { Pick(r, "pceb_Loc", "L001"); Pick(r, "pceb_Sto", "S003"); }, gv =>
             {
                 Assert.Equal(1, gv.RowCount);
                 Assert.Equal(0m, Total(gv, "BeginQuantity"));
@@ -211,8 +215,8 @@ namespace MIVETRO.Tests
                 Assert.Equal(6m, Total(gv, "BRT_PosSheetQuantity"));
                 Assert.Equal(1m, Total(gv, "BRT_PosSheetReturnQuantity"));
                 Assert.Equal(14m, Total(gv, "EndQuantity"));
-                Assert.Equal(4186m, Total(gv, "EndAmount"));
-                Assert.Equal(1640m, Total(gv, "EndBalAmount"));
+                Assert.Equal(3986m, Total(gv, "EndAmount"));
+                Assert.Equal(1570m, Total(gv, "EndBalAmount"));
             });
         }
 

@@ -98,14 +98,22 @@ namespace MIVETRO.Tests
         [Fact]
         public void ReceivableCancelMatchesShipmentsWithCollections()
         {
-            Report("F020_010_003", c => { }, v => Feet(v, 5, "ShipmentsAmount", 4294.2, "CancelAmount", 1900,
-                "NotCancelShipmentsSheetBalance", 2394.2, "CollectionAmount", 2300, "NotCancelCollectionSheetBalance", 400));
+            // XSFH2603003 (03-12, 445.2) settled by two collections of 200; 03-09..03-12 also holds XSFH2603002 (1795.2, 600 of SK2603002's 1000).
+            Pg.Execute("insert into BVT_RecSheet (SheetID, SheetCode, SheetDate, AccDate, SheetLocID, StatusID, RelID, Amount) values (91, 'SK91', '2026-03-13', '2026-03-13 10:00', 1, 1, 6, 200), (92, 'SK92', '2026-03-13', '2026-03-13 11:00', 1, 1, 6, 200);"
+                + "insert into BVT_RecCancel (ID, LocID, RelID, AccDate, ShipSheetTypeID, ShipSheetID, ShipSheetCode, RecSheetID, CancelAmount) values (91, 1, 6, '2026-03-13', 35120, 3, 'XSFH2603003', 91, 200), (92, 1, 6, '2026-03-13', 35120, 3, 'XSFH2603003', 92, 200)");
+            try
+            {
+                Report("F020_010_003", Dates(new DateTime(2026, 3, 9), new DateTime(2026, 3, 12)), v => Feet(v, 2, "ShipmentsAmount", 2240.4, "CancelAmount", 1000,
+                    "NotCancelShipmentsSheetBalance", 1240.4, "CollectionAmount", 1400, "NotCancelCollectionSheetBalance", 400));
+            }
+            finally { Pg.Execute("delete from BVT_RecCancel where ID > 90; delete from BVT_RecSheet where SheetID > 90"); }
         }
 
         [Fact]
-        public void ReceivableAvailableIsCreditLessTheBalanceOfThePeriod()
+        public void ReceivableAvailableIsCreditLessTheBalanceOwedAtTheEndDate()
         {
-            Report("F020_010_004", Dates(Mar1, new DateTime(2026, 3, 15)),
+            // the shipments of 03-08 and 03-09 stay in the balance; XSFH2603004 of 03-16 is after it
+            Report("F020_010_004", Dates(new DateTime(2026, 3, 10), new DateTime(2026, 3, 15)),
                 v => Feet(v, 4, "CreditAmount", 43000, "ReceivableCreditBalance", 3435.6, "CanShipmentsMaxAmount", 39564.4));
         }
 
@@ -140,8 +148,9 @@ namespace MIVETRO.Tests
         [Fact]
         public void PayableCancelMatchesReceiptsWithPayments()
         {
-            Report("F020_010_008", c => { }, v => Feet(v, 5, "ReceivingAmount", 19970, "CancelAmount", 6000,
-                "NotCancelReceivingSheetBalance", 13970, "CollectionAmount", 6000, "NotCancelPaymentSheetBalance", 0));
+            // CGRK2603002 (03-06, paid 2000 by FK2603002) and CGRK2603003 (03-07), not those of 03-05 and 03-08
+            Report("F020_010_008", Dates(new DateTime(2026, 3, 6), new DateTime(2026, 3, 7)), v => Feet(v, 2, "ReceivingAmount", 10200, "CancelAmount", 2000,
+                "NotCancelReceivingSheetBalance", 8200, "CollectionAmount", 2000, "NotCancelPaymentSheetBalance", 0));
         }
 
         [Fact]

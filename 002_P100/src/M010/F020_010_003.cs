@@ -245,8 +245,10 @@ namespace P100.M010
             parValue = new ArrayList();
 
             cond = "";
-            // The report receives only @query, and here it is always empty.
+            // The report receives @query, here always empty, and the two dates.
             parName.Add("@query"); parValue.Add(cond);
+            parName.Add("@BeginDate"); parValue.Add(deStartTime.Text);
+            parName.Add("@EndDate"); parValue.Add(deEndTime.Text);
 
             // The grid may still be bound to a table in this old DataSet. Clearing it first
             // empties that grid before the new result arrives.

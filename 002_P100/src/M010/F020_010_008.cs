@@ -188,6 +188,10 @@ namespace P100.M010
             cond = "";
             this.parName.Add("@query");
             this.parValue.Add(cond);
+            this.parName.Add("@BeginDate");
+            this.parValue.Add(this.deStartTime.Text);
+            this.parName.Add("@EndDate");
+            this.parValue.Add(this.deEndTime.Text);
 
             //模板获取数据
             this.ds.Clear();

@@ -1,7 +1,7 @@
 -- Stand-in for the app server's SQL Server database: tables and keys (PostgreSQL 15, unquoted names; needs citext from 00_compat.sql).
 -- Sheet type codes (SheetTypeID in BP_JXC and the ledgers): 40110 采购订单, 40120 采购入库, 40140 采购退货, 35110 销售订单, 35120 销售发货,
 -- 35140 销售退货, 25110 调拨请求, 25130 调拨发出, 25150 调拨接收, 25010 其他出库, 25020 其他入库, 30110 盘点 (30120 盘点调整 in BP_JXC),
--- 50110 零售 (50120 零售退货 in BP_JXC), 60110 收款单, 60120 付款单. StatusID: 0 活动 (draft), 1 过账 (posted, AccDate set), 3 非活动.
+-- 50110 零售 (50120 零售退货 in BP_JXC), 60110 收款单, 60120 付款单. StatusID: 0 活动 (draft), 1 过账 (posted; AccDate is the posting time), 3 非活动.
 -- Location: LocTypeID 1 head office (总部), 2 branch (分公司). FOT_RelatedUnit.CSTypeID 1 customer, 2 supplier, 3 both.
 create table FOD_OrganizationType (
   ID integer primary key, Code citext not null, Name citext not null, IsDeleted boolean not null default false
@@ -588,11 +588,11 @@ create table BST_InventorySheetDetail (
   DiffQuantity numeric(18,2) not null default 0, Price numeric(18,4) not null default 0,
   BalPrice numeric(18,4) not null default 0, Remark citext
 );
--- 50110 POS sale (零售单). SaleMode 1 sale / 2 return; detail Quantity is negative on a return line.
+-- 50110 POS sale (零售单). SaleMode 1 sale / 2 return; detail Quantity is negative on a return line. SheetDate is the sale's day.
 create table BRT_PosSheet (
   SheetID integer primary key, SheetCode citext not null unique, BillCode citext,
   PosID integer not null references FOT_Pos(PosID), SheetLocID integer not null references FOT_Location(LocID),
-  StoID integer not null references FOT_Storage(StoID), SheetDate timestamp not null, AccDate timestamp,
+  StoID integer not null references FOT_Storage(StoID), SheetDate date not null, AccDate timestamp,
   OkDate timestamp, TeamID integer references FOT_PosTeam(TeamID), GuideID integer references FOT_PosGuide(ID),
   UserID integer references FOT_User(UserID), VIPID integer references FCT_VIP(VIPID),
   CardID integer references FCT_Card(CardID), WeatherID integer references BRD_Weather(ID),

@@ -254,12 +254,12 @@ insert into BST_InventorySheetDetail (DetailID, SheetID, GoodsID, SizeID, LockQu
 -- POS sales (P001/P002 at 上海公司, P003 at 广州公司); detail (DetailID, SheetID, GoodsID, SizeID, Quantity, Discount)
 insert into BRT_PosSheet (SheetID, SheetCode, BillCode, PosID, SheetLocID, StoID, SheetDate, AccDate, OkDate, TeamID, GuideID, UserID, VIPID, CardID, WeatherID,
     SaleMode, BusiType, PromotionName, Remark) values
-  (1, 'LS2603130001', 'XP0001', 1, 1, 3, '2026-03-13 10:15', '2026-03-13', '2026-03-13 10:16', 1, 1, 2, 1, 1, 1, 1, '正常销售', '会员九折', null),
-  (2, 'LS2603130002', 'XP0002', 1, 1, 3, '2026-03-13 15:40', '2026-03-13', '2026-03-13 15:41', 2, 2, 2, null, null, 1, 1, '正常销售', null, null),
-  (3, 'LS2603140001', 'XP0003', 2, 1, 4, '2026-03-14 11:05', '2026-03-14', '2026-03-14 11:06', 3, 3, 1, 2, 2, 2, 1, '正常销售', null, null),
-  (4, 'LS2603150001', 'XP0004', 1, 1, 3, '2026-03-15 14:20', '2026-03-15', '2026-03-15 14:21', 1, 1, 2, null, null, 3, 2, '退货', null, '尺码不合退货'),
-  (5, 'LS2603150002', 'XP0005', 1, 1, 3, '2026-03-15 16:30', '2026-03-15', '2026-03-15 16:31', 2, 2, 2, 1, 1, 3, 1, '正常销售', '会员九折', null),
-  (6, 'LS2603150003', 'XP0006', 3, 3, 7, '2026-03-15 12:00', '2026-03-15', '2026-03-15 12:01', 4, 4, 1, 3, 3, 1, 1, '正常销售', null, null);
+  (1, 'LS2603130001', 'XP0001', 1, 1, 3, '2026-03-13', '2026-03-13 10:15', '2026-03-13 10:16', 1, 1, 2, 1, 1, 1, 1, '正常销售', '会员九折', null),
+  (2, 'LS2603130002', 'XP0002', 1, 1, 3, '2026-03-13', '2026-03-13 15:40', '2026-03-13 15:41', 2, 2, 2, null, null, 1, 1, '正常销售', null, null),
+  (3, 'LS2603140001', 'XP0003', 2, 1, 4, '2026-03-14', '2026-03-14 11:05', '2026-03-14 11:06', 3, 3, 1, 2, 2, 2, 1, '正常销售', null, null),
+  (4, 'LS2603150001', 'XP0004', 1, 1, 3, '2026-03-15', '2026-03-15 14:20', '2026-03-15 14:21', 1, 1, 2, null, null, 3, 2, '退货', null, '尺码不合退货'),
+  (5, 'LS2603150002', 'XP0005', 1, 1, 3, '2026-03-15', '2026-03-15 16:30', '2026-03-15 16:31', 2, 2, 2, 1, 1, 3, 1, '正常销售', '会员九折', null),
+  (6, 'LS2603150003', 'XP0006', 3, 3, 7, '2026-03-15', '2026-03-15 12:00', '2026-03-15 12:01', 4, 4, 1, 3, 3, 1, 1, '正常销售', null, null);
 insert into BRT_PosSheetDetail (DetailID, SheetID, GoodsID, SizeID, Quantity, Discount) values
   (1, 1, 1, 1, 1, 0.9), (2, 1, 5, 6, 1, 0.9), (3, 2, 3, 2, 1, 1), (4, 3, 7, 1, 2, 1), (5, 3, 8, 2, 1, 1), (6, 4, 3, 2, -1, 1),
   (7, 5, 1, 3, 2, 0.9), (8, 5, 1, 4, 1, 0.9), (9, 6, 7, 2, 1, 0.8);
@@ -357,6 +357,13 @@ insert into BVT_RecCancel (ID, LocID, RelID, AccDate, ShipSheetTypeID, ShipSheet
 insert into BPT_PayCancel (ID, LocID, RelID, AccDate, ReceiveSheetTypeID, ReceiveSheetID, ReceiveSheetCode, PaySheetID, CancelAmount) values
   (1, 1, 1, '2026-03-20', 40120, 1, 'CGRK2603001', 1, 3000), (2, 1, 2, '2026-03-21', 40120, 2, 'CGRK2603002', 2, 2000),
   (3, 3, 3, '2026-03-22', 40120, 4, 'CGRK2603004', 3, 1000);
+-- AccDate is a posting time, as the server's posting sets it: the seed's sheets, ledgers and cancellations dated by day were posted at 18:00
+do $$ declare t text; begin
+  for t in select c.table_name from information_schema.columns c join information_schema.tables x on x.table_name = c.table_name and x.table_type = 'BASE TABLE'
+      where c.table_schema = 'public' and c.column_name = 'accdate' loop
+    execute format('update %I set AccDate = AccDate + interval ''18 hours'' where AccDate = date_trunc(''day'', AccDate)', t);
+  end loop;
+end $$;
 
 -- menu (App, AppGroup) and report-centre tree (TreeList: root "First", groups "second", reports = P100.M010 class names).
 -- Each report is also a hidden App row (AppID and Permission 100010 + TreeListID, Caption = ReportName): PermissionManage.GetUserFun reads them.

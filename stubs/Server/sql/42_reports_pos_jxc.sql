@@ -18,7 +18,7 @@ begin
     (k.GCodeCode)::text, (k.GCodeCode)::text, (g.GoodsName)::text, (g.Color)::text, (k.SizeCode)::text, (k.ShowOrder)::int, (s.Quantity)::numeric,
     (s.Price)::numeric, (s.Quantity*s.Price)::numeric, (s.SalePrice)::numeric, (s.DiscPrice)::numeric, (s.Discount)::numeric,
     (s.Quantity*s.DiscPrice)::numeric, (s.Quantity*(s.DiscPrice-s.BalPrice))::numeric,
-    (round(100*(s.DiscPrice-s.BalPrice)/nullif(s.DiscPrice,0),2))::numeric, (s.Remark)::text, (s.Description)::text, (s.OkDate)::timestamp,
+    (round((s.DiscPrice-s.BalPrice)/nullif(s.DiscPrice,0),4))::numeric, (s.Remark)::text, (s.Description)::text, (s.OkDate)::timestamp,
     (s.GuideCode)::text, (s.GuideName)::text, (s.UserCode)::text, (s.UserName)::text, (s.VipType)::text, (s.VipCode)::text, (s.VipName)::text,
     (s.PromotionName)::text, (s.DiscPrice)::numeric, (FOT_Pos.OpenDate)::timestamp, (FOT_Pos.Areas)::numeric, (pt.Name)::text, (FOT_Pos.PosSaleType)::text,
     (extract(month from s.SheetDate))::int, (extract(quarter from s.SheetDate))::int, (extract(year from s.SheetDate))::int,
@@ -40,7 +40,7 @@ begin
     (la.LocName)::text, (FOT_Pos.PosCode)::text, (FOT_Pos.PosName)::text, (date_trunc('day', s.SheetDate))::timestamp,
     (count(distinct s.SheetID))::numeric, (sum(s.Quantity))::numeric, (round(sum(s.Quantity*s.DiscPrice)/nullif(count(distinct s.SheetID),0),2))::numeric,
     (sum(s.Quantity*s.DiscPrice))::numeric, (sum(s.Quantity*s.BalPrice))::numeric, (sum(s.Quantity*(s.DiscPrice-s.BalPrice)))::numeric,
-    (round(100*sum(s.Quantity*(s.DiscPrice-s.BalPrice))/nullif(sum(s.Quantity*s.DiscPrice),0),2))::numeric
+    (round(sum(s.Quantity*(s.DiscPrice-s.BalPrice))/nullif(sum(s.Quantity*s.DiscPrice),0),4))::numeric
     from $q$ || $q$(select l.Kind, l.SheetTypeID, l.SheetTypeName, l.SheetID, l.SheetCode, l.SheetDate, l.StatusID, l.LocID, l.StoID, l.RelID, l.PosID, l.RefSheetID, l.GoodsID, l.SizeID, l.Quantity, l.SQty, l.Price, l.DiscPrice, l.Discount, l.BalPrice, l.AccDate as AccDate from rpt_line l where l.Kind = 'Pos') s$q$ || rpt_j_org() || ' join FOR_LocationUser on FOR_LocationUser.LocID = s.LocID' || ' left join FOT_Pos on FOT_Pos.PosID = s.PosID left join FOD_PosType pt on pt.ID = FOT_Pos.PosTypeID cross join lateral (select s.SheetDate, s.PosID) BRT_PosSheet(SheetDate, PosID)' || ' where true' || rpt_cond(query) || ' group by 1,2,3,4,5,6,7,8,9,10,11' || ' order by 1,2,3,4,5,6,7,8,9,10,11';
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_SalesGroup', 'SalesGroup') on conflict do nothing;

@@ -55,7 +55,7 @@ begin
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_PayableReconciliation', 'PayableReconciliation') on conflict do nothing;
 
-create or replace function Report_ReceivableCancel(query text default null)
+create or replace function Report_ReceivableCancel(query text default null, begindate text default null, enddate text default null)
 returns table("OrgCode" text, "OrgName" text, "RegionCode" text, "RegionName" text, "AreaCode" text, "AreaName" text, "LocCode" text, "LocName" text, "RelCode" text,
   "RelName" text, "RelType" text, "ShipmentsSheetDate" timestamp, "ShipmentsSheetCode" text, "ShipmentsAmount" numeric, "CancelAmount" numeric,
   "NotCancelShipmentsSheetBalance" numeric, "CollectionAmount" numeric, "NotCancelCollectionSheetBalance" numeric)
@@ -65,11 +65,11 @@ begin
     (la.LocName)::text, (FOT_RelatedUnit.RelCode)::text, (FOT_RelatedUnit.RelName)::text, (rt.Name)::text, (d.AccDate)::timestamp, (d.SheetCode)::text,
     (d.RecAmount)::numeric, (coalesce(x.CancelAmount, 0))::numeric, (d.RecAmount - coalesce(x.CancelAmount, 0))::numeric,
     (coalesce(x.PayAmount, 0))::numeric, (coalesce(x.PayOpen, 0))::numeric
-    from $q$ || $q$BVT_RecCurtAccDetail d join FOT_RelatedUnit on FOT_RelatedUnit.RelID = d.RelID left join FOD_UnitType rt on rt.ID = FOT_RelatedUnit.RelTypeID left join lateral (select sum(c.CancelAmount) as CancelAmount, string_agg(distinct ps.SheetCode, ',') as PayCodes, sum(distinct ps.Amount) as PayAmount, sum(distinct ps.Amount) - coalesce((select sum(c2.CancelAmount) from BVT_RecCancel c2 where c2.RecSheetID in (select c3.RecSheetID from BVT_RecCancel c3 where c3.ShipSheetTypeID = d.SheetTypeID and c3.ShipSheetID = d.SheetID)), 0) as PayOpen from BVT_RecCancel c join BVT_RecSheet ps on ps.SheetID = c.RecSheetID where c.ShipSheetTypeID = d.SheetTypeID and c.ShipSheetID = d.SheetID) x on true$q$ || rpt_j_org('d.LocID') || ' where d.RecAmount <> 0' || rpt_cond(query) || ' order by 9,12';
+    from $q$ || $q$BVT_RecCurtAccDetail d join FOT_RelatedUnit on FOT_RelatedUnit.RelID = d.RelID left join FOD_UnitType rt on rt.ID = FOT_RelatedUnit.RelTypeID left join lateral (select sum(c.CancelAmount) as CancelAmount, string_agg(distinct ps.SheetCode, ',') as PayCodes, sum(ps.Amount) as PayAmount, sum(ps.Amount) - coalesce((select sum(c2.CancelAmount) from BVT_RecCancel c2 where c2.RecSheetID in (select c3.RecSheetID from BVT_RecCancel c3 where c3.ShipSheetTypeID = d.SheetTypeID and c3.ShipSheetID = d.SheetID)), 0) as PayOpen from (select c.RecSheetID, sum(c.CancelAmount) as CancelAmount from BVT_RecCancel c where c.ShipSheetTypeID = d.SheetTypeID and c.ShipSheetID = d.SheetID group by 1) c join BVT_RecSheet ps on ps.SheetID = c.RecSheetID) x on true$q$ || rpt_j_org('d.LocID') || ' where d.RecAmount <> 0 and ($1 is null or d.AccDate >= $1) and ($2 is null or d.AccDate < $2 + interval ''1 day'')' || rpt_cond(query) || ' order by 9,12' using rpt_date(begindate), rpt_date(enddate);
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_ReceivableCancel', 'ReceivableCancel') on conflict do nothing;
 
-create or replace function Report_PayableCancel(query text default null)
+create or replace function Report_PayableCancel(query text default null, begindate text default null, enddate text default null)
 returns table("OrgCode" text, "OrgName" text, "RegionCode" text, "RegionName" text, "AreaCode" text, "AreaName" text, "LocCode" text, "LocName" text, "RelCode" text,
   "RelName" text, "ReceivingSheetDate" timestamp, "ReceivingSheetCode" text, "ReceivingAmount" numeric, "PaymentSheetCode" text, "CancelAmount" numeric,
   "NotCancelReceivingSheetBalance" numeric, "CollectionAmount" numeric, "NotCancelPaymentSheetBalance" numeric)
@@ -79,10 +79,11 @@ begin
     (la.LocName)::text, (FOT_RelatedUnit.RelCode)::text, (FOT_RelatedUnit.RelName)::text, (d.AccDate)::timestamp, (d.SheetCode)::text,
     (d.PayAmount)::numeric, (x.PayCodes)::text, (coalesce(x.CancelAmount, 0))::numeric, (d.PayAmount - coalesce(x.CancelAmount, 0))::numeric,
     (coalesce(x.PayAmount, 0))::numeric, (coalesce(x.PayOpen, 0))::numeric
-    from $q$ || $q$BPT_PayCurtAccDetail d join FOT_RelatedUnit on FOT_RelatedUnit.RelID = d.RelID left join FOD_UnitType rt on rt.ID = FOT_RelatedUnit.RelTypeID left join lateral (select sum(c.CancelAmount) as CancelAmount, string_agg(distinct ps.SheetCode, ',') as PayCodes, sum(distinct ps.Amount) as PayAmount, sum(distinct ps.Amount) - coalesce((select sum(c2.CancelAmount) from BPT_PayCancel c2 where c2.PaySheetID in (select c3.PaySheetID from BPT_PayCancel c3 where c3.ReceiveSheetTypeID = d.SheetTypeID and c3.ReceiveSheetID = d.SheetID)), 0) as PayOpen from BPT_PayCancel c join BPT_PaySheet ps on ps.SheetID = c.PaySheetID where c.ReceiveSheetTypeID = d.SheetTypeID and c.ReceiveSheetID = d.SheetID) x on true$q$ || rpt_j_org('d.LocID') || ' where d.PayAmount <> 0' || rpt_cond(query) || ' order by 9,11';
+    from $q$ || $q$BPT_PayCurtAccDetail d join FOT_RelatedUnit on FOT_RelatedUnit.RelID = d.RelID left join FOD_UnitType rt on rt.ID = FOT_RelatedUnit.RelTypeID left join lateral (select sum(c.CancelAmount) as CancelAmount, string_agg(distinct ps.SheetCode, ',') as PayCodes, sum(ps.Amount) as PayAmount, sum(ps.Amount) - coalesce((select sum(c2.CancelAmount) from BPT_PayCancel c2 where c2.PaySheetID in (select c3.PaySheetID from BPT_PayCancel c3 where c3.ReceiveSheetTypeID = d.SheetTypeID and c3.ReceiveSheetID = d.SheetID)), 0) as PayOpen from (select c.PaySheetID, sum(c.CancelAmount) as CancelAmount from BPT_PayCancel c where c.ReceiveSheetTypeID = d.SheetTypeID and c.ReceiveSheetID = d.SheetID group by 1) c join BPT_PaySheet ps on ps.SheetID = c.PaySheetID) x on true$q$ || rpt_j_org('d.LocID') || ' where d.PayAmount <> 0 and ($1 is null or d.AccDate >= $1) and ($2 is null or d.AccDate < $2 + interval ''1 day'')' || rpt_cond(query) || ' order by 9,11' using rpt_date(begindate), rpt_date(enddate);
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_PayableCancel', 'PayableCancel') on conflict do nothing;
 
+-- the balance owed at the end date: the start date of the client's condition does not cut it
 create or replace function Report_ReceivableAvailable(query text default null)
 returns table("OrgCode" text, "OrgName" text, "RegionCode" text, "RegionName" text, "AreaCode" text, "AreaName" text, "LocCode" text, "LocName" text, "RelCode" text,
   "RelName" text, "CreditAmount" numeric, "ReceivableCreditBalance" numeric, "CanShipmentsMaxAmount" numeric)
@@ -91,7 +92,7 @@ begin
   return query execute $q$select (la.OrgCode)::text, (la.OrgName)::text, (la.RegionCode)::text, (la.RegionName)::text, (la.AreaCode)::text, (la.AreaName)::text, (la.LocCode)::text,
     (la.LocName)::text, (FOT_RelatedUnit.RelCode)::text, (FOT_RelatedUnit.RelName)::text, (c.CreditAmount)::numeric, (coalesce(b.Bal, 0))::numeric,
     (c.CreditAmount - coalesce(b.Bal, 0))::numeric
-    from $q$ || $q$FOT_RelatedUnitCredit c join FOT_RelatedUnit on FOT_RelatedUnit.RelID = c.RelID and FOT_RelatedUnit.CSTypeID in (1, 3) left join lateral (select sum(x.RecAmount - x.WithdrawAmount) as Bal from (select d.*, d.AccDate as SheetDate from BVT_RecCurtAccDetail d where d.LocID = c.LocID and d.RelID = c.RelID) x where true $q$ || rpt_cond(query) || $q$) b on true$q$ || rpt_j_org('c.LocID') || '' || ' order by 7,9';
+    from $q$ || $q$FOT_RelatedUnitCredit c join FOT_RelatedUnit on FOT_RelatedUnit.RelID = c.RelID and FOT_RelatedUnit.CSTypeID in (1, 3) left join lateral (select sum(x.RecAmount - x.WithdrawAmount) as Bal from (select d.*, d.AccDate as SheetDate from BVT_RecCurtAccDetail d where d.LocID = c.LocID and d.RelID = c.RelID) x where true $q$ || rpt_cond(regexp_replace(query, '(?i)\s*and\s+SheetDate\s*>=\s*''[^'']*''', '')) || $q$) b on true$q$ || rpt_j_org('c.LocID') || '' || ' order by 7,9';
 end $f$;
 insert into sys_proc_result(proc_name, table_names) values ('Report_ReceivableAvailable', 'ReceivableAvailable') on conflict do nothing;
 
