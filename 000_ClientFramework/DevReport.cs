@@ -106,7 +106,7 @@ namespace DevReport
         {
             TableLayout layout = new TableLayout(reportName, ds);
             TablePrintDocument doc = new TablePrintDocument { DocumentName = reportName, Data = ds };
-            doc.BeginPrint += (s, e) => layout.Next = 0;
+            doc.BeginPrint += (s, e) => layout.Next = layout.First = 0;
             doc.PrintPage += (s, e) => e.HasMorePages = layout.DrawPage(e.Graphics, e.MarginBounds);
             Size page = layout.Landscape ? new Size(1169, 827) : new Size(827, 1169);
             FlowLayoutPanel pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
@@ -151,9 +151,10 @@ namespace DevReport
             private readonly string title;
             private readonly List<string[]> lines = new List<string[]>();
             private readonly List<int> kinds = new List<int>(); // 0 表名, 1 列头, 2 数据
+            private readonly List<float> widths = new List<float>(); // 各列宽：列中最宽的格子，至多 700（竖版页宽）
             private readonly Font font = Control.DefaultFont, bold = new Font(Control.DefaultFont, FontStyle.Bold);
             public readonly bool Landscape;
-            public int Next;
+            public int Next, First; // 下一行；本页的第一列，放不下的列接在后面的页上
 
             public TableLayout(string title, DataSet ds)
             {
@@ -165,24 +166,34 @@ namespace DevReport
                     foreach (DataRow r in t.Rows) { lines.Add(r.ItemArray.Select(v => Convert.ToString(v)).ToArray()); kinds.Add(2); }
                     Landscape |= t.Columns.Count > 6;
                 }
+                for (int k = 0; k < lines.Count; k++)
+                    for (int i = 0; kinds[k] > 0 && i < lines[k].Length; i++)
+                    {
+                        if (i == widths.Count) widths.Add(0);
+                        widths[i] = Math.Min(700, Math.Max(widths[i], TextRenderer.MeasureText(lines[k][i], kinds[k] == 1 ? bold : font).Width + 6));
+                    }
             }
 
             /// <summary>画一页，返回是否还有下一页。</summary>
             public bool DrawPage(Graphics g, Rectangle m)
             {
-                float y = m.Top, h = font.GetHeight(g) + 4;
+                float y = m.Top, h = font.GetHeight(g) + 4, x = 0;
+                int last = First;
+                while (last < widths.Count && (last == First || x + widths[last] <= m.Width)) x += widths[last++];
                 g.DrawString(title, bold, Brushes.Black, m.Left, y);
                 y += h * 1.5f;
                 for (; Next < lines.Count && y + h <= m.Bottom; Next++, y += h)
                 {
                     string[] cells = lines[Next];
                     if (kinds[Next] == 0) { g.DrawString(cells[0], bold, Brushes.Black, m.Left, y); continue; }
-                    float w = (float)m.Width / Math.Max(1, cells.Length);
-                    for (int i = 0; i < cells.Length; i++)
-                        g.DrawString(cells[i], kinds[Next] == 1 ? bold : font, Brushes.Black, new RectangleF(m.Left + i * w, y, w - 2, h));
+                    x = m.Left;
+                    for (int i = First; i < Math.Min(cells.Length, last); x += widths[i++])
+                        g.DrawString(cells[i], kinds[Next] == 1 ? bold : font, Brushes.Black, new RectangleF(x, y, widths[i] - 2, h));
                     g.DrawLine(Pens.Gray, m.Left, y + h - 1, m.Right, y + h - 1);
                 }
-                return Next < lines.Count;
+                if (Next < lines.Count) return true;
+                Next = 0; First = last;
+                return last < widths.Count;
             }
         }
     }

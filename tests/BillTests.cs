@@ -190,6 +190,13 @@ namespace MIVETRO.Tests
                     f.goodsSelectEvent = (d, w, stock) => where = w;
                     f.Show();
                     GridView gv = Reflect.Get<GridView>(f, "gv_Range");
+                    // the placeholder row's range popup offers every range ("*" filters nothing away)
+                    gv.FocusedColumn = gv.Columns["RangeName"];
+                    gv.ShowEditor();
+                    P001.M010.PopupContainerEditBase ranges = Reflect.Get<P001.M010.PopupContainerEditBase>(gv, "overlay");
+                    ranges.ShowPopup();
+                    Assert.Equal(Db("select RangeID from BD_Rang").Rows.Count, ((DataTable)Reflect.Get<DataGridView>(ranges, "grid").DataSource).Rows.Count);
+                    ranges.CancelPopup();
                     foreach (string[] pick in new[] { new[] { "商品品牌", "都市丽影" }, new[] { "性别", "女" } })
                     {
                         // what the range and object popups put into the row, from the ranges' own lists
@@ -235,6 +242,7 @@ namespace MIVETRO.Tests
                         Func<string, string> sizes = s => string.Join(",", Enumerable.Range(1, 4).Select(i => Convert.ToInt32(gv.Columns["F" + i + s].SummaryItem.Tag)));
                         Assert.Equal("2,0,0,2", sizes(""));     // style A26001 black: ordered 10 each, received 8,10,10,8
                         Assert.Equal("3,3,6,8", sizes("T"));    // its stock in warehouse 1 (BP_Stock)
+                        Assert.Equal("2", gv.Columns["F1"].SummaryItem.GetDisplayText(gv.Columns["F1"].SummaryItem.SummaryValue));  // the footer shows it
                         Func<int, string, Color> colour = (h, c) =>
                         {
                             DevExpress.Utils.AppearanceObject ap = new DevExpress.Utils.AppearanceObject();

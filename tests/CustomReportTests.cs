@@ -366,7 +366,7 @@ namespace MIVETRO.Tests
             using (var wb = new ClosedXML.Excel.XLWorkbook(File.OpenRead(file)))
             {
                 var ws = wb.Worksheet(1);
-                return Enumerable.Range(1, ws.LastRowUsed().RowNumber()).Select(r => ws.Cell(r, col).GetString()).ToArray();
+                return Enumerable.Range(1, ws.LastRowUsed().RowNumber()).Select(r => ws.Cell(r, col).GetFormattedString()).ToArray();
             }
         }
 

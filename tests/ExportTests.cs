@@ -177,6 +177,10 @@ namespace MIVETRO.Tests
                 Assert.DoesNotContain("备注", header);
                 Assert.Contains("备注1", header);
                 Assert.Equal(SheetCodes, Enumerable.Range(2, 5).Select(r => sheet.Cell(r, 10).GetString()));
+                // 零售额 keeps its editor's mask (amounts: f2); its footer sum is a number
+                int amount = Array.IndexOf(header, "零售额") + 1;
+                Assert.Equal("0.00", sheet.Cell(2, amount).Style.NumberFormat.Format);
+                Assert.Equal(Enumerable.Range(2, 5).Sum(r => sheet.Cell(r, amount).GetDouble()), sheet.Cell(7, amount).GetDouble());
             }
         }
 

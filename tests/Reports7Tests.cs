@@ -264,6 +264,8 @@ namespace MIVETRO.Tests
                 System.Data.DataTable printed = ((DevReport.DevPrint.TablePrintDocument)((DevReport.DevPrint.PrintPreview)preview).Document).Data.Tables["TerminalReport"];
                 Assert.Equal(1, printed.Rows.Count);
                 Assert.Equal("P003", printed.Rows[0]["PosCode"]);
+                // the columns keep a readable width: those that don't fit go on to further pages
+                Assert.True(preview.Controls.OfType<FlowLayoutPanel>().Single().Controls.Count > 1);
                 preview.Close();
             });
         }

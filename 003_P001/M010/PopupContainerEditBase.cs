@@ -93,7 +93,7 @@ namespace P001.M010
             DataTable shown = list;
             if (FilterString != "") { DataView v = new DataView(list) { RowFilter = FilterString }; shown = v.ToTable(); }
             grid.MultiSelect = ((PopupType)((long)PopupTypeStyle & 0xFFFFFFFFL)).ToString().StartsWith("Many");
-            grid.DataSource = Lookup.Filter(shown, Text == picked ? "" : Text, l?.Code);
+            grid.DataSource = Lookup.Filter(shown, Text == picked || Text == "*" ? "" : Text, l?.Code);
         }
 
         /// <summary>The list: from the picked columns (FieldsList sources), else the first of: FieldsList target prefixes, the name after "_", the PopupType name.</summary>

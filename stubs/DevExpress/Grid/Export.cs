@@ -10,7 +10,7 @@ namespace DevExpress.XtraPrinting
     /// <summary>Writes a grid's shown columns and rows to a workbook file (Office Open XML, whatever the file's extension).</summary>
     internal static class XlsExport
     {
-        public static void Save(string path, string[] headers, IList<object[]> rows, string[] footer, string[] formats, int[] widths, string sheet = "Sheet1")
+        public static void Save(string path, string[] headers, IList<object[]> rows, object[] footer, string[] formats, int[] widths, string[] footerFormats = null, string sheet = "Sheet1")
         {
             using (var wb = new XLWorkbook())
             {
@@ -29,7 +29,11 @@ namespace DevExpress.XtraPrinting
                         else if (v is DateTime d) cell.Style.NumberFormat.Format = d.TimeOfDay == TimeSpan.Zero ? "yyyy-mm-dd" : "yyyy-mm-dd hh:mm:ss";
                     }
                 if (footer != null)
-                    for (int c = 0; c < footer.Length; c++) { var cell = ws.Cell(rows.Count + 2, c + 1); cell.Value = footer[c] ?? ""; cell.Style.Font.Bold = true; }
+                    for (int c = 0; c < footer.Length; c++)
+                    {
+                        var cell = ws.Cell(rows.Count + 2, c + 1); SetValue(cell, footer[c]); cell.Style.Font.Bold = true;
+                        if (footerFormats?[c] != null && !(footer[c] is string)) cell.Style.NumberFormat.Format = footerFormats[c];
+                    }
                 using (var fs = File.Create(path)) wb.SaveAs(fs);
             }
         }
@@ -55,11 +59,11 @@ namespace DevExpress.XtraPrinting
             var m = Regex.Match(fmt, @"\{0:([^}]*)\}");
             var f = m.Success ? m.Groups[1].Value : fmt.Contains("{") ? null : fmt;
             if (string.IsNullOrEmpty(f)) return null;
-            var n = Regex.Match(f, @"^([NnFf])(\d*)$");
+            var n = Regex.Match(f, @"^([NnFfPp])(\d*)$");
             if (n.Success)
             {
                 int d = n.Groups[2].Value == "" ? 2 : int.Parse(n.Groups[2].Value);
-                return (char.ToUpper(n.Groups[1].Value[0]) == 'N' ? "#,##0" : "0") + (d > 0 ? "." + new string('0', d) : "");
+                return (char.ToUpper(n.Groups[1].Value[0]) == 'N' ? "#,##0" : "0") + (d > 0 ? "." + new string('0', d) : "") + (char.ToUpper(n.Groups[1].Value[0]) == 'P' ? "%" : "");
             }
             if (Regex.IsMatch(f, @"^[#0,.%]+$")) return f;
             if (Regex.IsMatch(f, "[yMdHhms]") && !Regex.IsMatch(f, "^[A-Za-z]$")) return f;

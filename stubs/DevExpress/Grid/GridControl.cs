@@ -256,7 +256,7 @@ namespace DevExpress.XtraGrid
         public string GetDisplayText(object val, bool isFooter = true)
         {
             if (SummaryType == SummaryItemType.None) return "";
-            if (val == null || val is DBNull) return SummaryType == SummaryItemType.Count ? "0" : "";
+            if (val == null || val is DBNull) return SummaryType == SummaryItemType.Count ? "0" : SummaryType == SummaryItemType.Custom ? string.Format(DisplayFormat, "") : "";
             return Utils.FormatInfo.Format(string.IsNullOrEmpty(DisplayFormat) ? "{0}" : DisplayFormat, val);
         }
     }

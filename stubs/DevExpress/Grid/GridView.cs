@@ -425,11 +425,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (IsMapping(ri)) return DisplayText(c, v);
                     return v is DBNull ? null : v;
                 }).ToArray());
-            string[] footer = OptionsView.ShowFooter && cols.Any(c => c.SummaryItem.SummaryType != SummaryItemType.None)
-                ? cols.Select(c => c.SummaryItem.GetDisplayText(c.SummaryItem.value)).ToArray() : null;
+            object[] footer = OptionsView.ShowFooter && cols.Any(c => c.SummaryItem.SummaryType != SummaryItemType.None)
+                ? cols.Select(c => c.SummaryItem.value ?? c.SummaryItem.GetDisplayText(null)).ToArray() : null;
             XtraPrinting.XlsExport.Save(filePath, cols.Select(HeaderText).ToArray(), data, footer,
-                cols.Select(c => XtraPrinting.XlsExport.ExcelFormat(c.DisplayFormat.FormatString)).ToArray(), cols.Select(c => c.Width).ToArray());
+                cols.Select(c => XtraPrinting.XlsExport.ExcelFormat(ShownFormat(c))).ToArray(), cols.Select(c => c.Width).ToArray(),
+                cols.Select(c => XtraPrinting.XlsExport.ExcelFormat(c.SummaryItem.DisplayFormat)).ToArray());
         }
+        /// <summary>The number format a column's cells are shown with: its DisplayFormat, else its editor's numeric mask or DisplayFormat.</summary>
+        static string ShownFormat(GridColumn c) => !c.DisplayFormat.IsEmpty || c.ColumnEdit == null ? c.DisplayFormat.FormatString
+            : c.ColumnEdit is RepositoryItemTextEdit te && te.Mask.UseMaskAsDisplayFormat && te.Mask.MaskType == XtraEditors.Mask.MaskType.Numeric ? te.Mask.EditMask : c.ColumnEdit.DisplayFormat.FormatString;
         public void ExportToText(string filePath)
         {
             EnsureRows(); var cols = DisplayColumns();
