@@ -328,9 +328,22 @@ namespace MIVETRO.Tests
                         App.Click(f, "btnSearch");
                         PivotGridControl pg = Reflect.Get<PivotGridControl>(f, "pgcCross");
                         Assert.Equal("PosName:RowArea Quantity:DataArea", string.Join(" ", pg.Fields.Select(x => x.FieldName + ":" + x.Area)));
+                        // 修改 of the shown project (SheetDate added as column title): 查询 redraws it
+                        WithDialogs(() => App.Click(f, "btnProjectDef"),
+                            On<P100.M025.F004>(d => { Reflect.Get<BindingSource>(d, "bs").Position = 1; Press(d, "btnEdit"); }),
+                            On<P100.M025.F002>(d =>
+                            {
+                                ListBoxControl fields = Reflect.Get<ListBoxControl>(d, "lbcField");
+                                fields.SelectedIndex = fields.FindString("SheetDate");
+                                Press(d, "btnAddCol");
+                                Press(d, "btnSave");
+                            }),
+                            On<P100.M025.F004>(d => Press(d, "btnClose")));
+                        App.Click(f, "btnSearch");
+                        Assert.Equal(PivotArea.ColumnArea, pg.Fields["SheetDate"]?.Area);
                     }
                 });
-                Assert.Equal("门店数量|PosName,Quantity", Db("select p.ProjectName, string_agg(f.FieldName, ',' order by f.ShowOrder) from BD_CustomReport_Project p join BD_CustomReport_Project_Field f on f.ProjectID = p.ProjectID where p.ReportID = 1 and p.ProjectType = 1 and p.ShowOrder > 1 group by p.ProjectName")[0]);
+                Assert.Equal("门店数量|PosName,Quantity,SheetDate", Db("select p.ProjectName, string_agg(f.FieldName, ',' order by f.ShowOrder) from BD_CustomReport_Project p join BD_CustomReport_Project_Field f on f.ProjectID = p.ProjectID where p.ReportID = 1 and p.ProjectType = 1 and p.ShowOrder > 1 group by p.ProjectName")[0]);
             }
             finally { Pg.Execute("delete from BD_CustomReport_Project where ProjectID not in (select ProjectID from BD_CustomReport_Project order by ProjectID limit @p0)", long.Parse(before)); }
         }

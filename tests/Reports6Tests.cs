@@ -114,6 +114,13 @@ namespace MIVETRO.Tests
             Check(search(), 31, "BalQuantity", 148, "Amount", 37312);
             Type(c, "de_EndDate", "2026-03-07");
             Check(search(), 18, "BalQuantity", 187, "Amount", 47513);
+            // 高级查询 as of the same day gives the same stock
+            Form centre = c.FindForm();
+            App.Click(centre, "btnAdvancedSearch");
+            Form dialog = Reflect.Get<Form>(centre, "form");
+            Reflect.Get<Control>(dialog, "deEndTime").Text = "2026-03-07";
+            Reflect.Raise(Reflect.Get<Control>(dialog, "btn_OK"), "OnClick");
+            Check((GridView)All(c).OfType<GridControl>().First().MainView, 18, "BalQuantity", 187, "Amount", 47513);
         });
 
         [Fact]

@@ -141,9 +141,6 @@ namespace P100.M015
 
                 //时间赋值
                 DateTime t = DateTime.Parse(deEndTime.Text.ToString());
-                // Stored as the day after the picked date, e.g. picking the 5th stores midnight of
-                // the 6th.
-                t = t.AddDays(1);
                 requirementID(t.ToString(), deEndTime.Tag.ToString());
 
                 //加载类型
@@ -273,7 +270,6 @@ namespace P100.M015
                 // Not caught here, so an unparseable date typed by the user throws out of the
                 // handler.
                 DateTime time = DateTime.Parse(dt.Text.ToString());
-                time = time.AddDays(1);
                 requirementID(time.ToString(), dt.Tag.ToString());
             }
             else

@@ -1332,6 +1332,7 @@ namespace P100.M025
 
             //绑定方案
             ProjectDataBinding();
+            if (xtcResult.SelectedTabPageIndex == 1) LastCrossProjectID = 0;    //方案已改，下次查询重绘交叉表
         }
 
         private void 导出CsvToolStripMenuItem_Click(object sender, EventArgs e)
