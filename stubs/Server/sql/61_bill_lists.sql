@@ -82,42 +82,33 @@ begin
 end $$;
 
 -- print templates Print_40120 (采购入库单), Print_40140 (采购退货单), Print_25150 (调拨接收单), DevReport standard layout "_H":
--- the sheet's header and its detail lines
-create or replace function Print_40120_H(SheetID text default null) returns setof refcursor language plpgsql as $$
-declare h refcursor; d refcursor;
+-- the sheet's header and its detail lines (print_lines)
+create or replace function print_lines(detail text, SheetID text) returns refcursor language plpgsql as $$
+declare d refcursor;
 begin
-  open h for select s.SheetCode, s.SheetDate, r.RelName, t.StoName, s.Quantity, s.Amount, s.MakerName, s.AuditorName, s.Remark
-    from BBT_BuyReceiveSheet s left join FOT_RelatedUnit r on r.RelID = s.RelID left join FOT_Storage t on t.StoID = s.StoID where s.SheetID = $1::int;
-  return next h;
-  open d for select g.GoodsCode, g.GoodsName, g.Color, z.Code as SizeCode, d.Quantity, d.DiscPrice, d.Amount
-    from BBT_BuyReceiveSheetDetail d join FGT_Goods g on g.GoodsID = d.GoodsID join FGD_GoodsSize z on z.ID = d.SizeID
-    where d.SheetID = $1::int order by d.DetailID;
-  return next d;
+  open d for execute format('select g.GoodsCode, g.GoodsName, g.Color, z.Code as SizeCode, d.Quantity, d.DiscPrice, d.Amount from %s d'
+    ' join FGT_Goods g on g.GoodsID = d.GoodsID join FGD_GoodsSize z on z.ID = d.SizeID where d.SheetID = $1 order by d.DetailID', detail) using SheetID::int;
+  return d;
 end $$;
-insert into sys_proc_result(proc_name, table_names) values ('Print_40120_H', 'BBT_BuyReceiveSheet,BBT_BuyReceiveSheetDetail') on conflict do nothing;
-create or replace function Print_40140_H(SheetID text default null) returns setof refcursor language plpgsql as $$
-declare h refcursor; d refcursor;
+create or replace function print_buy(main text, SheetID text) returns setof refcursor language plpgsql as $$
+declare h refcursor;
 begin
-  open h for select s.SheetCode, s.SheetDate, r.RelName, t.StoName, s.Quantity, s.Amount, s.MakerName, s.AuditorName, s.Remark
-    from BBT_BuyReturnSheet s left join FOT_RelatedUnit r on r.RelID = s.RelID left join FOT_Storage t on t.StoID = s.StoID where s.SheetID = $1::int;
+  open h for execute format('select s.SheetCode, s.SheetDate, r.RelName, t.StoName, s.Quantity, s.Amount, s.MakerName, s.AuditorName, s.Remark from %s s'
+    ' left join FOT_RelatedUnit r on r.RelID = s.RelID left join FOT_Storage t on t.StoID = s.StoID where s.SheetID = $1', main) using SheetID::int;
   return next h;
-  open d for select g.GoodsCode, g.GoodsName, g.Color, z.Code as SizeCode, d.Quantity, d.DiscPrice, d.Amount
-    from BBT_BuyReturnSheetDetail d join FGT_Goods g on g.GoodsID = d.GoodsID join FGD_GoodsSize z on z.ID = d.SizeID
-    where d.SheetID = $1::int order by d.DetailID;
-  return next d;
+  return next print_lines(main || 'Detail', SheetID);
 end $$;
+create or replace function Print_40120_H(SheetID text default null) returns setof refcursor language sql as $$ select print_buy('BBT_BuyReceiveSheet', $1) $$;
+create or replace function Print_40140_H(SheetID text default null) returns setof refcursor language sql as $$ select print_buy('BBT_BuyReturnSheet', $1) $$;
 create or replace function Print_25150_H(SheetID text default null) returns setof refcursor language plpgsql as $$
-declare h refcursor; d refcursor;
+declare h refcursor;
 begin
   open h for select s.SheetCode, s.SheetDate, f.StoName as SendStorageName, t.StoName as ReceiveStorageName, s.Quantity, s.Amount,
       s.MakerName, s.AuditorName, s.Remark
     from BMT_MoveReceiveSheet s left join FOT_Storage f on f.StoID = s.SendStorageID left join FOT_Storage t on t.StoID = s.ReceiveStorageID
     where s.SheetID = $1::int;
   return next h;
-  open d for select g.GoodsCode, g.GoodsName, g.Color, z.Code as SizeCode, d.Quantity, d.DiscPrice, d.Amount
-    from BMT_MoveReceiveSheetDetail d join FGT_Goods g on g.GoodsID = d.GoodsID join FGD_GoodsSize z on z.ID = d.SizeID
-    where d.SheetID = $1::int order by d.DetailID;
-  return next d;
+  return next print_lines('BMT_MoveReceiveSheetDetail', $1);
 end $$;
-insert into sys_proc_result(proc_name, table_names) values ('Print_40140_H', 'BBT_BuyReturnSheet,BBT_BuyReturnSheetDetail'),
-  ('Print_25150_H', 'BMT_MoveReceiveSheet,BMT_MoveReceiveSheetDetail') on conflict do nothing;
+insert into sys_proc_result(proc_name, table_names) values ('Print_40120_H', 'BBT_BuyReceiveSheet,BBT_BuyReceiveSheetDetail'),
+  ('Print_40140_H', 'BBT_BuyReturnSheet,BBT_BuyReturnSheetDetail'), ('Print_25150_H', 'BMT_MoveReceiveSheet,BMT_MoveReceiveSheetDetail') on conflict do nothing;
