@@ -23,13 +23,15 @@ namespace MIVETRO
         protected GridControl gcDetail = new GridControl();
         protected GridView gvDetail = new GridView();
         private PanelControl pcHeader = new PanelControl();
+        /// <summary>The purchase sheets' header lookups (采购入库单, 采购退货单).</summary>
+        protected static readonly string[] BuyHeader = {
+            "StoID|仓库|select StoID, StoName from FOT_Storage where IsDeleted = 0",
+            "RelID|供应商|select RelID, RelName from FOT_RelatedUnit where CSTypeID in (2, 3) and IsDeleted = 0",
+            "SheetPropertyID|单据属性|select ID, Name from BD_SheetProperty", "SaleTypeID|销售类型|select ID, Name from BD_SaleType",
+            "MonthID|合同月份|select MonthID, MonthName from BCT_ContractMonth" };
 
         public BuyReceiveSheet()
-            : this("40120", "采购入库单", "BBT_BuyReceiveSheet", "BBT_BuyReceiveSheetDetail",
-                "StoID|仓库|select StoID, StoName from FOT_Storage where IsDeleted = 0",
-                "RelID|供应商|select RelID, RelName from FOT_RelatedUnit where CSTypeID in (2, 3) and IsDeleted = 0",
-                "SheetPropertyID|单据属性|select ID, Name from BD_SheetProperty", "SaleTypeID|销售类型|select ID, Name from BD_SaleType",
-                "MonthID|合同月份|select MonthID, MonthName from BCT_ContractMonth")
+            : this("40120", "采购入库单", "BBT_BuyReceiveSheet", "BBT_BuyReceiveSheetDetail", BuyHeader)
         {
         }
 
@@ -192,11 +194,7 @@ namespace MIVETRO
     public class BuyReturnSheet : BuyReceiveSheet
     {
         public BuyReturnSheet()
-            : base("40140", "采购退货单", "BBT_BuyReturnSheet", "BBT_BuyReturnSheetDetail",
-                "StoID|仓库|select StoID, StoName from FOT_Storage where IsDeleted = 0",
-                "RelID|供应商|select RelID, RelName from FOT_RelatedUnit where CSTypeID in (2, 3) and IsDeleted = 0",
-                "SheetPropertyID|单据属性|select ID, Name from BD_SheetProperty", "SaleTypeID|销售类型|select ID, Name from BD_SaleType",
-                "MonthID|合同月份|select MonthID, MonthName from BCT_ContractMonth")
+            : base("40140", "采购退货单", "BBT_BuyReturnSheet", "BBT_BuyReturnSheetDetail", BuyHeader)
         {
         }
 
