@@ -139,3 +139,41 @@ namespace P001
         }
     }
 }
+
+namespace P001
+{
+    /// <summary>Screen that lists the rows of a server procedure read-only, each column under its caption.</summary>
+    public class RowListForm : DevExpress.XtraEditors.XtraForm
+    {
+        readonly PickGrid grid = new PickGrid();
+
+        public RowListForm(string caption)
+        {
+            Text = caption;
+            ClientSize = new System.Drawing.Size(640, 360);
+            Controls.Add(grid);
+        }
+
+        /// <summary>Runs the procedure with its parameters (@name, value, ...) and returns its first table.</summary>
+        protected static DataTable Load(string procName, params object[] parameters)
+        {
+            System.Collections.ArrayList names = new System.Collections.ArrayList(), values = new System.Collections.ArrayList();
+            for (int i = 0; i + 1 < parameters.Length; i += 2) { names.Add(parameters[i]); values.Add(parameters[i + 1]); }
+            return User.RemotingFactory.CreatePDataAccess().LoadDS(User.HostName, procName, names, values).Tables[0];
+        }
+
+        /// <summary>Shows the rows; captions are "Column 标题" pairs.</summary>
+        protected void List(DataTable t, params string[] captions)
+        {
+            grid.DataBindingComplete += (s, e) =>
+            {
+                foreach (string c in captions)
+                {
+                    string[] p = c.Split(' ');
+                    if (grid.Columns.Contains(p[0])) grid.Columns[p[0]].HeaderText = p[1];
+                }
+            };
+            grid.DataSource = t;
+        }
+    }
+}

@@ -211,6 +211,68 @@ namespace MIVETRO.Tests
             });
         }
 
+        /// <summary>Opens the 采购入库单 list of March 2026 and the bill screen at the given sheet.</summary>
+        static FormBillSheetEdit OpenReceipt(App app, string code)
+        {
+            FormBillList list = (FormBillList)app.OpenMenu("40121");
+            Reflect.Get<DateEdit>(list, "de_StartDate").EditValue = new DateTime(2026, 3, 1);
+            Reflect.Get<DateEdit>(list, "de_EndDate").EditValue = new DateTime(2026, 3, 31);
+            list.MainFormEvents("Search");
+            GridView gv = Reflect.Get<GridView>(list, "gridView1");
+            gv.FocusedRowHandle = Array.IndexOf(Codes(gv), code);
+            Click(list, "btn_OK");
+            return (FormBillSheetEdit)app.Main.ActiveMdiChild;
+        }
+
+        /// <summary>The rows a P001 row-list screen (事件查看器, 单据追踪) shows, the named columns joined by '|'.</summary>
+        static string[] Listed(Form f, params string[] columns)
+        {
+            DataGridView g = Reflect.Get<DataGridView>(f, "grid");
+            return g.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", columns.Select(c => r.Cells[c].FormattedValue))).ToArray();
+        }
+
+        [Fact]
+        public void PostingMovesTheStockAndTheEventViewerListsThePostAndItsUndo()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    FormBillSheetEdit f = OpenReceipt(app, "CGRK2603005");     // draft: 2 pieces of goods 1, size 4, into warehouse 1
+                    Func<string> stock = () => Pg.Scalar("select Quantity::int from BP_Stock where StoID = 1 and GoodsID = 1 and SizeID = 4");
+                    Assert.Equal("8", stock());
+                    Answering(() => Click(f, "btn_OK"));
+                    Assert.Equal("10", stock());
+                    Assert.Equal("2", Pg.Scalar("select sum(Quantity)::int from BP_JXC where SheetCode = 'CGRK2603005'"));
+                    Answering(() => Click(f, "btn_UndoOK"));
+                    Assert.Equal("8", stock());
+                    Click(f, "btn_ViewEvent");
+                    Form events = app.Main.ActiveMdiChild;
+                    Assert.Equal("P001.M050.F001", events.GetType().FullName);
+                    Assert.Equal(new[] { "确认过账|系统管理员", "取消过账|系统管理员" }, Listed(events, "ActionName", "UserName"));
+                    Assert.Equal("动作", Reflect.Get<DataGridView>(events, "grid").Columns["ActionName"].HeaderText);
+                }
+            });
+        }
+
+        [Fact]
+        public void TrackingListsTheOrderTheSheetItsReturnsAndPayments()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App("admin"))
+                {
+                    foreach (string[] t in new[] { new[] { "CGRK2603001", "CGDD2603001", "CGRK2603001", "CGTH2603001", "FK2603001" }, new[] { "CGRK2603003", "CGRK2603003" } })
+                    {
+                        Click(OpenReceipt(app, t[0]), "btn_Tracking");
+                        Form track = app.Main.ActiveMdiChild;
+                        Assert.Equal("P001.M150.F001", track.GetType().FullName);
+                        Assert.Equal(t.Skip(1), Listed(track, "SheetCode"));
+                    }
+                }
+            });
+        }
+
         [Fact]
         public void GoodsRangeDialogReturnsTheWhereTextOfTheChosenRanges()
         {

@@ -49,6 +49,7 @@ namespace MIVETRO.Tests
         {
             Session.As(userCode);
             Main = new MainForm();
+            ClientSys.User.ParentForm = Main;     // as Program.Main does
             Main.Show();
         }
 

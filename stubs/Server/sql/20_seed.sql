@@ -302,31 +302,33 @@ do $$ declare t text; begin
     where t.SheetID = s.SheetID;
 end $$;
 
--- stock ledger from the posted sheets (sign: + into the warehouse, - out of it)
-insert into BP_JXC (LocID, StoID, GoodsID, SizeID, AccDate, SheetTypeID, SheetID, SheetCode, Quantity, Price, Amount, DiscAmount, BalPrice, BalAmount)
-  select LocID, StoID, GoodsID, SizeID, AccDate, SheetTypeID, SheetID, SheetCode, q, Price, q * Price, q * DiscPrice, BalPrice, q * BalPrice from (
-    select s.SheetLocID LocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 40120 SheetTypeID, s.SheetID, s.SheetCode, d.Quantity q, d.Price, d.DiscPrice, d.BalPrice
-      from BBT_BuyReceiveSheet s join BBT_BuyReceiveSheetDetail d on d.SheetID = s.SheetID where s.StatusID = 1
-    union all select s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 40140, s.SheetID, s.SheetCode, -d.Quantity, d.Price, d.DiscPrice, d.BalPrice
-      from BBT_BuyReturnSheet s join BBT_BuyReturnSheetDetail d on d.SheetID = s.SheetID where s.StatusID = 1
-    union all select s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 35120, s.SheetID, s.SheetCode, -d.Quantity, d.Price, d.DiscPrice, d.BalPrice
-      from BDT_SaleSendSheet s join BDT_SaleSendSheetDetail d on d.SheetID = s.SheetID where s.StatusID = 1
-    union all select s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 35140, s.SheetID, s.SheetCode, d.Quantity, d.Price, d.DiscPrice, d.BalPrice
-      from BDT_SaleReturnSheet s join BDT_SaleReturnSheetDetail d on d.SheetID = s.SheetID where s.StatusID = 1
-    union all select s.SendLocID, s.SendStorageID, d.GoodsID, d.SizeID, s.AccDate, 25130, s.SheetID, s.SheetCode, -d.Quantity, d.Price, d.DiscPrice, d.BalPrice
-      from BMT_MoveSendSheet s join BMT_MoveSendSheetDetail d on d.SheetID = s.SheetID where s.StatusID = 1
-    union all select s.ReceiveLocID, s.ReceiveStorageID, d.GoodsID, d.SizeID, s.AccDate, 25150, s.SheetID, s.SheetCode, d.Quantity, d.Price, d.DiscPrice, d.BalPrice
-      from BMT_MoveReceiveSheet s join BMT_MoveReceiveSheetDetail d on d.SheetID = s.SheetID where s.StatusID = 1
-    union all select s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 25010, s.SheetID, s.SheetCode, -d.Quantity, d.Price, d.DiscPrice, d.BalPrice
-      from BMT_OtherOutSheet s join BMT_OtherOutSheetDetail d on d.SheetID = s.SheetID where s.StatusID = 1
-    union all select s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 25020, s.SheetID, s.SheetCode, d.Quantity, d.Price, d.DiscPrice, d.BalPrice
-      from BMT_OtherInSheet s join BMT_OtherInSheetDetail d on d.SheetID = s.SheetID where s.StatusID = 1
-    union all select s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 30120, s.SheetID, s.SheetCode, d.DiffQuantity, d.Price, d.Price, d.BalPrice
-      from BST_InventorySheet s join BST_InventorySheetDetail d on d.SheetID = s.SheetID where s.StatusID = 1 and d.DiffQuantity <> 0
-    union all select s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, case when d.Quantity < 0 then 50120 else 50110 end, s.SheetID, s.SheetCode,
+-- stock ledger lines of the sheets (sign: + into the warehouse, - out of it), by their table; the seed takes the posted ones, posting (bill_stock) one sheet's
+create view jxc_lines as
+    select 'bbt_buyreceivesheet' SheetTable, s.StatusID, s.SheetLocID LocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 40120 SheetTypeID, s.SheetID, s.SheetCode,
+        d.Quantity q, d.Price, d.DiscPrice, d.BalPrice
+      from BBT_BuyReceiveSheet s join BBT_BuyReceiveSheetDetail d on d.SheetID = s.SheetID
+    union all select 'bbt_buyreturnsheet', s.StatusID, s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 40140, s.SheetID, s.SheetCode, -d.Quantity, d.Price, d.DiscPrice, d.BalPrice
+      from BBT_BuyReturnSheet s join BBT_BuyReturnSheetDetail d on d.SheetID = s.SheetID
+    union all select 'bdt_salesendsheet', s.StatusID, s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 35120, s.SheetID, s.SheetCode, -d.Quantity, d.Price, d.DiscPrice, d.BalPrice
+      from BDT_SaleSendSheet s join BDT_SaleSendSheetDetail d on d.SheetID = s.SheetID
+    union all select 'bdt_salereturnsheet', s.StatusID, s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 35140, s.SheetID, s.SheetCode, d.Quantity, d.Price, d.DiscPrice, d.BalPrice
+      from BDT_SaleReturnSheet s join BDT_SaleReturnSheetDetail d on d.SheetID = s.SheetID
+    union all select 'bmt_movesendsheet', s.StatusID, s.SendLocID, s.SendStorageID, d.GoodsID, d.SizeID, s.AccDate, 25130, s.SheetID, s.SheetCode, -d.Quantity, d.Price, d.DiscPrice, d.BalPrice
+      from BMT_MoveSendSheet s join BMT_MoveSendSheetDetail d on d.SheetID = s.SheetID
+    union all select 'bmt_movereceivesheet', s.StatusID, s.ReceiveLocID, s.ReceiveStorageID, d.GoodsID, d.SizeID, s.AccDate, 25150, s.SheetID, s.SheetCode, d.Quantity, d.Price, d.DiscPrice, d.BalPrice
+      from BMT_MoveReceiveSheet s join BMT_MoveReceiveSheetDetail d on d.SheetID = s.SheetID
+    union all select 'bmt_otheroutsheet', s.StatusID, s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 25010, s.SheetID, s.SheetCode, -d.Quantity, d.Price, d.DiscPrice, d.BalPrice
+      from BMT_OtherOutSheet s join BMT_OtherOutSheetDetail d on d.SheetID = s.SheetID
+    union all select 'bmt_otherinsheet', s.StatusID, s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 25020, s.SheetID, s.SheetCode, d.Quantity, d.Price, d.DiscPrice, d.BalPrice
+      from BMT_OtherInSheet s join BMT_OtherInSheetDetail d on d.SheetID = s.SheetID
+    union all select 'bst_inventorysheet', s.StatusID, s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, 30120, s.SheetID, s.SheetCode, d.DiffQuantity, d.Price, d.Price, d.BalPrice
+      from BST_InventorySheet s join BST_InventorySheetDetail d on d.SheetID = s.SheetID where d.DiffQuantity <> 0
+    union all select 'brt_possheet', s.StatusID, s.SheetLocID, s.StoID, d.GoodsID, d.SizeID, s.AccDate, case when d.Quantity < 0 then 50120 else 50110 end, s.SheetID, s.SheetCode,
         -d.Quantity, d.Price, d.DiscPrice, d.BalPrice
-      from BRT_PosSheet s join BRT_PosSheetDetail d on d.SheetID = s.SheetID where s.StatusID = 1
-  ) m order by AccDate, SheetTypeID, SheetID;
+      from BRT_PosSheet s join BRT_PosSheetDetail d on d.SheetID = s.SheetID;
+insert into BP_JXC (LocID, StoID, GoodsID, SizeID, AccDate, SheetTypeID, SheetID, SheetCode, Quantity, Price, Amount, DiscAmount, BalPrice, BalAmount)
+  select LocID, StoID, GoodsID, SizeID, AccDate, SheetTypeID, SheetID, SheetCode, q, Price, q * Price, q * DiscPrice, BalPrice, q * BalPrice from jxc_lines
+  where StatusID = 1 order by AccDate, SheetTypeID, SheetID;
 insert into BP_Stock (StoID, GoodsID, SizeID, Quantity, BalPrice, BalAmount)
   select j.StoID, j.GoodsID, j.SizeID, sum(j.Quantity), g.CostPrice, sum(j.BalAmount) from BP_JXC j join FGT_Goods g on g.GoodsID = j.GoodsID
   group by j.StoID, j.GoodsID, j.SizeID, g.CostPrice;

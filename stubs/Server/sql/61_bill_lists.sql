@@ -71,6 +71,25 @@ begin
   elsif new.StatusID = 5 then new.StatusID := 0; new.AccDate := null; end if;
   return new;
 end $$;
+-- posting books the sheet's ledger lines (jxc_lines) into BP_JXC and BP_Stock as the seed does; undoing it takes them out again
+create or replace function bill_stock() returns trigger language plpgsql as $$
+begin
+  if new.StatusID = 1 and old.StatusID <> 1 then
+    with j as (insert into BP_JXC (LocID, StoID, GoodsID, SizeID, AccDate, SheetTypeID, SheetID, SheetCode, Quantity, Price, Amount, DiscAmount, BalPrice, BalAmount)
+        select LocID, StoID, GoodsID, SizeID, AccDate, SheetTypeID, SheetID, SheetCode, q, Price, q * Price, q * DiscPrice, BalPrice, q * BalPrice from jxc_lines
+        where SheetTable = TG_TABLE_NAME and SheetID = new.SheetID returning StoID, GoodsID, SizeID, Quantity, BalAmount)
+    insert into BP_Stock (StoID, GoodsID, SizeID, Quantity, BalPrice, BalAmount)
+      select j.StoID, j.GoodsID, j.SizeID, sum(j.Quantity), g.CostPrice, sum(j.BalAmount) from j join FGT_Goods g on g.GoodsID = j.GoodsID
+      group by j.StoID, j.GoodsID, j.SizeID, g.CostPrice
+      on conflict (StoID, GoodsID, SizeID) do update set Quantity = BP_Stock.Quantity + excluded.Quantity, BalAmount = BP_Stock.BalAmount + excluded.BalAmount;
+  elsif old.StatusID = 1 and new.StatusID <> 1 then
+    with j as (delete from BP_JXC where SheetID = old.SheetID and SheetCode = old.SheetCode returning StoID, GoodsID, SizeID, Quantity, BalAmount)
+    update BP_Stock s set Quantity = s.Quantity - t.q, BalAmount = s.BalAmount - t.a
+      from (select StoID, GoodsID, SizeID, sum(Quantity) q, sum(BalAmount) a from j group by StoID, GoodsID, SizeID) t
+      where s.StoID = t.StoID and s.GoodsID = t.GoodsID and s.SizeID = t.SizeID;
+  end if;
+  return null;
+end $$;
 do $$
 declare t text;
 begin
@@ -78,6 +97,7 @@ begin
       and exists (select 1 from information_schema.tables x where x.table_name = c.table_name and x.table_type = 'BASE TABLE')
       group by c.table_name having count(*) = 3 loop
     execute format('create trigger bill_post before update of StatusID on %I for each row execute function bill_post()', t);
+    execute format('create trigger bill_stock after update of StatusID on %I for each row execute function bill_stock()', t);
   end loop;
 end $$;
 
@@ -112,3 +132,27 @@ begin
 end $$;
 insert into sys_proc_result(proc_name, table_names) values ('Print_40120_H', 'BBT_BuyReceiveSheet,BBT_BuyReceiveSheetDetail'),
   ('Print_40140_H', 'BBT_BuyReturnSheet,BBT_BuyReturnSheetDetail'), ('Print_25150_H', 'BMT_MoveReceiveSheet,BMT_MoveReceiveSheetDetail') on conflict do nothing;
+
+-- 单据追踪 of a 采购入库单 (P001.M150.F001): its order, the sheet, the returns made from it and the payments settled against it
+create or replace function Track_BuyReceive(SheetID text default null) returns setof refcursor language plpgsql as $$
+declare c refcursor;
+begin
+  open c for select t.SheetTypeName, t.SheetCode, t.SheetDate, (array['活动', '已过账', '已取消', '非活动'])[t.StatusID + 1] as StatusName, t.Quantity, t.Amount
+    from (select 1 k, '采购订单' SheetTypeName, o.SheetCode, o.SheetDate, o.StatusID, o.Quantity, o.Amount from BBT_BuyOrderSizeSheet o
+        join BBT_BuyReceiveSheet s on s.RefSheetID = o.SheetID where s.SheetID = $1::int
+      union all select 2, '采购入库单', s.SheetCode, s.SheetDate, s.StatusID, s.Quantity, s.Amount from BBT_BuyReceiveSheet s where s.SheetID = $1::int
+      union all select 3, '采购退货单', r.SheetCode, r.SheetDate, r.StatusID, r.Quantity, r.Amount from BBT_BuyReturnSheet r where r.RefSheetID = $1::int
+      union all select 4, '付款单', p.SheetCode, p.SheetDate, p.StatusID, null, p.Amount from BPT_PaySheet p
+        where p.SheetID in (select c.PaySheetID from BPT_PayCancel c where c.ReceiveSheetTypeID = 40120 and c.ReceiveSheetID = $1::int)) t
+    order by t.k, t.SheetDate, t.SheetCode;
+  return next c;
+end $$;
+
+-- 事件查看器 (P001.M050.F001): the events FormBase.AddEvent wrote for one sheet, with the operator's name
+create or replace function Search_SheetEvent(SheetTypeID text default null, SheetID text default null) returns setof refcursor language plpgsql as $$
+declare c refcursor;
+begin
+  open c for select e.OperateDate, u.UserName, e.ActionID, e.Remark from BP_SheetEvent e left join FOT_User u on u.UserID = e.OperatorID
+    where e.SheetTypeID = $1 and e.SheetID = $2::int order by e.OperateDate, e.EventID;
+  return next c;
+end $$;
