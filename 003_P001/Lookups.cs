@@ -154,14 +154,6 @@ namespace P001
             Controls.Add(grid);
         }
 
-        /// <summary>Runs the procedure with its parameters (@name, value, ...) and returns its first table.</summary>
-        protected static DataTable Load(string procName, params object[] parameters)
-        {
-            System.Collections.ArrayList names = new System.Collections.ArrayList(), values = new System.Collections.ArrayList();
-            for (int i = 0; i + 1 < parameters.Length; i += 2) { names.Add(parameters[i]); values.Add(parameters[i + 1]); }
-            return User.RemotingFactory.CreatePDataAccess().LoadDS(User.HostName, procName, names, values).Tables[0];
-        }
-
         /// <summary>Shows the rows; captions are "Column 标题" pairs.</summary>
         protected void List(DataTable t, params string[] captions)
         {

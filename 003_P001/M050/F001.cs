@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Data;
+using ClientUtility;
 
 namespace P001.M050
 {
@@ -11,7 +13,7 @@ namespace P001.M050
 
         public F001(string SheetTypeID, string SheetTypeName, int SheetID, string SheetCode) : base("事件查看器 - " + SheetTypeName + " " + SheetCode)
         {
-            DataTable t = Load("Search_SheetEvent", "@SheetTypeID", SheetTypeID, "@SheetID", SheetID);
+            DataTable t = DataManage.DataExport("Search_SheetEvent", new ArrayList { "@SheetTypeID", "@SheetID" }, new ArrayList { SheetTypeID, SheetID }, null).Tables[0];
             t.Columns.Add("ActionName", typeof(string)).SetOrdinal(2);
             foreach (DataRow r in t.Rows)
             {

@@ -1,3 +1,6 @@
+using System.Collections;
+using ClientUtility;
+
 namespace P001.M150
 {
     /// <summary>单据追踪: the sheets linked to one sheet, as the server's tracking procedure (e.g. Track_BuyReceive) lists them for @SheetID.</summary>
@@ -5,8 +8,8 @@ namespace P001.M150
     {
         public F001(string procName, int SheetID) : base("单据追踪")
         {
-            List(Load(procName, "@SheetID", SheetID), "SheetTypeName 单据类型", "SheetCode 单据编号", "SheetDate 单据日期", "StatusName 状态",
-                "Quantity 数量", "Amount 金额");
+            List(DataManage.DataExport(procName, new ArrayList { "@SheetID" }, new ArrayList { SheetID }, null).Tables[0],
+                "SheetTypeName 单据类型", "SheetCode 单据编号", "SheetDate 单据日期", "StatusName 状态", "Quantity 数量", "Amount 金额");
         }
     }
 }
