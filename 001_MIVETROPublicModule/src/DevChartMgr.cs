@@ -151,7 +151,7 @@ namespace MIVETRO.PublicModule
             // 当DataSource 为 List<实例>时，设置 ValueScaleType = ScaleType.Numerical 和 ValueDataMember = "Value.成员名" 和 ArgumentDataMember = "Argument.成员名"
             foreach (string s in strFieldNames)
             {
-                Series series = new Series(s, ViewType.Bar);
+                Series series = new Series(s, type);
                 series.ArgumentDataMember = AxisXField;
                 series.ValueDataMembers.AddRange(new string[] { s });//s只能为一个无法显示多条线
                 chart.Series.Add(series);
