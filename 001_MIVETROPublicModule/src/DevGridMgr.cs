@@ -9,7 +9,7 @@ namespace MIVETRO.PublicModule
 {
     /// <summary>
     /// Static helper. The size data is cached in static fields and shared by every grid in the
-    /// process. ds is assigned only while it is null, so the data is loaded from the server once.
+    /// process. ds is assigned only after a complete load, so once set it is not loaded from the server again.
     /// </summary>
     public class DevGridMgr
     {
@@ -21,7 +21,7 @@ namespace MIVETRO.PublicModule
         public static void LoadData()
         {
             if (ds != null) return;
-            ds = new DataSet();
+            DataSet data = new DataSet();
             da = User.RemotingFactory.CreatePDataAccess();
             // Groups are ordered by size count, largest first. AddSizeColumn makes one column per
             // size of the first group, so a later group with more sizes would get no columns for
@@ -32,7 +32,8 @@ namespace MIVETRO.PublicModule
             string strSize = "select GroupID, SizeID, SizeCode, SizeName, ShowOrder from FGR_GoodsGroupSize ";
             // Both queries run in one call, and each result table takes the name at the same
             // position in the first array.
-            ds.Merge(da.DataSetLoad(User.HostName, new string[] { "FGD_GoodsSizeGroup", "FGR_GoodsGroupSize" }, new string[] { strGroup, strSize }));
+            data.Merge(da.DataSetLoad(User.HostName, new string[] { "FGD_GoodsSizeGroup", "FGR_GoodsGroupSize" }, new string[] { strGroup, strSize }));
+            ds = data;
         }
 
         public static DataRow[] GetGroupSize(int groupid)
