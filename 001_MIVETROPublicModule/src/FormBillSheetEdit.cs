@@ -241,7 +241,7 @@ namespace MIVETRO.PublicModule
             
             //编码不可编辑，只是拷贝生成的不可编辑，没拷贝发生的可
             if (ClientUtility.SysOptionManage.GetStringOption("1014").ToLower() != "y")
-                edit = GetIsRef() && state1 == 0;
+                edit = edit && GetIsRef() && state1 == 0;
 
             if (de_SheetDateControl != null)
                 de_SheetDateControl.Properties.ReadOnly = !edit;
@@ -982,7 +982,7 @@ namespace MIVETRO.PublicModule
                 DialogResult dr = MessageBox.Show("您确认清除数据吗?", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                 if (dr == DialogResult.OK)
                 {
-                    Save(false);
+                    this.Clear();
                 }
             }
             this.ClosePopup();
