@@ -47,7 +47,7 @@ namespace MIVETRO.PublicModule {
         }
 
         void DataSource_PositionChanged(object sender, EventArgs e) {
-            if (smi.DataSource == null || smi.DataSource.Current == null) return;
+            if (smi == null || smi.DataSource == null || smi.DataSource.Current == null) return;
             System.Data.DataRowView drv = (System.Data.DataRowView)smi.DataSource.Current;
             // Search mode takes its text from ValueList, so moves to another row are ignored.
             if (IsSearch) return;
