@@ -25,8 +25,8 @@ namespace P100
         public static void JXCReport(MyHashTable ht, DataTable dt, string title)
         {
             // Any exception raised while building the columns or writing the workbook is caught
-            // and dropped. The caller gets no error and no file, so a renamed DataTable column or
-            // a failing export will not show up here.
+            // and its message is shown to the user. No file is written in that case, for example
+            // when a DataTable column is renamed or the export fails.
             try
             {
                 // The entries are added in spreadsheet order. Position n must be the n-th entry
@@ -149,8 +149,9 @@ namespace P100
                 // false in every report in this class.
                 ExcelEdit.CreatExcel(aryColumnPro, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -288,8 +289,9 @@ namespace P100
 
                 ExcelEdit.CreatExcel(aryColumnPro, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
 
@@ -306,8 +308,8 @@ namespace P100
 
             // The columns come from the caller's table. Each key is used as the caption and its
             // value as the DataTable column name, so the value is the reverse of the key/value
-            // order one might expect. A null value makes ToString throw. The empty catch below
-            // then swallows the whole export.
+            // order one might expect. A null value makes ToString throw. The catch below then
+            // shows the error and no export is made.
             try
             {
                 // li is the zero-based column index. li2 counts columns from the 27th onward. min
@@ -367,8 +369,9 @@ namespace P100
 
                 ExcelEdit.CreatExcel(aryColumnPro, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -484,8 +487,8 @@ namespace P100
                 ExcelStruct sStoStruct46 = new ExcelStruct(47, "AU", "SaleBal", "销售成本额", "", FieldType.Hide, false);
                 aryColumnPro.Add(sStoStruct46);
                 // Month, Ji, Year and Zhou are read as columns of the data table under these exact
-                // names. The table must provide them, or the export fails and the catch hides the
-                // failure.
+                // names. The table must provide them, or the export fails and the catch shows the
+                // error.
                 ExcelStruct sStoStruct47 = new ExcelStruct(48, "AV", "Month", "月", "", FieldType.Hide, false);
                 aryColumnPro.Add(sStoStruct47);
                 ExcelStruct sStoStruct48 = new ExcelStruct(49, "AW", "Ji", "季", "", FieldType.Hide, false);
@@ -542,8 +545,9 @@ namespace P100
 
                 ExcelEdit.CreatExcel(aryColumnPro, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -593,8 +597,9 @@ namespace P100
 
                 ExcelEdit.CreatExcel(aryColumnPro, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
