@@ -553,17 +553,17 @@ namespace P100
                 ExcelStruct struct_Birthday = new ExcelStruct(10, "J", "Birthday", "生日", "", FieldType.Row, true);
                 ExcelStruct struct_Year = new ExcelStruct(11, "K", "Year", "年份", "", FieldType.Row, true);
                 ExcelStruct struct_Month = new ExcelStruct(12, "L", "Month", "月份", "", FieldType.Row, true);
-                ExcelStruct struct_AccDate = new ExcelStruct(13, "L", "AccDate", "日期", "", FieldType.Row, true);
-                ExcelStruct struct_GCodeCode = new ExcelStruct(14, "M", "GCodeCode", "商品编号", "", FieldType.Row, true);
-                ExcelStruct struct_GoodsName = new ExcelStruct(15, "N", "GoodsName", "品名", "", FieldType.Row, true);
-                ExcelStruct struct_Price = new ExcelStruct(16, "O", "Price", "零售价", "", FieldType.Data, true);
-                ExcelStruct struct_Quantity = new ExcelStruct(17, "P", "Quantity", "销售数量", "", FieldType.Data, true);
+                ExcelStruct struct_AccDate = new ExcelStruct(13, "M", "AccDate", "日期", "", FieldType.Row, true);
+                ExcelStruct struct_GCodeCode = new ExcelStruct(14, "N", "GCodeCode", "商品编号", "", FieldType.Row, true);
+                ExcelStruct struct_GoodsName = new ExcelStruct(15, "O", "GoodsName", "品名", "", FieldType.Row, true);
+                ExcelStruct struct_Price = new ExcelStruct(16, "P", "Price", "零售价", "", FieldType.Data, true);
+                ExcelStruct struct_Quantity = new ExcelStruct(17, "Q", "Quantity", "销售数量", "", FieldType.Data, true);
                 // The variable is named struct_Number, but it reads the Amount column under the
                 // sales amount heading.
-                ExcelStruct struct_Number = new ExcelStruct(18, "Q", "Amount", "销售金额", "", FieldType.Data, true);
+                ExcelStruct struct_Number = new ExcelStruct(18, "R", "Amount", "销售金额", "", FieldType.Data, true);
 
                 // PointsSum is the only points column in this layout, added last as position 19.
-                ExcelStruct strut_PointsSum = new ExcelStruct(19, "R", "PointsSum", "增加积分", "", FieldType.Data, true);
+                ExcelStruct strut_PointsSum = new ExcelStruct(19, "S", "PointsSum", "增加积分", "", FieldType.Data, true);
 
 
                 arrStruct.Add(struct_VipCode);
@@ -629,11 +629,11 @@ namespace P100
                 ExcelStruct struct_BalQuantity = new ExcelStruct(21, "U", "BalQuantity", "库存数量", "", FieldType.Row, true);
                 ExcelStruct struct_DiscountAmount = new ExcelStruct(22, "V", "DiscountAmount", "折扣额", "", FieldType.Row, true);
 
-                // These four period entries are given positions 19 to 22 and letters S to V.
-                ExcelStruct struct_Month = new ExcelStruct(19, "S", "Month", "月", "", FieldType.Row, true);
-                ExcelStruct struct_Season = new ExcelStruct(20, "T", "Season", "季", "", FieldType.Row, true);
-                ExcelStruct struct_Year = new ExcelStruct(21, "U", "Year", "年", "", FieldType.Row, true);
-                ExcelStruct struct_Week = new ExcelStruct(22, "V", "Week", "周", "", FieldType.Row, true);
+                // These four period entries are given positions 23 to 26 and letters W to Z.
+                ExcelStruct struct_Month = new ExcelStruct(23, "W", "Month", "月", "", FieldType.Row, true);
+                ExcelStruct struct_Season = new ExcelStruct(24, "X", "Season", "季", "", FieldType.Row, true);
+                ExcelStruct struct_Year = new ExcelStruct(25, "Y", "Year", "年", "", FieldType.Row, true);
+                ExcelStruct struct_Week = new ExcelStruct(26, "Z", "Week", "周", "", FieldType.Row, true);
 
                 arrStruct.Add(struct_OrgCode);
                 arrStruct.Add(struct_OrgName);
