@@ -1,5 +1,7 @@
+using System;
 using System.Data;
 using System.Collections;
+using System.Windows.Forms;
 namespace P100
 {
     public partial class ExportReport
@@ -128,12 +130,12 @@ namespace P100
 
 
                 // Everything is handed over in one call with both flags false. The catch below
-                // discards any exception thrown while building the list or creating the sheet, so
-                // callers get no sign of failure.
+                // shows the message of any exception thrown while building the list or creating
+                // the sheet.
                 ExcelEdit.CreatExcel(al_list, dt, title, false, false);
             }
-            catch
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); }
         }
 
 
