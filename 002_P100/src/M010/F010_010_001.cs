@@ -260,7 +260,7 @@ namespace P100.M010
                 if (deStartTime.EditValue != null)
                     cond += " and AccDate >='" + deStartTime.EditValue + "'";
                 if (deEndTime.EditValue != null)
-                    cond += " and AccDate <='" + DateTime.Parse(deEndTime.EditValue.ToString()).AddDays(1) + "'";
+                    cond += " and AccDate <'" + DateTime.Parse(deEndTime.EditValue.ToString()).AddDays(1) + "'";
 
 
                 if (pcbe_StoCode.EditValue != null)  //仓库编号
@@ -310,8 +310,9 @@ namespace P100.M010
                 gc_OrderReport.DataSource = ds.Tables["OrderReport"];
                
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -359,8 +360,9 @@ namespace P100.M010
                 if (ds.Tables.Count == 0) return;
                 gc_OrderReport.DataSource = ds.Tables["OrderReport"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
