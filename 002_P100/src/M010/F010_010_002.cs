@@ -175,7 +175,7 @@ namespace P100.M010
 
                 if (this.deEndTime.EditValue != null)
                 {
-                    cond += " and AccDate <='" + DateTime.Parse(deEndTime.EditValue.ToString()).AddDays(1) + "'";
+                    cond += " and AccDate <'" + DateTime.Parse(deEndTime.EditValue.ToString()).AddDays(1) + "'";
                 }
                 if (this.pcbe_StoCode.EditValue != null)
                 {
