@@ -304,7 +304,7 @@ namespace P100.M010
             //结束时间
             if (deEndTime.EditValue != null)
             {
-                cond += " and AccDate <='" + DateTime.Parse(deEndTime.EditValue.ToString()).AddDays(1).ToString() + "'";
+                cond += " and AccDate <'" + DateTime.Parse(deEndTime.EditValue.ToString()).AddDays(1).ToString() + "'";
             }
             //仓库编码
             if (pcbe_StoCode.EditValue != null)
