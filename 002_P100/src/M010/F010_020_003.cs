@@ -277,9 +277,9 @@ namespace P100.M010
                 parValue.Add(ClientSys.User.IsSys);
 
                 ds.Clear();
-                ds = F001.ReturnReportDataSet("Report_SaleReportDetail", parName, parValue, gv_SaleReportDetail, null);
+                ds = F001.ReturnReportDataSet("[Report_SaleReportContractFlow]", parName, parValue, gv_SaleReportDetail, null);
                 if (ds.Tables.Count <= 0) return;
-                gc_SaleReportDetail.DataSource = ds.Tables["SaleReportDetail"];
+                gc_SaleReportDetail.DataSource = ds.Tables["SaleReportContractFlow"];
             }
             catch
             { }
