@@ -243,7 +243,10 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
 
@@ -330,7 +333,10 @@ namespace P100.M010
                 if (ds.Tables.Count == 0) return;
                 gc_PassageReport_4.DataSource = ds.Tables["PassageReport_4"];
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
         #endregion
 
