@@ -241,13 +241,12 @@ namespace P100.M010
         {
             try
             {
-                // Search failures are swallowed here, so a failed load leaves the grid as it was
-                // and shows no message.
+                // A failed load leaves the grid as it was and shows the error as a message.
                 LoadData();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.ToString());
             }
         }
         void LoadData()
@@ -404,8 +403,9 @@ namespace P100.M010
                     return;
                 gc_StockReport_1.DataSource = ds.Tables["StockReport_1"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 
