@@ -1012,12 +1012,13 @@ namespace P100.M010
         {
             try
             {
-                    // Any exception from loading is caught and dropped, so a failed search shows
-                    // no message and the grid keeps what it had.
+                    // Any exception from loading is caught and shown in a message, and the grid
+                    // keeps what it had.
                     LoadData();   
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -1106,8 +1107,9 @@ namespace P100.M010
                 if (ds.Tables.Count == 0) return;
                 gc_StockReport_1.DataSource = ds.Tables["StockReport_ZT"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
 
 
