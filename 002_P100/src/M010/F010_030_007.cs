@@ -230,8 +230,9 @@ namespace P100.M010
             {
                 this.LoadData();
             }
-            catch
+            catch (Exception exception)
             {
+                MessageBox.Show(exception.ToString());
             }
         }
 
