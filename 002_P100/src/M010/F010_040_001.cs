@@ -278,8 +278,10 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
         #endregion
         private void LoadData()
@@ -372,8 +374,10 @@ namespace P100.M010
 
                 gc_TerminalReport.DataSource = ds.Tables["TerminalReport"];
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
         #region 窗体代码
         /// <summary> 
