@@ -158,7 +158,7 @@ namespace P100.M010
         //查看
         public override void Search()
         {
-            // Errors during the query are swallowed, and the grid keeps the previous result.
+            // Errors during the query are reported, and the previous result is cleared.
             try
             {
                 // Fresh lists on every search. The single @QueryCond parameter is paired by
@@ -196,7 +196,12 @@ namespace P100.M010
                 gc.DataMember = "PosPay";
                 gc.DataSource = ds;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                ds = null;
+                gc.DataSource = null;
+                XtraMessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
