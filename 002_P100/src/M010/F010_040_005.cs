@@ -206,7 +206,10 @@ namespace P100.M010
                 gc.DataSource = ds;
                
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
