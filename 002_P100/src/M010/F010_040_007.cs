@@ -208,8 +208,10 @@ namespace P100.M010
                 gc_PosGatherInfo.DataMember = "Report_PosDayEnd";
                 gc_PosGatherInfo.DataSource = ds;
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         protected override void Dispose(bool disposing)
