@@ -383,7 +383,7 @@ namespace P100.M010
             }
             if (deEndTime.EditValue != null)
             {
-                this.cond += " and AccDate <='" + DateTime.Parse(deEndTime.EditValue.ToString()).AddDays(1) + "'";
+                this.cond += " and AccDate <'" + DateTime.Parse(deEndTime.EditValue.ToString()).Date.AddDays(1) + "'";
             }
             if (pcbe_StoCode.EditValue != null)
             {
