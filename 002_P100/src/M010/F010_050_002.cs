@@ -280,8 +280,9 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch 
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -295,7 +296,7 @@ namespace P100.M010
                 cond = cond + " and AccDate >='" + deStartTime.EditValue + "'";
 
             if (deEndTime.EditValue != null)
-                cond = cond + " and AccDate <='" + (DateTime.Parse(deEndTime.EditValue.ToString())).AddDays(1) .ToString()+ "'";
+                cond = cond + " and AccDate <'" + (DateTime.Parse(deEndTime.EditValue.ToString())).AddDays(1) .ToString()+ "'";
 
             if (pcbe_StoCode.EditValue!=null)
                 cond = cond + " and FOT_Storage.StoCode ='" + pcbe_StoCode.Text.ToString().Replace("'", "''") + "'";
@@ -379,8 +380,9 @@ namespace P100.M010
                     return;
                 gc_JXCReportDetail.DataSource = ds.Tables["JXCReportDetail"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
                 
             }
 
