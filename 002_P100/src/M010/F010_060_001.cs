@@ -126,8 +126,10 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         private void LoadData()
@@ -196,8 +198,10 @@ namespace P100.M010
 
                 gc_OtherReport.DataSource = ds.Tables["OtherReport"];
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
     }
