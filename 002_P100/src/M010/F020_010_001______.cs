@@ -106,10 +106,13 @@ namespace P100.M010
         {
             try
             {
-                // Any failure while loading is silently dropped, leaving the grid unchanged.
+                // Any failure while loading is shown to the user in a message box.
                 LoadData();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         private void LoadData()
