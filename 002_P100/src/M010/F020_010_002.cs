@@ -90,11 +90,10 @@ namespace P100.M010
 				this.rite_Quantity.DecimalType = "1001";
 				this.gv_ReceivableReconciliation.OptionsView.ShowFooter = true;
 				// The group summaries built below copy these types and formats, so they must be
-				// set before AddRange. With type None, the footer and the group rows show no
-				// totals.
-				this.colCurrentReceivable.SummaryItem.SummaryType = SummaryItemType.None;
-				this.colCurrentWithdraw.SummaryItem.SummaryType = SummaryItemType.None;
-				this.colBalance.SummaryItem.SummaryType = SummaryItemType.None;
+				// set before AddRange.
+				this.colCurrentReceivable.SummaryItem.SummaryType = SummaryItemType.Sum;
+				this.colCurrentWithdraw.SummaryItem.SummaryType = SummaryItemType.Sum;
+				this.colBalance.SummaryItem.SummaryType = SummaryItemType.Sum;
 				this.colCurrentReceivable.SummaryItem.DisplayFormat = this.rite_Amount.DecimalStandardFormat ?? "";
 				this.colCurrentWithdraw.SummaryItem.DisplayFormat = this.rite_Amount.DecimalStandardFormat ?? "";
 				this.colBalance.SummaryItem.DisplayFormat = this.rite_Amount.DecimalStandardFormat ?? "";
@@ -203,12 +202,14 @@ namespace P100.M010
 		{
 			try
 			{
-				// Any failure while loading is dropped without a message, and the grid keeps its
+				// Any failure while loading is shown in a message, and the grid keeps its
 				// previous data.
 				this.LoadData();
 			}
-			catch
-			{ }
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		private void LoadData()
