@@ -217,8 +217,8 @@ namespace P100.M010
         #region 查找按钮
 
         /// <summary>
-        /// Any error while loading is swallowed, so a failed search leaves the grid as LoadData
-        /// left it.
+        /// Any error while loading is shown in a message, and a failed search leaves the grid as
+        /// LoadData left it.
         /// </summary>
         public override void Search()
         {
@@ -227,8 +227,9 @@ namespace P100.M010
                 LoadData();
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
