@@ -605,12 +605,12 @@ namespace P100.M010
         {
             try
             {
-                // Errors from loading are swallowed here, so a failed query leaves the screen
-                // unchanged without a message.
+                // Errors from loading are shown to the user in a message.
                 LoadData();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
                 return;
             }
         }
@@ -648,7 +648,7 @@ namespace P100.M010
             parName.Add("@query");
             parValue.Add(cond);
             // The old data is cleared before the new set is fetched; if the fetch throws, Search
-            // swallows the exception and the grid keeps its previous source.
+            // shows the exception and the grid keeps its previous source.
             ds.Clear();
             ds = F001.ReturnReportDataSet("Report_ReceivableAvailable", parName, parValue, this.gv_ReceivableAvailable, (ArrayList)null);
 
