@@ -119,12 +119,12 @@ namespace P100.M010
 
             try
             {
-                // Load errors are swallowed, so a failed search leaves the grid unchanged and
-                // shows nothing to the user.
+                // Load errors are shown to the user; the grid keeps whatever it held before.
                 LoadData();
             }
-            catch
+            catch (Exception err)
             {
+                MessageBox.Show(err.ToString());
             }
         }
         private void LoadData()
