@@ -140,13 +140,16 @@ namespace P100.M010
         /// </summary>
         public override void Search()
         {
-                // Any failure while loading is swallowed. The grid then keeps whatever it showed
+                // Any failure while loading is shown to the user. The grid then keeps whatever it showed
                 // before.
                 try
                 {  
                     LoadData();
                 }
-                catch { }            
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.ToString());
+                }
         }
         /// <summary>
         /// 加载列表数据
