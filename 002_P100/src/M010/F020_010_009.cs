@@ -148,15 +148,14 @@ namespace P100.M010
         /// </summary>
         public override void Search()
         {
-            // Any load error is discarded, so a failed search shows no message and leaves the grid
-            // as it was.
+            // Any load error is shown in a message box, and the grid is left as it was.
             try
             {
                 this.LoadData();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.ToString());
             }
         }
 
