@@ -247,8 +247,8 @@ namespace P100.M010{
                 partvalue.Add(QueryCond);
                 // The value is -1 for "all" and "25010" or "25020" otherwise, taken from the items
                 // set in the designer. The procedure gets it as text and has to treat -1 as no
-                // type filter. A null EditValue would throw here, and the empty catch would
-                // swallow it.
+                // type filter. A null EditValue would throw here, and the catch would
+                // report it.
                 partvalue.Add(this.icbe_SheetType.EditValue.ToString());
                 // The old set is cleared before the call so that a failed query does not leave
                 // stale rows referenced by ds.
@@ -264,8 +264,9 @@ namespace P100.M010{
                 // returns null and the grid shows nothing.
                 gc_Report_MoveOutputSheet.DataSource = ds.Tables["Report_MoveOutputSheet"];
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message);
             }
         }
         #endregion
