@@ -350,8 +350,9 @@ namespace P100.M010
                 // lookup returns null and the grid is left without rows.
                 this.gc_MoveSheet.DataSource = ds.Tables["Report_BuySheet"];
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
