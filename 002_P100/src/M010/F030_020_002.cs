@@ -216,8 +216,9 @@ namespace P100.M010
 
                 gc_MoveSheet.DataSource = ds.Tables["Report_BuyStat"];
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show("查询失败：" + ex.Message);
             }
         }
     }
