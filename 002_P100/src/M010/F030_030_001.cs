@@ -259,7 +259,7 @@ namespace P100.M010
                 if (pceb_Area.ValueList.Count != 0)
                 {
                     // If the area or region ID is not numeric, ToIdLiteral throws, and the catch
-                    // below abandons the search without a message.
+                    // below abandons the search and shows the error message.
                     queryCond = queryCond + " and FOD_Area.ID=" + ToIdLiteral(pceb_Area.ValueList["ID"]);
                 }
                 if (pceb_Region.ValueList.Count != 0)
@@ -289,8 +289,9 @@ namespace P100.M010
                 if (ds.Tables.Count == 0) return;
                 gc_Report_SaleSheet.DataSource = ds.Tables["Report_SaleSheet"];
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message);
             }
 
         }
