@@ -225,7 +225,8 @@ namespace P100.M010
 
                 gc_Report_PosSaleStat.DataSource = ds.Tables["Report_PosSaleStat"];
             }
-            catch { 
+            catch (Exception ex) {
+                MessageBox.Show(ex.Message);
             }
         }
 
