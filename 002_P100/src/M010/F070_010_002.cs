@@ -257,7 +257,7 @@ namespace P100.M010
 
 
                 // The old result is cleared before the call, so the table the grid is showing is
-                // emptied even if the query then fails and the exception is swallowed.
+                // emptied even if the query then fails.
                 ds.Clear();
                 ds = F001.ReturnReportDataSet("[Report_JXCFinance]", parameterNames, parameterValues, gv_Report_JXCFinance);
 
@@ -269,8 +269,11 @@ namespace P100.M010
                 // "Report_JXCFinance" or the grid is bound to null.
                 gc_Report_PosSaleStat.DataSource = ds.Tables["Report_JXCFinance"];
             }
-            catch
+            catch (Exception ex)
             {
+                if (ds == null)
+                    ds = new DataSet();
+                MessageBox.Show(ex.Message);
             }
         }
     }
