@@ -259,12 +259,14 @@ namespace P100.M015
                 {
                     if (dr.Key.ToString() == "FGD_Brand")
                     {
-                        brandid = brandid + SqlLiteral(dr.Value.ToString().Split(',')[0]) + ",";
+                        foreach (string id in dr.Value.ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                            brandid = brandid + SqlLiteral(id.Trim()) + ",";
 
                     }
                     if (dr.Key.ToString() == "FGD_BrandBigType")
                     {
-                        bleibieid = bleibieid + SqlLiteral(dr.Value.ToString().Split(',')[0]) + ",";
+                        foreach (string id in dr.Value.ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                            bleibieid = bleibieid + SqlLiteral(id.Trim()) + ",";
                     }
                 }
                 brandid = brandid.Trim(',');
