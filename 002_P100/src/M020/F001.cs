@@ -223,8 +223,10 @@ namespace P100.M020
                 // has to carry that name or the grid stays empty.
                 gc.DataSource = ds.Tables["jxc"];
             }
-            catch
+            catch (Exception ex)
             {
+                gc.DataSource = null;
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
