@@ -106,8 +106,9 @@ namespace P100.M025
 
                 teProjectName.DataBindings.Add("Text", bs, "ProjectName", true);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "加载", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -116,9 +117,9 @@ namespace P100.M025
             // EndEdit pushes edits still pending in the bindings into dsRow, so that HasChanges
             // sees them.
             bs.EndEdit();
-            bsYFieldRow.EndEdit();
-            bsYFieldCol.EndEdit();
-            bsZFieldCol.EndEdit();
+            if (bsYFieldRow != null) bsYFieldRow.EndEdit();
+            if (bsYFieldCol != null) bsYFieldCol.EndEdit();
+            if (bsZFieldCol != null) bsZFieldCol.EndEdit();
 
 
 
@@ -137,9 +138,18 @@ namespace P100.M025
                 }
                 else
                 {
-                    // If validation fails, the dialog stays open and the unsaved changes are kept.
-                    if (!Save(false))
+                    // If validation or the save fails, the dialog stays open and the unsaved changes
+                    // are kept.
+                    try
+                    {
+                        if (!Save(false))
+                            e.Cancel = true;
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "保存", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         e.Cancel = true;
+                    }
                 }
             }
         }
