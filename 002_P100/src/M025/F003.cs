@@ -170,8 +170,18 @@ namespace P100.M025
             {
                 e.Cancel = true;
             }
-            else if (!Save(false))
-                e.Cancel = true;
+            else
+            {
+                try
+                {
+                    if (!Save(false)) e.Cancel = true;
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "保存", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    e.Cancel = true;
+                }
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -198,6 +208,7 @@ namespace P100.M025
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
+            if (lbcField.SelectedValue == null) return;
             DataRowView dr = (DataRowView)bs.Current;
 
             DataRow nr = ds.Tables["BD_CustomReport_Project_Field"].NewRow();
