@@ -223,8 +223,9 @@ namespace P100.M010
                     return;
                 this.gc_OrderReport.DataSource = this.ds.Tables["OrderReportContractFlow"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -274,8 +275,9 @@ namespace P100.M010
                     return;
                 this.gc_OrderReport.DataSource = this.ds.Tables["OrderReportContractFlow"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion

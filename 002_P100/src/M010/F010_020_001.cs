@@ -306,8 +306,9 @@ namespace P100.M010
                 if (ds.Tables.Count == 0) return;
                 gc_SaleReport.DataSource = ds.Tables["SaleReport"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 

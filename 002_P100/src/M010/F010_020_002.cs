@@ -282,9 +282,9 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -397,9 +397,9 @@ namespace P100.M010
                 if (ds.Tables.Count == 0) return;
                 gc_SaleReportDetail.DataSource = ds.Tables["SaleReportDetail"];
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.ToString());
             }
         }
 

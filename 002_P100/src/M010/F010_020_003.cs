@@ -196,8 +196,9 @@ namespace P100.M010
                 LoadData();
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
         private void LoadData()
@@ -281,8 +282,10 @@ namespace P100.M010
                 if (ds.Tables.Count <= 0) return;
                 gc_SaleReportDetail.DataSource = ds.Tables["SaleReportContractFlow"];
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
         #region 设计器生成的代码
 

@@ -213,7 +213,10 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         private void LoadData()
@@ -287,7 +290,10 @@ namespace P100.M010
                 if (ds.Tables.Count == 0) return;
                 gc_StockReport_1.DataSource = ds.Tables["StockReport_1"];
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
       
 

@@ -199,8 +199,9 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
         private void LoadData()
@@ -302,7 +303,10 @@ namespace P100.M010
                 if (ds.Tables.Count == 0) return;
                 gc_StockReport_2.DataSource = ds.Tables["StockReport_2"];
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
 

@@ -265,8 +265,9 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -357,8 +358,9 @@ namespace P100.M010
                     return;
                 gc_DoStockReport_3.DataSource = ds.Tables["DoStockReport_3"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 

@@ -345,7 +345,10 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         private void LoadData()
@@ -443,7 +446,10 @@ namespace P100.M010
                     return;
                 gc_TerminalReport.DataSource = ds.Tables["TerminalReport"];
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         private void 打印报表ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -148,8 +148,9 @@ namespace P100.M010
 
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
     }

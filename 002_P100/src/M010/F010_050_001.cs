@@ -365,9 +365,9 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -469,9 +469,9 @@ namespace P100.M010
 
                 gc_JXCReport.DataSource = ds.Tables["JXCReport"];
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.ToString());
             }
         }
 

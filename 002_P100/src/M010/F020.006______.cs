@@ -159,8 +159,9 @@ namespace P100.M010
             {
                 this.LoadData();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 

@@ -175,7 +175,10 @@ namespace P100.M010
             {
                 LoadData();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
         #region 载入数据集
         private void LoadData()

@@ -1076,8 +1076,9 @@ namespace P100.M010
                 }
                 this.gc_MoveSheet.DataSource = this.ds.Tables["Report_MoveSheet"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1093,8 +1094,9 @@ namespace P100.M010
                 }
                 this.gc_MoveSheet.DataSource = this.ds.Tables["Report_MoveSheet"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }

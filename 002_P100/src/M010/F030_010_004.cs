@@ -348,8 +348,9 @@ namespace P100.M010
                 //数据绑定
                 gc_Report_MoveOutputStat.DataSource = ds.Tables["Report_MoveOutputStat"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }

@@ -268,8 +268,8 @@ namespace P100.M010
                 alTo.Add(whereSTR);
                 // The document type combo gives -1 for the "all" item and the strings "3", "4",
                 // "1" and "2" for the rest. ToString turns both kinds into plain text for
-                // @SheetTypeID. A null EditValue throws here and the empty catch swallows it, so
-                // the search silently does nothing.
+                // @SheetTypeID. A null EditValue throws here and the catch shows the error, so
+                // the search does nothing.
                 alTo.Add(this.icbe_SheetType.EditValue.ToString());
                 ds.Clear();
                 // ds is replaced by the returned set. Export later reads this same field, so it
@@ -284,8 +284,9 @@ namespace P100.M010
                 // bound to null and shows no rows.
                 gc_Report_SaleStat.DataSource = ds.Tables["Report_SaleStat"];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #region 上部面板

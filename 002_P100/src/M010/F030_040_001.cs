@@ -317,7 +317,7 @@ namespace P100.M010
         #region 查询
         /// <summary>
         /// Builds one condition string from the popup and date filters and reloads the grid; any
-        /// error is swallowed and leaves the previous results shown.
+        /// error is shown and leaves the previous results shown.
         /// </summary>
         public override void Search()
         {
@@ -368,7 +368,10 @@ namespace P100.M010
                 gc_Report_InventorySheet.DataSource = ds.Tables["Report_InventorySheet"];
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 
