@@ -336,7 +336,7 @@ namespace P100.M010
                 cond += F001.LoadHashtableText("FGD_PostSeasonType", "FGD_PostSeasonType.ID");
                 cond += F001.LoadHashtableText("FOT_RelatedUnit", "FOT_RelatedUnit.RelID");
                 cond += F001.LoadHashtableTime("StartAccDate", ">=", "AccDate");
-                cond += F001.LoadHashtableTime("EndAccDate", "<=", "AccDate");
+                cond += F001.LoadHashtableTime("EndAccDate", "<", "AccDate");
                 cond += F001.LoadHashtableText("FGD_DecadeType", "FGD_DecadeType.ID");
                 cond += F001.LoadHashtableText("FGT_Fabric", "FGT_Fabric.ID");
 

@@ -246,7 +246,7 @@ namespace P100.M010
             }
             if (deEndTime.EditValue != null)
             {
-                cond += " and AccDate <='" + DateTime.Parse(deEndTime.EditValue.ToString()).AddDays(1) + "'";
+                cond += " and AccDate <'" + DateTime.Parse(deEndTime.EditValue.ToString()).AddDays(1) + "'";
             }
             if (pcbe_StoCode.EditValue != null)
             {
@@ -291,7 +291,7 @@ namespace P100.M010
                 cond += F001.LoadHashtableText("FGD_PostSeasonType", "FGD_PostSeasonType.ID");
                 cond += F001.LoadHashtableText("FOT_RelatedUnit", "FOT_RelatedUnit.RelID");
                 cond += F001.LoadHashtableTime("StartAccDate", ">=", "AccDate");//开始日期
-                cond += F001.LoadHashtableTime("EndAccDate", "<=", "AccDate");//结束日期
+                cond += F001.LoadHashtableTime("EndAccDate", "<", "AccDate");//结束日期
                 cond += F001.LoadHashtableText("FGD_DecadeType", "FGD_DecadeType.ID");//年代编码
                 cond += F001.LoadHashtableText("FGT_Fabric", "FGT_Fabric.ID");//面料
 

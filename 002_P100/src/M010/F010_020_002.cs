@@ -372,7 +372,7 @@ namespace P100.M010
                 cond += F001.LoadHashtableText("FGD_PostSeasonType", "FGD_PostSeasonType.ID");//发布季条件
                 cond += F001.LoadHashtableText("FOT_RelatedUnit", "FOT_RelatedUnit.RelID");//客户条件
                 cond += F001.LoadHashtableTime("StartAccDate", ">=", "AccDate");//开始时间
-                cond += F001.LoadHashtableTime("EndAccDate", "<=", "AccDate");//结束时间                
+                cond += F001.LoadHashtableTime("EndAccDate", "<", "AccDate");//结束时间                
                 cond += F001.LoadHashtableText("FGD_DecadeType", "FGD_DecadeType.ID");//年代
                 cond += F001.LoadHashtableText("FGT_Fabric", "FGT_Fabric.ID");//面料ID
 

@@ -357,7 +357,7 @@ namespace P100.M010
                 cond = cond + F001.LoadHashtableText("FOT_Storage", "FOT_Storage.StoID");
 
                 cond = cond + F001.LoadHashtableTime("StartAccDate", ">=", "AccDate");
-                cond = cond + F001.LoadHashtableTime("EndAccDate", "<=", "AccDate");
+                cond = cond + F001.LoadHashtableTime("EndAccDate", "<", "AccDate");
                 cond = cond + F001.LoadHashtableText("FGT_Fabric", "FGT_Fabric.ID");
                
                 parName.Add("@query");
