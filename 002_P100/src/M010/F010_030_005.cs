@@ -65,10 +65,10 @@ namespace P100.M010
                 rite_Quantity.DecimalType = "1001";
 
                 gv_StockReport_1.OptionsView.ShowFooter = true;
-                // Summary type None keeps the footer empty by default; the same type is passed
-                // into the group summaries below.
-                colBalQuantity.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
-                colAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
+                // The footer sums these columns, and the same type is passed into the group
+                // summaries below.
+                colBalQuantity.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                colAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                 // The display formats come from the same precision codes that are set as
                 // DecimalType on the matching editors, so totals and cells use one format.
                 colBalQuantity.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1001");
@@ -144,7 +144,7 @@ namespace P100.M010
                     colBalAmount.Visible = true;
                     colBalAmount.VisibleIndex = 20;
                     colBalAmount.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003");
-                    colBalAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
+                    colBalAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                     // The cost amount gets its own group summary, matching the quantity and retail
                     // amount summaries added earlier.
                     gv_StockReport_1.GroupSummary.AddRange(

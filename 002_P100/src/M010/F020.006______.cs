@@ -79,12 +79,12 @@ namespace P100.M010
                 rite_Amount.DecimalType = "1003";
                 rite_Quantity.DecimalType = "1001";
                 this.gv_PayableBalance.OptionsView.ShowFooter = true;
-                // Summary type None means the group summaries built below show no value unless
-                // these types are changed before the AddRange call.
-                this.colBeginAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
-                this.colPeriodPayable.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
-                this.colPeriodExpend.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
-                this.colBalance.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
+                // The group summaries built below copy these types, so they are set before the
+                // AddRange call.
+                this.colBeginAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                this.colPeriodPayable.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                this.colPeriodExpend.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                this.colBalance.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                 // Falls back to an empty format when no sum format is configured, so the summary
                 // text is never null.
                 this.colBeginAmount.SummaryItem.DisplayFormat = ClientUtility.SysOptionManage.GetSumFormat("1003") ?? "";
