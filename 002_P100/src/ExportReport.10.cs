@@ -1,6 +1,8 @@
+using System;
 using System.Collections;
 using System.Data;
 using ClientUtility;
+using System.Windows.Forms;
 
 namespace P100
 {
@@ -22,8 +24,9 @@ namespace P100
                     "PostSeasonName:发布季", "DecadeName:年代", "SeasonName:季节", "GenderName:性别", "OnLineDate:上市日期", "Unit:单位",
                     "FabricCode:面料号", "FabricName:面料名"), dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -44,8 +47,9 @@ namespace P100
                     "SeasonName:季节", "GenderName:性别", "OnLineDate:上市日期", "Unit:单位", "FabricCode:面料号", "FabricName:面料名",
                     "GoodsProperty1:属性1", "GoodsProperty2:属性2", "GoodsProperty3:属性3", "Remark1:备注1", "Remark2:备注2", "Remark3:备注3"), dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -61,8 +65,9 @@ namespace P100
                     "SheetPropertyName:单据性质", "MakerName:制单人", "AuditorName:审核人", "StatusID:单据状态", "Quantity:数量合计", "Amount:零售额",
                     "DiscPrice:净价额", "BalCostAmount:成本额"), dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -1,5 +1,7 @@
+using System;
 using System.Collections;
 using System.Data;
+using System.Windows.Forms;
 
 namespace P100
 {
@@ -29,7 +31,9 @@ namespace P100
                 // match.
                 ExcelEdit.CreatExcel(al_Stock, dt, title, false, false);
             }
-            catch {
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -92,7 +96,9 @@ namespace P100
                 al_Stock.Add(new ExcelStruct(40, "AN", "Unit", "单位", "", FieldType.Hide, false));      //40     
                 ExcelEdit.CreatExcel(al_Stock, dt, title, false, false);
             }
-            catch {
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -154,7 +160,9 @@ namespace P100
                 al_Stock.Add(new ExcelStruct(41, "AO", "Unit", "单位", "", FieldType.Hide, false));     //41  
                 ExcelEdit.CreatExcel(al_Stock, dt, title, false, false);
             }
-            catch {
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -225,7 +233,9 @@ namespace P100
                 al_Stock.Add(new ExcelStruct(43, "AQ", "Unit", "单位", "", FieldType.Hide, false));     //43   
                 ExcelEdit.CreatExcel(al_Stock, dt, title, false, false);
             }
-            catch {
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -288,7 +298,9 @@ namespace P100
                 al_Stock.Add(new ExcelStruct(43, "AQ", "Unit", "单位", "", FieldType.Hide, false));     //43  
                 ExcelEdit.CreatExcel(al_Stock, dt, title, false, false);
             }
-            catch {
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -320,8 +332,9 @@ namespace P100
                 al_Stock.Add(new ExcelStruct(9,"I","Amount","总金额","",FieldType.Data,true));   //9
                 ExcelEdit.CreatExcel(al_Stock, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -351,8 +364,9 @@ namespace P100
                 // just as in every other report in this class.
                 ExcelEdit.CreatExcel(al_Stock, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }

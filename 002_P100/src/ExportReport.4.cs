@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using ClientUtility;
 using System.Collections;
+using System.Windows.Forms;
 
 namespace P100
 {
@@ -15,9 +16,8 @@ namespace P100
         /// <param name="title">表头，要显示的标题</param>
         public static void DateClosingReport(MyHashTable ht, DataTable dt, string title)
         {
-            // Any exception while building the layout or writing the sheet is caught and
-            // discarded, so this method returns normally whether or not a sheet was produced.
-            // Callers cannot tell success from failure.
+            // Any exception while building the layout or writing the sheet is caught and its
+            // message is shown.
             try
             {
                 // The ExcelStruct entries are added to this list in the same order as their first
@@ -61,8 +61,9 @@ namespace P100
                 // title. Both trailing flags are false here, as in every report in this class.
                 ExcelEdit.CreatExcelDetailed(arrStruct, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -73,8 +74,7 @@ namespace P100
         /// <param name="title">表头，要显示的标题</param>
         public static void NegativeInventoryReport(MyHashTable ht, DataTable dt, string title)
         {
-            // Exceptions are swallowed here too, so a failed export looks the same to the caller
-            // as a finished one.
+            // Exceptions are caught and shown here too.
             try
             {
                 // There are 19 columns, positions 1 to 19 and letters A to S. The list order below
@@ -128,8 +128,9 @@ namespace P100
                 // The detailed export receives all 19 columns in list order.
                 ExcelEdit.CreatExcelDetailed(arrStruct, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -140,7 +141,7 @@ namespace P100
         /// <param name="title">表头，要显示的标题</param>
         public static void VIPBasicDataReport(MyHashTable ht, DataTable dt, string title)
         {
-            // Exceptions are discarded, and the method returns without any indication of failure.
+            // Exceptions are caught and their message is shown.
             try
             {
                 // Member master data uses 25 columns, positions 1 to 25 and letters A to Y. Unlike
@@ -206,8 +207,9 @@ namespace P100
                 // The list passed here has the 25 columns in the order they were added above.
                 ExcelEdit.CreatExcelDetailed(arrStruct, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -218,7 +220,7 @@ namespace P100
         /// <param name="title">表头，要显示的标题</param>
         public static void PromotionPlanReport(MyHashTable ht, DataTable dt, string title)
         {
-            // As in the other reports, any exception is caught and dropped here.
+            // As in the other reports, any exception is caught and shown here.
             try
             {
                 // The promotion plan report has 21 columns, A to U, and starts with the shared
@@ -278,8 +280,9 @@ namespace P100
                 // All 21 columns go to the detailed export in list order.
                 ExcelEdit.CreatExcelDetailed(arrStruct, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -290,7 +293,7 @@ namespace P100
         /// <param name="title">表头，要显示的标题</param>
         public static void SalesTimeReport(MyHashTable ht, DataTable dt, string title)
         {
-            // Exceptions are discarded, so an export failure is silent.
+            // Exceptions are caught, so an export failure shows its message.
             try
             {
                 // The time slot report has 15 columns, A to O. The first twelve are FieldType.Row
@@ -334,8 +337,9 @@ namespace P100
                 // other layout with FieldType.Data columns, makes the same call.
                 ExcelEdit.CreatExcel(arrStruct, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -343,7 +347,7 @@ namespace P100
         /// </summary>
         public static void VIPCustomerIntegrationReport(MyHashTable ht, DataTable dt, string title)
         {
-            // Exceptions are caught and dropped, like in every other report in this class.
+            // Exceptions are caught and shown, like in every other report in this class.
             try
             {
                 // The points report has 18 columns, A to R, all of them FieldType.Row with the
@@ -398,13 +402,14 @@ namespace P100
                 // The detailed export receives all 18 columns.
                 ExcelEdit.CreatExcelDetailed(arrStruct, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         public static void SalesReport(MyHashTable ht, DataTable dt, string title)
         {
-            // Exceptions are swallowed, and the caller gets no sign of a failed export.
+            // Exceptions are caught, and the user sees the message of a failed export.
             try
             {
                 ArrayList arrStruct = new ArrayList();
@@ -464,8 +469,9 @@ namespace P100
                 // The detailed export receives the 22 columns in list order.
                 ExcelEdit.CreatExcelDetailed(arrStruct, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -473,7 +479,7 @@ namespace P100
         /// </summary>
         public static void VIPAmountReport(MyHashTable ht, DataTable dt, string title)
         {
-            // Exceptions are caught and dropped here too.
+            // Exceptions are caught and shown here too.
             try
             {
                 ArrayList arrStruct = new ArrayList();
@@ -523,8 +529,9 @@ namespace P100
                 // other layout with FieldType.Data columns.
                 ExcelEdit.CreatExcel(arrStruct, dt, title, false, false); 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -532,7 +539,7 @@ namespace P100
         /// </summary>
         public static void VIPAmountGoodsReport(MyHashTable ht, DataTable dt, string title)
         {
-            // Exceptions are discarded, and the method always returns normally.
+            // Exceptions are shown, and the method always returns normally.
             try
             {
                 // The customer spending detail has 19 entries. A to H pass false as the last
@@ -589,8 +596,9 @@ namespace P100
                 // CreatExcelDetailed, unlike VIPAmountReport.
                 ExcelEdit.CreatExcelDetailed(arrStruct, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -601,7 +609,7 @@ namespace P100
         /// <param name="title">表头，要显示的标题</param>
         public static void StoreSalesRanking(MyHashTable ht, DataTable dt, string title)
         {
-            // Exceptions are caught and dropped, as in the other reports.
+            // Exceptions are caught and shown, as in the other reports.
             try
             {
                 // The ranking layout is built from 22 entries. Positions 10 to 12 are never used,
@@ -663,8 +671,9 @@ namespace P100
                 // The full list of 22 entries goes to CreatExcelDetailed in the order added.
                 ExcelEdit.CreatExcelDetailed(arrStruct, dt, title, false, false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }

@@ -4,6 +4,7 @@ using ClientUtility;
 using MIVETRO.ClientUtil;
 using P100.Controller;
 using System;
+using System.Windows.Forms;
 
 namespace P100
 {
@@ -20,9 +21,8 @@ namespace P100
         /// </summary>
         public static void ReceivableBalance(MyHashTable ht,DataTable dt, string title)
         {
-            // Any exception from building the layout or from CreatExcel is caught and discarded,
-            // so the caller gets no signal that the export failed. The same holds for every method
-            // in this class.
+            // Any exception from building the layout or from CreatExcel is caught and its message
+            // is shown. The same holds for every method in this class.
             try
             {
 
@@ -66,8 +66,9 @@ namespace P100
                 ExcelEdit.CreatExcel(arr, dt, title, false,false);
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -117,8 +118,9 @@ namespace P100
                 ExcelEdit.CreatExcel(arr, dt, title, false, false);
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -175,8 +177,9 @@ namespace P100
                 ExcelEdit.CreatExcel(arr, dt, title, false, false);
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -223,8 +226,9 @@ namespace P100
                 ExcelEdit.CreatExcel(arr, dt, title, false,false);
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -271,8 +275,9 @@ namespace P100
                 ExcelEdit.CreatExcel(arr, dt, title, false,false);
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -316,8 +321,9 @@ namespace P100
                 ExcelEdit.CreatExcel(arr, dt, title, false,false);
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -368,8 +374,9 @@ namespace P100
                 ExcelEdit.CreatExcel(arr, dt, title, false,false);
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -427,8 +434,9 @@ namespace P100
                 ExcelEdit.CreatExcel(arr, dt, title, false, false);
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -478,8 +486,9 @@ namespace P100
                 ExcelEdit.CreatExcel(arr, dt, title, false,false);
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
@@ -18,8 +19,7 @@ namespace P100
   {
     /// <summary>
     /// Exports the store sales total report. It has 20 fixed columns, A to T, one per field of dt,
-    /// each with a header text. Any exception during export is caught and discarded, so the caller
-    /// gets no result and no message on failure.
+    /// each with a header text. Any exception during export is caught and its message is shown.
     /// </summary>
     public static void PosSaleStat(MyHashTable ht, DataTable dt, string title)
     {
@@ -78,9 +78,9 @@ namespace P100
         // layout is still passed on unchanged.
         ExcelEdit.CreatExcel(excel, dt, title, false, false);
       }
-      catch
+      catch (Exception ex)
       {
-
+        MessageBox.Show(ex.Message);
       }
     }
 
@@ -222,9 +222,9 @@ namespace P100
         // layout does not list.
         ExcelEdit.CreatExcel(excel, dt, title, false, false);
       }
-      catch
+      catch (Exception ex)
       {
-       
+        MessageBox.Show(ex.Message);
       }
     }
 
@@ -328,7 +328,7 @@ namespace P100
 
     /// <summary>
     /// Exports detailed sales documents, with one row per document line and size. It has 72 fixed
-    /// columns, A to BT. Any exception is caught and discarded, as in the other reports.
+    /// columns, A to BT. Any exception is caught and shown, as in the other reports.
     /// </summary>
     public static void SaleSheet(MyHashTable ht, DataTable dt, string title)
     {
@@ -504,9 +504,9 @@ namespace P100
 
         ExcelEdit.CreatExcel(excel, dt, title, false, false);
       }
-      catch
+      catch (Exception ex)
       {
-
+        MessageBox.Show(ex.Message);
       }
     }
   }

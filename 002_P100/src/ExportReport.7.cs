@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
@@ -105,9 +106,9 @@ namespace P100
         // The two false flags are passed the same way by every export in this class.
         ExcelEdit.CreatExcel(headers, dt, title,false,false);
       }
-      catch
+      catch (Exception ex)
       {
-        return;
+        MessageBox.Show(ex.Message);
       }
     }
     //异动销售统计表
@@ -259,9 +260,9 @@ namespace P100
         headers.Add(els);
         ExcelEdit.CreatExcel(headers, dt, title, false, false);
       }
-      catch
+      catch (Exception ex)
       {
-        return;
+        MessageBox.Show(ex.Message);
       }
     }
     //异动统计表
@@ -331,9 +332,9 @@ namespace P100
         headers.Add(el7);
         ExcelEdit.CreatExcel(headers, dt, title, false, false);
       }
-      catch
+      catch (Exception ex)
       {
-        return;
+        MessageBox.Show(ex.Message);
       }
     }
 
@@ -472,9 +473,9 @@ namespace P100
         headers.Add(elp);
         ExcelEdit.CreatExcel(headers, dt, title, false, false);
       }
-      catch
+      catch (Exception ex)
       {
-        return;
+        MessageBox.Show(ex.Message);
       }
     }
     //负库存单导出
@@ -501,9 +502,9 @@ namespace P100
         headers.Add(es6);       
         ExcelEdit.CreatExcel(headers, dt, title, false, false);
       }
-      catch
+      catch (Exception ex)
       {
-        return;
+        MessageBox.Show(ex.Message);
       }
     }
   }

@@ -1,3 +1,4 @@
+using System;
 using ClientSys;
 using ClientUtility;
 using System.Collections;
@@ -13,7 +14,7 @@ namespace P100
         /// <summary>
         /// Builds the store information gathering export: 15 columns, A to O, with a fixed header
         /// label for each. Any exception thrown while defining columns or creating the file is
-        /// caught and discarded, so the caller gets no sign that the export failed.
+        /// caught and its message is shown.
         /// </summary>
         public static void PosGatherInfo(ClientUtility.MyHashTable ht, DataTable dt, string title)
         {
@@ -63,8 +64,10 @@ namespace P100
                 // above but never added here is not passed to CreatExcel.
                 ExcelEdit.CreatExcel(alColDefine, dt, title, false, false);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 
@@ -119,11 +122,13 @@ namespace P100
                 alColDefine.Add(es13);
 
                 // Same CreatExcel call and flags as the other exports. Exceptions from it are
-                // swallowed by the catch below.
+                // shown by the catch below.
                 ExcelEdit.CreatExcel(alColDefine, dt, title, false, false);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #endregion
@@ -263,12 +268,13 @@ namespace P100
                 alColDefine.Add(es51);
               
 
-                // Any exception from CreatExcel or earlier is discarded by the empty catch that
-                // follows.
+                // Any exception from CreatExcel or earlier is shown by the catch that follows.
                 ExcelEdit.CreatExcel(alColDefine, dt, title, false, false);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #endregion
@@ -423,8 +429,10 @@ namespace P100
                 // reports nothing to the caller.
                 ExcelEdit.CreatExcel(alColDefine, dt, title, false, false);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #endregion
@@ -540,12 +548,14 @@ namespace P100
                 alColDefine.Add(es42);
                
 
-                // Same CreatExcel call as the other exports. Exceptions are caught and dropped by
+                // Same CreatExcel call as the other exports. Exceptions are caught and shown by
                 // the catch below.
                 ExcelEdit.CreatExcel(alColDefine, dt, title, false, false);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
     }

@@ -1,7 +1,9 @@
+using System;
 using System.Collections;
 using System.Data;
 using ClientUtility;
 using ClientSys;
+using System.Windows.Forms;
 
 namespace P100
 {
@@ -13,8 +15,7 @@ namespace P100
         public static void OtherReport(MyHashTable ht, DataTable dt, string title)
         {
             // Any exception thrown while the column list is built or the workbook is written is
-            // caught and discarded. The caller gets no error and no return value, so a failed
-            // export can only be seen as a missing or incomplete sheet.
+            // caught and its message is shown.
             try
             {
                 // The writer receives the columns in the order they are added to this list. Each
@@ -84,15 +85,14 @@ namespace P100
                 // output.
                 ExcelEdit.CreatExcel(al, dt, title, false, false);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         /// <summary>
         /// 订货单查询
         /// </summary>
         public static void OrderReport(MyHashTable ht, DataTable dt, string title)
         {
-            // Any exception is caught and discarded, the same as in the other reports, so the
-            // caller cannot tell whether the export finished.
+            // Any exception is caught and shown, the same as in the other reports.
             try
             {
                 ArrayList al = new ArrayList();
@@ -214,14 +214,14 @@ namespace P100
                 al.Add(AY);
                 ExcelEdit.CreatExcel(al, dt, title, false, false);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         /// <summary>
         /// 销售单汇总查询
         /// </summary>
         public static void SaleReport(MyHashTable ht, DataTable dt, string title)
         {
-            // Any exception is caught and discarded. The caller sees no error.
+            // Any exception is caught and its message is shown.
             try
             {
                 ArrayList al = new ArrayList();
@@ -354,14 +354,14 @@ namespace P100
                 al.Add(BD);
                 ExcelEdit.CreatExcel(al, dt, title, false, false);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         /// <summary>
         /// 销售单明细查询
         /// </summary>
         public static void SaleReportDetail(MyHashTable ht, DataTable dt, string title)
         {
-            // Any exception is caught and discarded, the same as in the summary report.
+            // Any exception is caught and shown, the same as in the summary report.
             try
             {
                 ArrayList al = new ArrayList();
@@ -501,7 +501,7 @@ namespace P100
                 al.Add(BI);
                 ExcelEdit.CreatExcel(al, dt, title, false, false);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
     }
 }
