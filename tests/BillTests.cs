@@ -256,6 +256,30 @@ namespace MIVETRO.Tests
         }
 
         [Fact]
+        public void EditingADraftNeedsTheEditRightAndClearingItEmptiesTheScreen()
+        {
+            string lines = "update BBT_BuyReceiveSheetDetail set RefSheetID = {0}, RefDetailID = {1} where SheetID = (select SheetID from BBT_BuyReceiveSheet where SheetCode = 'CGRK2603005')";
+            Pg.Execute(string.Format(lines, -1, -1));     // a draft not copied from the order
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (App app = new App("user01"))     // may open the list, holds not 40120999
+                        Assert.False(Reflect.Get<GridView>(OpenReceipt(app, "CGRK2603005"), "gvDetail").OptionsBehavior.Editable);
+                    using (App app = new App("admin"))
+                    {
+                        FormBillSheetEdit f = OpenReceipt(app, "CGRK2603005");
+                        Assert.True(Reflect.Get<Control>(f, "btn_Clear").Enabled);
+                        Answering(() => Click(f, "btn_Clear"));
+                        Assert.Equal(0, f.ds.Tables[0].Rows.Count);
+                        Assert.Equal("1", Pg.Scalar("select count(*) from BBT_BuyReceiveSheetDetail d join BBT_BuyReceiveSheet s using (SheetID) where SheetCode = 'CGRK2603005'"));
+                    }
+                });
+            }
+            finally { Pg.Execute(string.Format(lines, 1, 4)); }
+        }
+
+        [Fact]
         public void TrackingListsTheOrderTheSheetItsReturnsAndPayments()
         {
             Ui.Run(() =>

@@ -90,6 +90,7 @@ namespace MIVETRO.Tests
                 Assert.Equal(6, v.RowCount);
                 Assert.Equal(4294.2m, Sum(v, "CurrentReceivable"));
                 Assert.Equal(500m, Sum(v, "CurrentWithdraw"));
+                Assert.Equal(new[] { 4294.2m, 500m }, new[] { Foot(v, "CurrentReceivable"), Foot(v, "CurrentWithdraw") });     // the footer totals them
                 var k001 = Enumerable.Range(0, v.RowCount).Select(v.GetDataRow).Last(r => (string)r["RelCode"] == "K001");
                 Assert.Equal(695.2m, (decimal)k001["Balance"]);
             });
@@ -135,6 +136,7 @@ namespace MIVETRO.Tests
             {
                 Assert.Equal(4, v.RowCount);
                 Assert.Equal(new[] { 18480m, 1490m, 3000m, 16970m }, new[] { "BeginAmount", "PeriodPayable", "PeriodExpend", "Balance" }.Select(f => Sum(v, f)));
+                Assert.Equal(16970m, Foot(v, "Balance"));
             });
         }
 
