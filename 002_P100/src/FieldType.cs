@@ -4,5 +4,5 @@ namespace P100
     public enum FieldType { Row, Column, Data, PageField, Hide }
 }
 
-// Named only by a using line in ExportReport.5.cs.
+// Named only by a using line in ExportReport.ReceivablePayable.cs.
 namespace P100.Controller { public static class _Ns { } }
