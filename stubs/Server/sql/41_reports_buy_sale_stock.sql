@@ -1,4 +1,4 @@
--- Stand-in for the app server's report procedures: purchase, wholesale and stock reports (issue 6), computed from the seed tables.
+-- Stand-in for the app server's report procedures: purchase, wholesale and stock reports, computed from the seed tables.
 create or replace function Report_OrderReport(query text default null, userid text default null, locid text default null, stoid text default null, issys text default null)
 returns table("OrgCode" text, "OrgName" text, "RegionCode" text, "RegionName" text, "AreaCode" text, "AreaName" text, "LocCode" text, "LocName" text,
   "SearchDate" timestamp, "MonthCode" text, "StoCode" text, "StoName" text, "RelCode" text, "RelName" text, "GoodsCode" text, "GCodeCode" text,

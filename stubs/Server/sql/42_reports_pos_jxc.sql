@@ -1,4 +1,4 @@
--- Stand-in for the app server's report procedures: POS, stock-flow and goods reports (issue 7), computed from the seed tables.
+-- Stand-in for the app server's report procedures: POS, stock-flow and goods reports, computed from the seed tables.
 create or replace function Report_TerminalReport(query text default null, userid text default null, locid text default null, stoid text default null, issys text default null)
 returns table("OrgCode" text, "OrgName" text, "RegionCode" text, "RegionName" text, "AreaCode" text, "AreaName" text, "LocCode" text, "LocName" text, "PosCode" text,
   "PosName" text, "SheetCode" text, "BillCode" text, "SheetDate" timestamp, "TeamName" text, "AccDate" timestamp, "SaleMode" text, "BusiType" text,

@@ -1,4 +1,4 @@
--- Stand-in for the app server's report procedures: receivable/payable and sheet reports, Search_100020 (issue 8), computed from the seed tables.
+-- Stand-in for the app server's report procedures: receivable/payable and sheet reports, Search_100020, computed from the seed tables.
 create or replace function Report_ReceivableBalance(query text default null)
 returns table("OrgCode" text, "OrgName" text, "RegionCode" text, "RegionName" text, "AreaCode" text, "AreaName" text, "LocCode" text, "LocName" text, "RelCode" text,
   "RelName" text, "BeginAmount" numeric, "PeriodReceivable" numeric, "PeriodWithdraw" numeric, "Balance" numeric)

@@ -10,9 +10,9 @@ using Xunit;
 
 namespace MIVETRO.Tests
 {
-    /// <summary>Issue 7: sales flow, POS, JXC, goods archive and shop reports, opened from the report centre and searched as a user does.
+    /// <summary>Sales flow, POS, JXC, goods archive and shop reports, opened from the report centre and searched as a user does.
     /// Expected numbers were computed with psql from the seed tables (BRT_PosSheet*, BRT_PosDayEnd, FOT_PosGatherInfo, BP_JXC, FGT_GoodsCode).</summary>
-    public class Reports7Tests
+    public class SalesPosAndStockFlowReportTests
     {
         static readonly DateTime Mar1 = new DateTime(2026, 3, 1), Mar15 = new DateTime(2026, 3, 15), Mar31 = new DateTime(2026, 3, 31);
 

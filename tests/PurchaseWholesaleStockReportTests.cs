@@ -11,8 +11,8 @@ using Xunit;
 
 namespace MIVETRO.Tests
 {
-    /// <summary>Purchase, wholesale and stock reports (issue 6) run from the report centre; expected numbers are psql sums over the seed sheets.</summary>
-    public class Reports6Tests
+    /// <summary>Purchase, wholesale and stock reports run from the report centre; expected numbers are psql sums over the seed sheets.</summary>
+    public class PurchaseWholesaleStockReportTests
     {
         /// <summary>Opens the report from the menu's report centre as that user; search() clicks 查询 and returns the grid.</summary>
         static void Report(string user, string code, Action<ModuleControl, Func<GridView>> steps)

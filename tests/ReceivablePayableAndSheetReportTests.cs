@@ -9,9 +9,9 @@ using Xunit;
 
 namespace MIVETRO.Tests
 {
-    /// <summary>Issue 8: receivable/payable and sheet reports, opened from the menu's report centre, filtered as a user would,
+    /// <summary>Receivable/payable and sheet reports, opened from the menu's report centre, filtered as a user would,
     /// queried with 查询. Expected numbers come from the seed tables (BVT_/BPT_ ledgers, credit limits, sheets), computed with psql.</summary>
-    public class Reports8Tests
+    public class ReceivablePayableAndSheetReportTests
     {
         static readonly DateTime Mar1 = new DateTime(2026, 3, 1), Mar31 = new DateTime(2026, 3, 31);
 
