@@ -40,7 +40,7 @@ namespace ClientUtility
         {
             get
             {
-                if (options != null && loadedFor == (object)User.RemotingFactory) return options;
+                if (options != null && loadedFor == User.RemotingFactory) return options;
                 Dictionary<string, string> d = new Dictionary<string, string>();
                 if (User.RemotingFactory != null)
                 {

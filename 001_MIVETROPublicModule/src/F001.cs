@@ -295,7 +295,7 @@ namespace MIVETRO.PublicModule
 			for (int i = 0; i < smi.SMI.ShowFields.Length; i++)
 			{
                gcs[i] = new GridColumn();
-               string s =(string) smi.SMI.ShowFields[i];
+               string s = smi.SMI.ShowFields[i];
                string[] vs = s.Split(':');
                gcs[i].FieldName = vs[0];
 				gcs[i].Caption = vs[1];

@@ -142,7 +142,7 @@ namespace MIVETRO.PublicModule
             // getToolMsgName and InitMenu methods. GetMethod returns null otherwise, and the
             // Invoke call throws.
             MethodInfo setCaption = mdiForm.GetType().GetMethod("SetCaption");
-            setCaption.Invoke((object)mdiForm, new object[] { SheetName, ShowBar });
+            setCaption.Invoke(mdiForm, new object[] { SheetName, ShowBar });
 
             //记录当前登录使用的功能
             string SheetFullName = this.GetType().FullName;
@@ -254,7 +254,7 @@ namespace MIVETRO.PublicModule
 
             Form mdiForm = MdiParent;
             MethodInfo setMessage = mdiForm.GetType().GetMethod("SetMessage");
-            setMessage.Invoke((object)mdiForm, new object[] { msg });
+            setMessage.Invoke(mdiForm, new object[] { msg });
         }
 
         public void SetButton(string msg)
@@ -266,7 +266,7 @@ namespace MIVETRO.PublicModule
             if (mdiForm != null)
             {
                 MethodInfo setButton = mdiForm.GetType().GetMethod("SetButton");
-                setButton.Invoke((object)mdiForm, new object[] { msg });
+                setButton.Invoke(mdiForm, new object[] { msg });
                 // Remembered for FormBase_KeyDown, which enables shortcut keys by searching this
                 // string.
                 speedstring = msg;
@@ -285,7 +285,7 @@ namespace MIVETRO.PublicModule
                 MethodInfo getToolMsgName = mdiForm.GetType().GetMethod("getToolMsgName");
                 // The parent's method receives an empty string, and its return value is passed
                 // back.
-                toolMsgName = (string)getToolMsgName.Invoke((object)mdiForm, new object[] { toolMsgName });
+                toolMsgName = (string)getToolMsgName.Invoke(mdiForm, new object[] { toolMsgName });
             }
             return toolMsgName;
         }
@@ -675,8 +675,8 @@ namespace MIVETRO.PublicModule
                                 XmlFileName = griddir + "\\" + pctl.GetType().FullName + "_" + gridCtl.Name + ".xml";
                                 gridView.SaveLayoutToXml(XmlFileName);
 
-                                DataSet ggg = new DataSet();
-                                ggg.ReadXml(XmlFileName);
+                                DataSet savedLayout = new DataSet();
+                                savedLayout.ReadXml(XmlFileName);
                             }
                         }
                     }
@@ -788,7 +788,7 @@ namespace MIVETRO.PublicModule
             // Requires an MDI parent.
             Form mdiForm = MdiParent;
             MethodInfo initMenu = mdiForm.GetType().GetMethod("InitMenu");
-            initMenu.Invoke((object)mdiForm, new object[] { items });
+            initMenu.Invoke(mdiForm, new object[] { items });
         }
         #endregion
 

@@ -505,9 +505,8 @@ namespace MIVETRO.PublicModule
         public string[] CreateSheetCode()
         {
             // The serial comes back as "SheetID,SheetCode"; e.g. "57,X057" splits to {"57",
-            // "X057"}. The local name hides the SheetCode field.
-            string[] SheetCode = da.GetSerialNumber(ClientSys.User.HostName, Convert.ToInt32(ClientSys.User.LocationID), this.MainTableName).ToString().Split(',');
-            return SheetCode;
+            // "X057"}.
+            return da.GetSerialNumber(ClientSys.User.HostName, Convert.ToInt32(ClientSys.User.LocationID), this.MainTableName).ToString().Split(',');
         }
         #endregion
 
@@ -677,7 +676,7 @@ namespace MIVETRO.PublicModule
                 reportname = this.ReportTemplateName + "_H";
             }
             // The report receives only the SheetID as its parameter.
-            DevReport.DevPrint.PrintDevReport((int)op, reportname, new object[] { dr["SheetID"].ToString() });
+            DevReport.DevPrint.PrintDevReport(op, reportname, new object[] { dr["SheetID"].ToString() });
         }
         #endregion
         public override void Refresh()

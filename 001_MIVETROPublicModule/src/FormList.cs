@@ -125,7 +125,7 @@ namespace MIVETRO.PublicModule
         {
             // Row handles start at 0 and the indicator shows numbers from 1. Negative handles keep
             // their default text. The indicator image is cleared for every row.
-            int rowHandle = (int)e.RowHandle;
+            int rowHandle = e.RowHandle;
             if (rowHandle >= 0)
             {
                 rowHandle++;

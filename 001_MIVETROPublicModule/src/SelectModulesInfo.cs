@@ -112,8 +112,7 @@ namespace MIVETRO.PublicModule
         /// </summary>
         public SelectModulesInfo Clone()
         {
-            SelectModulesInfo temp = new SelectModulesInfo(this.Caption, this.TableName, this.Sql, this.WhereSql, this.orderSql, this.ShowFields, this.RetFields,this.ChangedSql,this.ChangedWhereSql,this.ChangeRetFields);
-            return temp;
+            return new SelectModulesInfo(this.Caption, this.TableName, this.Sql, this.WhereSql, this.orderSql, this.ShowFields, this.RetFields,this.ChangedSql,this.ChangedWhereSql,this.ChangeRetFields);
         }
 
         //获得字符串拆分

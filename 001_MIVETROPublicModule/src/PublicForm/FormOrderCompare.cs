@@ -246,7 +246,7 @@ namespace MIVETRO.PublicModule.PublicForm
                     this.gv_Detail.FocusedRowHandle = this.gv_Detail.FocusedRowHandle + 1;
                 else
                     this.gv_Detail.FocusedRowHandle = 0;
-                this.gv_Detail.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)this.gv_Detail.Columns["F1T"];
+                this.gv_Detail.FocusedColumn = this.gv_Detail.Columns["F1T"];
             }
         }
         #endregion
