@@ -121,10 +121,8 @@ namespace P100
             Excel.Range xlRange2 = null;
             Excel.Worksheet pivotTableSheet = null;
             string xlTmp = System.Windows.Forms.Application.StartupPath + "\\template.xlsx";//模板路径
-            string stringTemplate = xlTmp;
             string stringPivotTableName = strTitle;
             string stringSheetName = strTitle;
-            object missing = System.Reflection.Missing.Value;
             object[] subtotals = new object[12] { false, false, false, false, false, false, false, false, false, false, false, false };
             try
             {
@@ -193,10 +191,10 @@ namespace P100
                 }
 
                 pivotTableSheet.Cells[1, 4] = strTitle;
-                ((Excel.Range)pivotTableSheet.get_Range("D1", "D1")).Font.Size = 14;
-                ((Excel.Range)pivotTableSheet.get_Range("D1", "D1")).Font.Bold = 2;
-                xlRange1 = (Excel.Range)dataSheet.get_Range("A1", endCell);
-                xlRange2 = (Excel.Range)pivotTableSheet.get_Range("A4", useDefault);
+                pivotTableSheet.get_Range("D1", "D1").Font.Size = 14;
+                pivotTableSheet.get_Range("D1", "D1").Font.Bold = 2;
+                xlRange1 = dataSheet.get_Range("A1", endCell);
+                xlRange2 = pivotTableSheet.get_Range("A4", useDefault);
 
                 #region --Excel向导Step3
                 // The source range runs from A1 to the last data cell written, so row 1 headers
@@ -269,7 +267,7 @@ namespace P100
                     // The new chart is moved onto the pivot sheet as an embedded object.
                     Excel.Chart xBkChart = (Excel.Chart)xBk.Charts.Add(useDefault, useDefault, 1, useDefault);
                     xBkChart.Location(Excel.XlChartLocation.xlLocationAsObject, pivotTableSheet.Name);
-                    xlRange1 = (Excel.Range)dataSheet.get_Range("A1", endCell);
+                    xlRange1 = dataSheet.get_Range("A1", endCell);
 
                 }
             }
@@ -335,11 +333,7 @@ namespace P100
             Excel.Worksheet dataSheet = null;
             Excel.Range xlRange1 = null;
             string xlTmp = System.Windows.Forms.Application.StartupPath + "\\template.xlsx";//模板路径
-            string stringTemplate = xlTmp;
-            string stringPivotTableName = strTitle;
             string stringSheetName = strTitle;
-            object missing = System.Reflection.Missing.Value;
-            object[] subtotals = new object[12] { false, false, false, false, false, false, false, false, false, false, false, false };
             try
             {
                 if (!File.Exists(xlTmp))
@@ -384,7 +378,7 @@ namespace P100
                         endCell = String.Compare(endCell, cell) > 0 ? endCell : cell;
                     }
                 }
-                xlRange1 = (Excel.Range)dataSheet.get_Range("A1", endCell);
+                xlRange1 = dataSheet.get_Range("A1", endCell);
                 #endregion
             }
             catch (Exception ex)

@@ -371,15 +371,11 @@ namespace P100.M010
         }
         public static DataSet ReturnReportDataSet(string StoredName, ArrayList ParameterName, ArrayList ParameterValue, GridView gv, ArrayList customer = null)
         {
-            DataSet ds = new DataSet();
-            ds = DataManage.DataExport(StoredName, ParameterName, ParameterValue, customer);
-            return ds;
+            return DataManage.DataExport(StoredName, ParameterName, ParameterValue, customer);
         }
         public static DataSet ReturnReportDataSet(string StoredName, ArrayList ParameterName, ArrayList ParameterValue)
         {
-            DataSet ds = new DataSet();
-            ds = DataManage.DataExport(StoredName, ParameterName, ParameterValue,null);
-            return ds;
+            return DataManage.DataExport(StoredName, ParameterName, ParameterValue,null);
         }
         /// <summary>
         /// 反射窗口导出。

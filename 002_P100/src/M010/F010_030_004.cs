@@ -148,49 +148,49 @@ namespace P100.M010
 
                 if (PermissionManage.Permission("100010043", false))
                 {
-                    GridColumn itempColumn = new GridColumn();
-                    GridColumn itembColumn = new GridColumn();
-                    GridColumn itemcColumn = new GridColumn();
+                    GridColumn colZTPrice = new GridColumn();
+                    GridColumn colCostPrice = new GridColumn();
+                    GridColumn colBalPrice = new GridColumn();
 
-                    itembColumn.Caption = "成本单价";
-                    itembColumn.ColumnEdit = this.rite_Price;
-                    itembColumn.FieldName = "CostPrice";
-                    itembColumn.Name = "colCostPrice";
-                    itembColumn.OptionsColumn.ReadOnly = true;
-                    itembColumn.Visible = true;
-                    itembColumn.VisibleIndex = 24;
+                    colCostPrice.Caption = "成本单价";
+                    colCostPrice.ColumnEdit = this.rite_Price;
+                    colCostPrice.FieldName = "CostPrice";
+                    colCostPrice.Name = "colCostPrice";
+                    colCostPrice.OptionsColumn.ReadOnly = true;
+                    colCostPrice.Visible = true;
+                    colCostPrice.VisibleIndex = 24;
 
-                    itemcColumn.Caption = "库存成本金额";
-                    itemcColumn.ColumnEdit = this.rite_Amount;
-                    itemcColumn.FieldName = "BalPrice";
-                    itemcColumn.Name = "colBalPrice";
-                    itemcColumn.OptionsColumn.ReadOnly = true;
-                    itemcColumn.Visible = true;
-                    itemcColumn.VisibleIndex = 19;
+                    colBalPrice.Caption = "库存成本金额";
+                    colBalPrice.ColumnEdit = this.rite_Amount;
+                    colBalPrice.FieldName = "BalPrice";
+                    colBalPrice.Name = "colBalPrice";
+                    colBalPrice.OptionsColumn.ReadOnly = true;
+                    colBalPrice.Visible = true;
+                    colBalPrice.VisibleIndex = 19;
 
-                    itempColumn.Caption = "在途成本金额";
-                    itempColumn.ColumnEdit = this.rite_Amount;
-                    itempColumn.FieldName = "ZTPrice";
-                    itempColumn.Name = "colZTPrice";
-                    itempColumn.OptionsColumn.ReadOnly = true;
-                    itempColumn.Visible = true;
-                    itempColumn.VisibleIndex = 22;
+                    colZTPrice.Caption = "在途成本金额";
+                    colZTPrice.ColumnEdit = this.rite_Amount;
+                    colZTPrice.FieldName = "ZTPrice";
+                    colZTPrice.Name = "colZTPrice";
+                    colZTPrice.OptionsColumn.ReadOnly = true;
+                    colZTPrice.Visible = true;
+                    colZTPrice.VisibleIndex = 22;
 
-                    itemcColumn.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") ?? "";
-                    itempColumn.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") ?? "";
+                    colBalPrice.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") ?? "";
+                    colZTPrice.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") ?? "";
 
-                    itemcColumn.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-                    itempColumn.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                    colBalPrice.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                    colZTPrice.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
 
                     this.gv_PassageReport_4.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[]
                     {  
-                     new DevExpress.XtraGrid.GridGroupSummaryItem(itemcColumn.SummaryItem.SummaryType,itemcColumn.FieldName, itemcColumn, itemcColumn.SummaryItem.DisplayFormat),
-                     new DevExpress.XtraGrid.GridGroupSummaryItem(itempColumn.SummaryItem.SummaryType,itempColumn.FieldName, itempColumn, itempColumn.SummaryItem.DisplayFormat)
+                     new DevExpress.XtraGrid.GridGroupSummaryItem(colBalPrice.SummaryItem.SummaryType,colBalPrice.FieldName, colBalPrice, colBalPrice.SummaryItem.DisplayFormat),
+                     new DevExpress.XtraGrid.GridGroupSummaryItem(colZTPrice.SummaryItem.SummaryType,colZTPrice.FieldName, colZTPrice, colZTPrice.SummaryItem.DisplayFormat)
                       });
 
-                    this.gv_PassageReport_4.Columns.Add(itempColumn);
-                    this.gv_PassageReport_4.Columns.Add(itembColumn);
-                    this.gv_PassageReport_4.Columns.Add(itemcColumn);
+                    this.gv_PassageReport_4.Columns.Add(colZTPrice);
+                    this.gv_PassageReport_4.Columns.Add(colCostPrice);
+                    this.gv_PassageReport_4.Columns.Add(colBalPrice);
                 }             
             }
             catch (Exception ex)

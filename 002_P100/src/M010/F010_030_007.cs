@@ -156,32 +156,32 @@ namespace P100.M010
                 // check.
                 if (PermissionManage.Permission("100010061", false))
                 {
-                    GridColumn column = new GridColumn();
-                    GridColumn column3 = new GridColumn();
-                    column3.Caption = "成本单价";
-                    column3.ColumnEdit = (DevExpress.XtraEditors.Repository.RepositoryItem)this.rite_Price;
-                    column3.FieldName = "BalPrice";
-                    column3.Name = "colBalPrice";
-                    column3.OptionsColumn.ReadOnly = true;
-                    column3.Visible = true;
-                    // 0x12 is 18 and the next column uses 20. Both cost columns are given places
+                    GridColumn colBalAmount = new GridColumn();
+                    GridColumn colBalPrice = new GridColumn();
+                    colBalPrice.Caption = "成本单价";
+                    colBalPrice.ColumnEdit = this.rite_Price;
+                    colBalPrice.FieldName = "BalPrice";
+                    colBalPrice.Name = "colBalPrice";
+                    colBalPrice.OptionsColumn.ReadOnly = true;
+                    colBalPrice.Visible = true;
+                    // BalPrice takes 18 and BalAmount 20. Both cost columns are given places
                     // among the positions already held by the designer columns, such as Amount at
                     // 18 and EndDate at 20.
-                    column3.VisibleIndex = 0x12;
-                    column.Caption = "成本金额";
-                    column.ColumnEdit = (DevExpress.XtraEditors.Repository.RepositoryItem)this.rite_Amount;
-                    column.FieldName = "BalAmount";
-                    column.Name = "colBalAmount";
-                    column.OptionsColumn.ReadOnly = true;
-                    column.Visible = true;
-                    column.VisibleIndex = 20;
-                    column.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") ?? "";
-                    column.SummaryItem.SummaryType = SummaryItemType.Sum;
+                    colBalPrice.VisibleIndex = 18;
+                    colBalAmount.Caption = "成本金额";
+                    colBalAmount.ColumnEdit = this.rite_Amount;
+                    colBalAmount.FieldName = "BalAmount";
+                    colBalAmount.Name = "colBalAmount";
+                    colBalAmount.OptionsColumn.ReadOnly = true;
+                    colBalAmount.Visible = true;
+                    colBalAmount.VisibleIndex = 20;
+                    colBalAmount.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") ?? "";
+                    colBalAmount.SummaryItem.SummaryType = SummaryItemType.Sum;
                     // Only BalAmount gets a group summary. BalPrice is a unit price, so it has no
                     // summary.
-                    this.gv_StockReport_1.GroupSummary.AddRange(new GridSummaryItem[] { new GridGroupSummaryItem(column.SummaryItem.SummaryType, "BalAmount", column, column.SummaryItem.DisplayFormat) });
-                    this.gv_StockReport_1.Columns.Add(column);
-                    this.gv_StockReport_1.Columns.Add(column3);
+                    this.gv_StockReport_1.GroupSummary.AddRange(new GridSummaryItem[] { new GridGroupSummaryItem(colBalAmount.SummaryItem.SummaryType, "BalAmount", colBalAmount, colBalAmount.SummaryItem.DisplayFormat) });
+                    this.gv_StockReport_1.Columns.Add(colBalAmount);
+                    this.gv_StockReport_1.Columns.Add(colBalPrice);
                 }
             }
             catch (Exception exception)
@@ -261,13 +261,11 @@ namespace P100.M010
             // An empty ValueList means nothing was picked, so no storage filter is added.
             if (this.pcbe_StoCode.ValueList.Count != 0)
             {
-                F010_030_007 f010_ = this;
-                f010_.cond += " and FOT_Storage.StoID ='" + EscapeSql(this.pcbe_StoCode.ValueList["StoID"]) + "'";
+                this.cond += " and FOT_Storage.StoID ='" + EscapeSql(this.pcbe_StoCode.ValueList["StoID"]) + "'";
             }
             if (this.pceb_Season.ValueList.Count != 0)
             {
-                F010_030_007 f010_10 = this;
-                f010_10.cond += " and FGD_PostSeasonType.ID ='" + EscapeSql(this.pceb_Season.ValueList["PostSeasonID"]) + "'";
+                this.cond += " and FGD_PostSeasonType.ID ='" + EscapeSql(this.pceb_Season.ValueList["PostSeasonID"]) + "'";
             }
             // Blank date text drops that bound from the condition. The same text is still passed
             // as @BeginDate/@EndDate, as an empty string.

@@ -463,7 +463,7 @@ namespace P100.M010
         {
             if (msgForm._DialogResult != MyDialogResult.Abort)
             {
-                this.PrintAndSetting(msgForm._DialogResult.GetHashCode());
+                this.PrintAndSetting((int)msgForm._DialogResult);
                 msgForm.Close();
             }
         }

@@ -546,11 +546,11 @@ namespace P100.M010
         {
             // RowHandle is negative for group rows and the filter row, so only data rows get a
             // number; data row 0 shows as 1.
-            var doubleAmount = ((DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventArgs)(e)).RowHandle;
-            if (doubleAmount >= 0)
+            int rowNumber = e.RowHandle;
+            if (rowNumber >= 0)
             {
-                doubleAmount += 1;
-                e.Info.DisplayText = doubleAmount.ToString();
+                rowNumber += 1;
+                e.Info.DisplayText = rowNumber.ToString();
             }
             
             // Setting the image index to -1 hides the default indicator arrow so the row number is
@@ -640,9 +640,9 @@ namespace P100.M010
                 // The end date is parsed and advanced one day so the filter is "before the next
                 // midnight"; picking 2024-03-05 keeps every SheetDate on that day, including times
                 // after 00:00.
-                var doubleAmount = System.DateTime.Parse(this.deEndTime.EditValue.ToString());
-                doubleAmount = doubleAmount.AddDays(1);
-                this.cond += " and SheetDate <'" + doubleAmount.ToString() + "'";
+                var endExclusive = System.DateTime.Parse(this.deEndTime.EditValue.ToString());
+                endExclusive = endExclusive.AddDays(1);
+                this.cond += " and SheetDate <'" + endExclusive.ToString() + "'";
             }
             
             parName.Add("@query");
@@ -650,7 +650,7 @@ namespace P100.M010
             // The old data is cleared before the new set is fetched; if the fetch throws, Search
             // shows the exception and the grid keeps its previous source.
             ds.Clear();
-            ds = F001.ReturnReportDataSet("Report_ReceivableAvailable", parName, parValue, this.gv_ReceivableAvailable, (ArrayList)null);
+            ds = F001.ReturnReportDataSet("Report_ReceivableAvailable", parName, parValue, this.gv_ReceivableAvailable, null);
 
             // An empty result set leaves the grid bound to what it showed before.
             if (ds.Tables.Count == 0)

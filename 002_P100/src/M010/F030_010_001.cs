@@ -186,27 +186,27 @@ namespace P100.M010
                 this.gv_Report_MoveSheet.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridView1_CustomDrawRowIndicator);
                 if (PermissionManage.Permission("100010055", false))
                 {
-                    GridColumn column = new GridColumn();
-                    GridColumn column2 = new GridColumn();
-                    column.Caption = "成本单价";
-                    column.ColumnEdit = this.rite_Price;
-                    column.FieldName = "BalCostPrice";
-                    column.Name = "colBalCostPrice";
-                    column.OptionsColumn.ReadOnly = true;
-                    column.Visible = true;
-                    column.VisibleIndex = 0x24;
-                    column2.Caption = "成本额";
-                    column2.ColumnEdit = this.rite_Amount;
-                    column2.FieldName = "BalCostAmount";
-                    column2.Name = "colBalCostAmount";
-                    column2.OptionsColumn.ReadOnly = true;
-                    column2.Visible = true;
-                    column2.VisibleIndex = 0x25;
-                    column2.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") ?? "";
-                    column2.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-                    this.gv_Report_MoveSheet.GroupSummary.AddRange(new GridSummaryItem[] { new GridGroupSummaryItem(column2.SummaryItem.SummaryType, "BalCostAmount", column2, column2.SummaryItem.DisplayFormat) });
-                    this.gv_Report_MoveSheet.Columns.Add(column);
-                    this.gv_Report_MoveSheet.Columns.Add(column2);
+                    GridColumn colBalCostPrice = new GridColumn();
+                    GridColumn colBalCostAmount = new GridColumn();
+                    colBalCostPrice.Caption = "成本单价";
+                    colBalCostPrice.ColumnEdit = this.rite_Price;
+                    colBalCostPrice.FieldName = "BalCostPrice";
+                    colBalCostPrice.Name = "colBalCostPrice";
+                    colBalCostPrice.OptionsColumn.ReadOnly = true;
+                    colBalCostPrice.Visible = true;
+                    colBalCostPrice.VisibleIndex = 36;
+                    colBalCostAmount.Caption = "成本额";
+                    colBalCostAmount.ColumnEdit = this.rite_Amount;
+                    colBalCostAmount.FieldName = "BalCostAmount";
+                    colBalCostAmount.Name = "colBalCostAmount";
+                    colBalCostAmount.OptionsColumn.ReadOnly = true;
+                    colBalCostAmount.Visible = true;
+                    colBalCostAmount.VisibleIndex = 37;
+                    colBalCostAmount.SummaryItem.DisplayFormat = SysOptionManage.GetSumFormat("1003") ?? "";
+                    colBalCostAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                    this.gv_Report_MoveSheet.GroupSummary.AddRange(new GridSummaryItem[] { new GridGroupSummaryItem(colBalCostAmount.SummaryItem.SummaryType, "BalCostAmount", colBalCostAmount, colBalCostAmount.SummaryItem.DisplayFormat) });
+                    this.gv_Report_MoveSheet.Columns.Add(colBalCostPrice);
+                    this.gv_Report_MoveSheet.Columns.Add(colBalCostAmount);
                 }
             }
             catch

@@ -117,35 +117,35 @@ namespace P100.M015
         {
             try
             {
-                ((Control)this.btn_OK).Click += new System.EventHandler(this.btn_Click);
-                ((Control)this.btn_Cancel).Click += new System.EventHandler(this.btn_Click);
+                this.btn_OK.Click += new System.EventHandler(this.btn_Click);
+                this.btn_Cancel.Click += new System.EventHandler(this.btn_Click);
 
-                ((Control)this.btn_Brand).Click += new System.EventHandler(this.btn_more_Click);
-                ((Control)this.btn_BBType).Click += new System.EventHandler(this.btn_more_Click);
-                ((Control)this.btn_BSType).Click += new System.EventHandler(this.btn_more_Click);
-                ((Control)this.btn_Series).Click += new System.EventHandler(this.btn_more_Click);
-                ((Control)this.btn_PostSeason).Click += new System.EventHandler(this.btn_more_Click);
-                ((Control)this.btn_Storage).Click += new System.EventHandler(this.btn_more_Click);
-                ((Control)this.btn_Decade).Click += new System.EventHandler(this.btn_more_Click);
-                ((Control)this.btn_Fabric).Click += new System.EventHandler(this.btn_more_Click);
-                ((Control)this.pceb_Fabric).TextChanged += new System.EventHandler(this.pcbe_TextChanged); 
+                this.btn_Brand.Click += new System.EventHandler(this.btn_more_Click);
+                this.btn_BBType.Click += new System.EventHandler(this.btn_more_Click);
+                this.btn_BSType.Click += new System.EventHandler(this.btn_more_Click);
+                this.btn_Series.Click += new System.EventHandler(this.btn_more_Click);
+                this.btn_PostSeason.Click += new System.EventHandler(this.btn_more_Click);
+                this.btn_Storage.Click += new System.EventHandler(this.btn_more_Click);
+                this.btn_Decade.Click += new System.EventHandler(this.btn_more_Click);
+                this.btn_Fabric.Click += new System.EventHandler(this.btn_more_Click);
+                this.pceb_Fabric.TextChanged += new System.EventHandler(this.pcbe_TextChanged); 
 
-                ((Control)this.btn_Organization).Click += new System.EventHandler(this.btn_more_Click);
-                ((Control)this.btn_Locale).Click += new System.EventHandler(this.btn_more_Click);
+                this.btn_Organization.Click += new System.EventHandler(this.btn_more_Click);
+                this.btn_Locale.Click += new System.EventHandler(this.btn_more_Click);
                 //商品范围事件
-                ((Control)this.pcbe_Brand).TextChanged += new System.EventHandler(this.pcbe_TextChanged); //品牌
-                ((Control)this.pceb_BBType).TextChanged += new System.EventHandler(this.pcbe_TextChanged); //大类
-                ((Control)this.pceb_BSType).TextChanged += new System.EventHandler(this.pcbe_TextChanged); //小类
-                ((Control)this.pceb_Series).TextChanged += new System.EventHandler(this.pcbe_TextChanged);  //系列
-                ((Control)this.pceb_PostSeason).TextChanged += new System.EventHandler(this.pcbe_TextChanged); //发布季节
-                ((Control)this.pceb_Storage).TextChanged += new System.EventHandler(this.pcbe_TextChanged); //仓库
-                ((Control)this.pceb_Decade).TextChanged += new System.EventHandler(this.pcbe_TextChanged); //年代
+                this.pcbe_Brand.TextChanged += new System.EventHandler(this.pcbe_TextChanged); //品牌
+                this.pceb_BBType.TextChanged += new System.EventHandler(this.pcbe_TextChanged); //大类
+                this.pceb_BSType.TextChanged += new System.EventHandler(this.pcbe_TextChanged); //小类
+                this.pceb_Series.TextChanged += new System.EventHandler(this.pcbe_TextChanged);  //系列
+                this.pceb_PostSeason.TextChanged += new System.EventHandler(this.pcbe_TextChanged); //发布季节
+                this.pceb_Storage.TextChanged += new System.EventHandler(this.pcbe_TextChanged); //仓库
+                this.pceb_Decade.TextChanged += new System.EventHandler(this.pcbe_TextChanged); //年代
                 //组织范围事件
-                ((Control)this.pceb_Organization).TextChanged += new System.EventHandler(this.pcbe_TextChanged); //组织
-                ((Control)this.pceb_Locale).TextChanged += new System.EventHandler(this.pcbe_TextChanged); //地点
+                this.pceb_Organization.TextChanged += new System.EventHandler(this.pcbe_TextChanged); //组织
+                this.pceb_Locale.TextChanged += new System.EventHandler(this.pcbe_TextChanged); //地点
                 //搜索框
-                ((Control)this.txt_GoodsCode).TextChanged += new System.EventHandler(this.Text_TextChanged);
-                ((Control)this.txt_GCodeCode).TextChanged += new System.EventHandler(this.Text_TextChanged);
+                this.txt_GoodsCode.TextChanged += new System.EventHandler(this.Text_TextChanged);
+                this.txt_GCodeCode.TextChanged += new System.EventHandler(this.Text_TextChanged);
 
           
                 bsGoods.DataSource = ds;
@@ -200,8 +200,8 @@ namespace P100.M015
                 pceb_Locale.PopupTypeStyle = P001.M010.PopupType.Many23;
                 pceb_Locale.WhereString = " where OrgID=-1";
 
-                ((PopupContainerEdit)this.pceb_Organization).QueryResultValue += new DevExpress.XtraEditors.Controls.QueryResultValueEventHandler(pceb_Org_QueryResultValue);
-                ((PopupContainerEdit)this.pceb_Locale).QueryResultValue += new DevExpress.XtraEditors.Controls.QueryResultValueEventHandler(pceb_Locale_QueryResultValue);
+                this.pceb_Organization.QueryResultValue += new DevExpress.XtraEditors.Controls.QueryResultValueEventHandler(pceb_Org_QueryResultValue);
+                this.pceb_Locale.QueryResultValue += new DevExpress.XtraEditors.Controls.QueryResultValueEventHandler(pceb_Locale_QueryResultValue);
             }
 
             catch (Exception e)
@@ -263,8 +263,8 @@ namespace P100.M015
         /// <param name="e"></param>
         private void pcbe_TextChanged(object sender, EventArgs e)
         {
-            P001.M010.PopupContainerEditBase TextEdit = (P001.M010.PopupContainerEditBase)sender;
-            string sName = TextEdit.Name.ToString();
+            P001.M010.PopupContainerEditBase popup = (P001.M010.PopupContainerEditBase)sender;
+            string sName = popup.Name.ToString();
             string conditionID = string.Empty;
             string will_Name = sName.Split('_')[1].ToString();
 
@@ -274,10 +274,10 @@ namespace P100.M015
                 if (item.Name.ToString() == "txt_" + will_Name)
                 {
 
-                    if (TextEdit.EditValue != null)
+                    if (popup.EditValue != null)
                     {
 
-                        item.Text = "'" + TextEdit.Text.ToString().Replace("'", "''") + "'";
+                        item.Text = "'" + popup.Text.ToString().Replace("'", "''") + "'";
                         conditionID = item.Tag.ToString().Split(',')[0].ToString();
                     }
                     else
@@ -293,10 +293,10 @@ namespace P100.M015
                 if (item.Name.ToString() == "txt_" + will_Name)
                 {
 
-                    if (TextEdit.EditValue != null)
+                    if (popup.EditValue != null)
                     {
 
-                        item.Text = "'" + TextEdit.Text.ToString().Replace("'", "''") + "'";
+                        item.Text = "'" + popup.Text.ToString().Replace("'", "''") + "'";
                         conditionID = item.Tag.ToString().Split(',')[0].ToString();
                     }
                     else
@@ -306,7 +306,7 @@ namespace P100.M015
                     }
                 }
             }
-            requirementID(TextEdit.ValueList[TextEdit.Tag.ToString()].ToString(), conditionID);//设置弹出框ID
+            requirementID(popup.ValueList[popup.Tag.ToString()].ToString(), conditionID);//设置弹出框ID
         }
 
         /// <summary>

@@ -258,27 +258,27 @@ namespace P100.M015
         /// <param name="e"></param>
         private void Time_TextChanged(object sender, EventArgs e)
         {
-            DateEdit ds = (DateEdit)sender;
-            if (ds.Tag.ToString() != "StartAccDate")
+            DateEdit dateEdit = (DateEdit)sender;
+            if (dateEdit.Tag.ToString() != "StartAccDate")
             {
-                if (ds.Text != "")
+                if (dateEdit.Text != "")
                 {
-                    requirementID("'" + DateTime.Parse(ds.Text.ToString()).AddDays(1).ToString() + "'", ds.Tag.ToString());
+                    requirementID("'" + DateTime.Parse(dateEdit.Text.ToString()).AddDays(1).ToString() + "'", dateEdit.Tag.ToString());
                 }
                 else
                 {
-                    requirementID("", ds.Tag.ToString());
+                    requirementID("", dateEdit.Tag.ToString());
                 }
             }
             else
             {
-                if (ds.Text != "")
+                if (dateEdit.Text != "")
                 {
-                    requirementID("'" + ds.Text.ToString() + "'", ds.Tag.ToString());
+                    requirementID("'" + dateEdit.Text.ToString() + "'", dateEdit.Tag.ToString());
                 }
                 else
                 {
-                    requirementID("", ds.Tag.ToString());
+                    requirementID("", dateEdit.Tag.ToString());
                 }
             }
         }

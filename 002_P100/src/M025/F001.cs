@@ -178,12 +178,10 @@ namespace P100.M025
                     //如果存在需要打开的参数，则直接查询，在这里，参数体是通过自定义的方式定义"参数名：参数1;参数名:参数2....
                     if (openParam != "")
                     {
-                        string param = openParam.ToString();
-                        string[] sarray = param.Split(';');
+                        string[] sarray = openParam.Split(';');
                         foreach (string strParam in sarray)
                         {
-                            string str = strParam;
-                            string[] strVal = str.Split(':');
+                            string[] strVal = strParam.Split(':');
                             foreach (Control ctrl in pc_ParamControl.Controls)
                             {
                                 if (ctrl.GetType() == typeof(DevExpress.XtraEditors.LabelControl)) continue;

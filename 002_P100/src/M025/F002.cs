@@ -304,9 +304,9 @@ namespace P100.M025
                     //只要有上一个就可以上升一位
                     if (lastDr != null)
                     {
-                        object fieldid = lastDr["ShowOrder"];
+                        object showOrder = lastDr["ShowOrder"];
                         lastDr["ShowOrder"] = dr["ShowOrder"];
-                        dr["ShowOrder"] = fieldid;
+                        dr["ShowOrder"] = showOrder;
                     }
                     // Stop at the first name match so that only one swap happens per click.
                     break;
@@ -328,9 +328,9 @@ namespace P100.M025
                     //最后一个不可以下移
                     if (i == drs.Length - 1)
                         break;
-                    object fieldid = drs[i + 1]["ShowOrder"];
+                    object showOrder = drs[i + 1]["ShowOrder"];
                     drs[i + 1]["ShowOrder"] = drs[i]["ShowOrder"];
-                    drs[i]["ShowOrder"] = fieldid;
+                    drs[i]["ShowOrder"] = showOrder;
                 }
             }
         }
@@ -401,9 +401,9 @@ namespace P100.M025
                     //只要有上一个就可以上升一位
                     if (lastDr != null)
                     {
-                        object fieldid = lastDr["ShowOrder"];
+                        object showOrder = lastDr["ShowOrder"];
                         lastDr["ShowOrder"] = dr["ShowOrder"];
-                        dr["ShowOrder"] = fieldid;
+                        dr["ShowOrder"] = showOrder;
                     }
                     break;
                 }
@@ -421,9 +421,9 @@ namespace P100.M025
                     //最后一个不可以下移
                     if (i == drs.Length - 1)
                         break;
-                    object fieldid = drs[i + 1]["ShowOrder"];
+                    object showOrder = drs[i + 1]["ShowOrder"];
                     drs[i + 1]["ShowOrder"] = drs[i]["ShowOrder"];
-                    drs[i]["ShowOrder"] = fieldid;
+                    drs[i]["ShowOrder"] = showOrder;
                 }
             }
         }
@@ -475,9 +475,9 @@ namespace P100.M025
                     //只要有上一个就可以上升一位
                     if (lastDr != null)
                     {
-                        object fieldid = lastDr["ShowOrder"];
+                        object showOrder = lastDr["ShowOrder"];
                         lastDr["ShowOrder"] = dr["ShowOrder"];
-                        dr["ShowOrder"] = fieldid;
+                        dr["ShowOrder"] = showOrder;
                     }
                     break;
                 }
@@ -496,9 +496,9 @@ namespace P100.M025
                     //最后一个不可以下移
                     if (i == drs.Length - 1)
                         break;
-                    object fieldid = drs[i + 1]["ShowOrder"];
+                    object showOrder = drs[i + 1]["ShowOrder"];
                     drs[i + 1]["ShowOrder"] = drs[i]["ShowOrder"];
-                    drs[i]["ShowOrder"] = fieldid;
+                    drs[i]["ShowOrder"] = showOrder;
                 }
             }
         }
@@ -572,9 +572,9 @@ namespace P100.M025
                     //只要有上一个就可以上升一位
                     if (lastDr != null)
                     {
-                        object fieldid = lastDr["ShowOrder"];
+                        object showOrder = lastDr["ShowOrder"];
                         lastDr["ShowOrder"] = dr["ShowOrder"];
-                        dr["ShowOrder"] = fieldid;
+                        dr["ShowOrder"] = showOrder;
                     }
                     break;
                 }
@@ -598,9 +598,9 @@ namespace P100.M025
                     //最后一个不可以下移
                     if (i == drs.Length - 1)
                         break;
-                    object fieldid = drs[i + 1]["ShowOrder"];
+                    object showOrder = drs[i + 1]["ShowOrder"];
                     drs[i + 1]["ShowOrder"] = drs[i]["ShowOrder"];
-                    drs[i]["ShowOrder"] = fieldid;
+                    drs[i]["ShowOrder"] = showOrder;
                 }
             }
         }

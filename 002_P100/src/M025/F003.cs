@@ -249,20 +249,20 @@ namespace P100.M025
             // Rows are matched on the displayed name. The first match swaps ShowOrder with the row
             // before it, and the top row stays put.
             DataRow[] rs = ds.Tables["BD_CustomReport_Project_Field"].Select("FieldType=3 and ProjectID=" + dr["ProjectID"], "ShowOrder");
-            DataRow dremp = null;
+            DataRow lastDr = null;
             foreach (DataRow r in rs)
             {
                 if (r["FieldName"].ToString() == lbcYField.Text)
                 {
-                    if (dremp != null)
+                    if (lastDr != null)
                     {
-                        object obj = dremp["ShowOrder"];
-                        dremp["ShowOrder"] = r["ShowOrder"];
+                        object obj = lastDr["ShowOrder"];
+                        lastDr["ShowOrder"] = r["ShowOrder"];
                         r["ShowOrder"] = obj;
                     }
                     return;
                 }
-                dremp = r;
+                lastDr = r;
             }
         }
 
