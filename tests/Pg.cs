@@ -7,7 +7,7 @@ namespace MIVETRO.Tests
     /// <summary>Reads and sets rows straight in the server stand-in's database, values bound as parameters @p0, @p1 ...</summary>
     public static class Pg
     {
-        static string Connection => "Host=127.0.0.1;Username=postgres;Database=mivetro;Port=" + (Environment.GetEnvironmentVariable("MIVETRO_PGPORT") ?? "55432");
+        static string ConnectionString => "Host=127.0.0.1;Username=postgres;Database=mivetro;Port=" + (Environment.GetEnvironmentVariable("MIVETRO_PGPORT") ?? "55432");
 
         static NpgsqlCommand Command(NpgsqlConnection c, string sql, object[] args)
         {
@@ -18,7 +18,7 @@ namespace MIVETRO.Tests
 
         public static DataTable Query(string sql, params object[] args)
         {
-            using (NpgsqlConnection c = new NpgsqlConnection(Connection))
+            using (NpgsqlConnection c = new NpgsqlConnection(ConnectionString))
             {
                 c.Open();
                 DataTable t = new DataTable();
@@ -31,7 +31,7 @@ namespace MIVETRO.Tests
 
         public static void Execute(string sql, params object[] args)
         {
-            using (NpgsqlConnection c = new NpgsqlConnection(Connection))
+            using (NpgsqlConnection c = new NpgsqlConnection(ConnectionString))
             {
                 c.Open();
                 Command(c, sql, args).ExecuteNonQuery();

@@ -67,7 +67,7 @@ namespace MIVETRO.Tests
 
         static decimal Sum(GridView v, string field) { return Enumerable.Range(0, v.RowCount).Sum(i => Convert.ToDecimal(v.GetDataRow(i)[field])); }
 
-        static void Feet(GridView v, int rows, params object[] fieldAndSum)
+        static void CheckFooters(GridView v, int rows, params object[] fieldAndSum)
         {
             Assert.Equal(rows, v.RowCount);
             for (int i = 0; i < fieldAndSum.Length; i += 2)
@@ -79,7 +79,7 @@ namespace MIVETRO.Tests
         {
             // 03-10..03-20: opening = XSFH2603001+002 (3109.8); period: 445.2-119.4+858.6 and SK2603001 500.
             Report("F020_010_001", Dates(new DateTime(2026, 3, 10), new DateTime(2026, 3, 20)),
-                v => Feet(v, 4, "BeginAmount", 3109.8, "PeriodReceivable", 1184.4, "PeriodWithdraw", 500, "Balance", 3794.2));
+                v => CheckFooters(v, 4, "BeginAmount", 3109.8, "PeriodReceivable", 1184.4, "PeriodWithdraw", 500, "Balance", 3794.2));
         }
 
         [Fact]
@@ -104,7 +104,7 @@ namespace MIVETRO.Tests
                 + "insert into BVT_RecCancel (ID, LocID, RelID, AccDate, ShipSheetTypeID, ShipSheetID, ShipSheetCode, RecSheetID, CancelAmount) values (91, 1, 6, '2026-03-13', 35120, 3, 'XSFH2603003', 91, 200), (92, 1, 6, '2026-03-13', 35120, 3, 'XSFH2603003', 92, 200)");
             try
             {
-                Report("F020_010_003", Dates(new DateTime(2026, 3, 9), new DateTime(2026, 3, 12)), v => Feet(v, 2, "ShipmentsAmount", 2240.4, "CancelAmount", 1000,
+                Report("F020_010_003", Dates(new DateTime(2026, 3, 9), new DateTime(2026, 3, 12)), v => CheckFooters(v, 2, "ShipmentsAmount", 2240.4, "CancelAmount", 1000,
                     "NotCancelShipmentsSheetBalance", 1240.4, "CollectionAmount", 1400, "NotCancelCollectionSheetBalance", 400));
             }
             finally { Pg.Execute("delete from BVT_RecCancel where ID > 90; delete from BVT_RecSheet where SheetID > 90"); }
@@ -115,7 +115,7 @@ namespace MIVETRO.Tests
         {
             // the shipments of 03-08 and 03-09 stay in the balance; XSFH2603004 of 03-16 is after it
             Report("F020_010_004", Dates(new DateTime(2026, 3, 10), new DateTime(2026, 3, 15)),
-                v => Feet(v, 4, "CreditAmount", 43000, "ReceivableCreditBalance", 3435.6, "CanShipmentsMaxAmount", 39564.4));
+                v => CheckFooters(v, 4, "CreditAmount", 43000, "ReceivableCreditBalance", 3435.6, "CanShipmentsMaxAmount", 39564.4));
         }
 
         [Fact]
@@ -123,7 +123,7 @@ namespace MIVETRO.Tests
         {
             Report("F020_010_005", c => { }, v =>
             {
-                Feet(v, 1, "ActualSaleIncome", 477, "PlanSaleIncome", 2000, "DiscountAmount", 0);
+                CheckFooters(v, 1, "ActualSaleIncome", 477, "PlanSaleIncome", 2000, "DiscountAmount", 0);
                 Assert.Equal("P002", v.GetDataRow(0)["PosCode"]);
                 Assert.Equal(23.85m, (decimal)v.GetDataRow(0)["ActualPlanProportion"]);
             });
@@ -144,21 +144,21 @@ namespace MIVETRO.Tests
         public void PayableReconciliationListsOpeningRowsAndSheets()
         {
             Report("F020_010_007", Dates(new DateTime(2026, 3, 8), new DateTime(2026, 3, 20)),
-                v => Feet(v, 6, "CurrentPayable", 19970, "CurrentPayment", 3000));
+                v => CheckFooters(v, 6, "CurrentPayable", 19970, "CurrentPayment", 3000));
         }
 
         [Fact]
         public void PayableCancelMatchesReceiptsWithPayments()
         {
             // CGRK2603002 (03-06, paid 2000 by FK2603002) and CGRK2603003 (03-07), not those of 03-05 and 03-08
-            Report("F020_010_008", Dates(new DateTime(2026, 3, 6), new DateTime(2026, 3, 7)), v => Feet(v, 2, "ReceivingAmount", 10200, "CancelAmount", 2000,
+            Report("F020_010_008", Dates(new DateTime(2026, 3, 6), new DateTime(2026, 3, 7)), v => CheckFooters(v, 2, "ReceivingAmount", 10200, "CancelAmount", 2000,
                 "NotCancelReceivingSheetBalance", 8200, "CollectionAmount", 2000, "NotCancelPaymentSheetBalance", 0));
         }
 
         [Fact]
         public void PayableAvailableIsCreditLessTheSupplierBalance()
         {
-            Report("F020_010_009", c => { }, v => Feet(v, 3, "CreditAmount", 100000, "PayableCreditBalance", 10370, "CanAbrufbildungMaxAmount", 89630));
+            Report("F020_010_009", c => { }, v => CheckFooters(v, 3, "CreditAmount", 100000, "PayableCreditBalance", 10370, "CanAbrufbildungMaxAmount", 89630));
         }
 
         [Fact]
@@ -178,7 +178,7 @@ namespace MIVETRO.Tests
                     Reflect.Raise(Reflect.Get<Control>(dialog, "btn_OK"), "OnClick");
                     Application.DoEvents();
                     // DBFC2603001..003 sent from L001: 14 lines.
-                    Feet(Grid(report), 14, "Quantity", 38, "Amount", 9322, "BalCostAmount", 3660);
+                    CheckFooters(Grid(report), 14, "Quantity", 38, "Amount", 9322, "BalCostAmount", 3660);
                     Assert.True(dialog.IsDisposed);
                 }
             });
@@ -188,35 +188,35 @@ namespace MIVETRO.Tests
         public void MoveOutputSheetListsOtherOutLinesOfTheLocation()
         {
             Report("F030_010_003", Dates(Mar1, Mar31, c => { Type(c, "pceb_Loc", "L001"); Choose(c, "icbe_SheetType", "其他出库"); }),
-                v => Feet(v, 3, "Quantity", 3, "Amount", 897, "DiscAmount", 897));
+                v => CheckFooters(v, 3, "Quantity", 3, "Amount", 897, "DiscAmount", 897));
         }
 
         [Fact]
         public void MoveOutputStatTotalsOtherInAndOutPerSheet()
         {
             Report("F030_010_004", Dates(Mar1, Mar31, c => Type(c, "pceb_Loc", "L001")),
-                v => Feet(v, 4, "Quantity", 6, "Amount", 1594));
+                v => CheckFooters(v, 4, "Quantity", 6, "Amount", 1594));
         }
 
         [Fact]
         public void BuySheetListsReceiptLinesOfTheLocation()
         {
             Report("F030_020_001", Dates(Mar1, Mar31, c => { Type(c, "pceb_Loc", "L001"); Choose(c, "icbe_SheetType", "采购入库单"); }),
-                v => Feet(v, 19, "Quantity", 189, "Amount", 47911, "DiscAmount", 18640));
+                v => CheckFooters(v, 19, "Quantity", 189, "Amount", 47911, "DiscAmount", 18640));
         }
 
         [Fact]
         public void BuyStatTotalsReceiptsPerSheetInTheRegion()
         {
             Report("F030_020_002", Dates(Mar1, Mar31, c => { Type(c, "pceb_Region", "HD"); Choose(c, "icbe_SheetType", "采购入库单"); }),
-                v => Feet(v, 4, "Quantity", 189, "Amount", 47911, "DiscPrice", 18640));
+                v => CheckFooters(v, 4, "Quantity", 189, "Amount", 47911, "DiscPrice", 18640));
         }
 
         [Fact]
         public void SaleSheetListsSendLinesOfTheLocation()
         {
             Report("F030_030_001", Dates(Mar1, Mar31, c => { Type(c, "pceb_Loc", "L001"); Choose(c, "icbe_SheetType", "销售单"); }),
-                v => Feet(v, 6, "Quantity", 21, "Amount", 5819, "DiscAmount", 3555, "BalCostAmount", 2260));
+                v => CheckFooters(v, 6, "Quantity", 21, "Amount", 5819, "DiscAmount", 3555, "BalCostAmount", 2260));
         }
 
         [Fact]
@@ -235,14 +235,14 @@ namespace MIVETRO.Tests
         public void SaleStatTotalsSheetsOfTheArea()
         {
             Report("F030_030_002", Dates(Mar1, Mar31, c => Type(c, "pceb_Area", "GZ")),
-                v => Feet(v, 1, "Quantity", 9, "Amount", 1431, "DiscPrice", 858.6));
+                v => CheckFooters(v, 1, "Quantity", 9, "Amount", 1431, "DiscPrice", 858.6));
         }
 
         [Fact]
         public void InventorySheetListsCountedLinesOfTheLocation()
         {
             Report("F030_040_001", Dates(Mar1, Mar31, c => Type(c, "pceb_Loc", "L001")),
-                v => Feet(v, 3, "LockQuantity", 6, "NewQuantity", 6, "DiffQuantity", 0, "NewAmount", 1594, "DiffAmount", 200, "DiffBalAmount", 70));
+                v => CheckFooters(v, 3, "LockQuantity", 6, "NewQuantity", 6, "DiffQuantity", 0, "NewAmount", 1594, "DiffAmount", 200, "DiffBalAmount", 70));
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Server
         {
             int number = e.SqlState == "23503" ? 547 : e.SqlState == "23505" ? 2627 : e.SqlState == "23514" ? 547 : 0;
             string msg = e.SqlState == "23514" ? "CHECK 约束: " + e.MessageText : e.MessageText;
-            return number == 0 ? new Exception(msg) : new SqlError(number, msg);
+            return number == 0 ? new Exception(msg) : new NumberedSqlException(number, msg);
         }
 
         /// <summary>A SqlException with one error of that number, as SqlClient raises it.</summary>
@@ -37,10 +37,10 @@ namespace Server
         /// <summary>Thrown on the server; crosses remoting as SqlErrorRef, which the client turns back into a SqlException
         /// (SqlException itself drops its Errors, and so its Number, when serialized).</summary>
         [Serializable]
-        class SqlError : Exception
+        class NumberedSqlException : Exception
         {
             readonly int number;
-            public SqlError(int number, string msg) : base(msg) { this.number = number; }
+            public NumberedSqlException(int number, string msg) : base(msg) { this.number = number; }
 
             public override void GetObjectData(SerializationInfo info, StreamingContext context)
             {

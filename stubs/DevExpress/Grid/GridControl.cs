@@ -62,9 +62,9 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection Views { get; }
         public ViewRepositoryCollection ViewCollection => Views;
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
-        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
+        public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
-        public RepositoryItemList RepositoryItems { get; } = new RepositoryItemList();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public object ExternalRepository { get; set; }
         public BaseView DefaultView => mainView;
         public BaseView FocusedView { get => mainView; set { } }
@@ -214,8 +214,8 @@ namespace DevExpress.XtraGrid
         class FooterPanel : Panel { public FooterPanel() { DoubleBuffered = true; ResizeRedraw = true; } }
     }
 
-    public class RepositoryItemList : List<RepositoryItem> { }
-    public class ControlNavigator { public string Name { get; set; } = ""; public bool Visible { get; set; } }
+    public class RepositoryItemCollection : List<RepositoryItem> { }
+    public class GridControlNavigator { public string Name { get; set; } = ""; public bool Visible { get; set; } }
     public class GridLevelTree { public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>(); }
     public class GridLevelNode
     {
