@@ -258,8 +258,8 @@ namespace MIVETRO.Tests
         [Fact]
         public void EditingADraftNeedsTheEditRightAndClearingItEmptiesTheScreen()
         {
-            string lines = "update BBT_BuyReceiveSheetDetail set RefSheetID = {0}, RefDetailID = {1} where SheetID = (select SheetID from BBT_BuyReceiveSheet where SheetCode = 'CGRK2603005')";
-            Pg.Execute(string.Format(lines, -1, -1));     // a draft not copied from the order
+            string refs = "update BBT_BuyReceiveSheetDetail d set RefSheetID = @p0, RefDetailID = @p1 from BBT_BuyReceiveSheet s where s.SheetID = d.SheetID and s.SheetCode = 'CGRK2603005'";
+            Pg.Execute(refs, -1, -1);     // a draft not copied from the order
             try
             {
                 Ui.Run(() =>
@@ -276,7 +276,7 @@ namespace MIVETRO.Tests
                     }
                 });
             }
-            finally { Pg.Execute(string.Format(lines, 1, 4)); }
+            finally { Pg.Execute(refs, 1, 4); }
         }
 
         [Fact]

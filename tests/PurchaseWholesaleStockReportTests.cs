@@ -60,9 +60,10 @@ namespace MIVETRO.Tests
             March(c);
             Check(search(), 18, "ReceiveQuantity", 187, "ReceiveDiscPrice", 18480, "ReceiveRetailPrice", 47513, "ReturnQuantity", 3, "SumQuantity", 184, "SumDiscPrice", 18170);
             Type(c, "deEndTime", "2026-03-06");     // CGRK2603001/002 (03-05, 03-06): 72 + 55; CGRK2603003 (03-07) is after the range
-            Pg.Execute("update BBT_BuyReceiveSheet set AccDate = '2026-03-07' where SheetCode = 'CGRK2603003'");     // even when posted at midnight
+            string posted = "update BBT_BuyReceiveSheet set AccDate = @p0 where SheetCode = 'CGRK2603003'";
+            Pg.Execute(posted, new DateTime(2026, 3, 7));     // even when posted at midnight
             try { Check(search(), 12, "ReceiveQuantity", 127, "ReturnQuantity", 0); }
-            finally { Pg.Execute("update BBT_BuyReceiveSheet set AccDate = '2026-03-07 18:00' where SheetCode = 'CGRK2603003'"); }
+            finally { Pg.Execute(posted, new DateTime(2026, 3, 7, 18, 0, 0)); }
             Type(c, "deEndTime", "2026-03-31");
             Pick(c, "pcbe_RelCode", "G001");
             Check(search(), 8, "ReceiveQuantity", 72);
