@@ -57,6 +57,32 @@ namespace MIVETRO.Tests
             Assert.True(failed.Count == 0, string.Join("\n", failed));
         }
 
+        [Fact]
+        public void CustomerLookupsListOnlyTheChosenCustomerAndNoDeletedSharedOne()
+        {
+            List<string> failed = new List<string>();
+            // K002 (RelID 5), a distributor shared in admin's organisation, deleted
+            Pg.Execute("update FOT_RelatedUnit set IsDeleted = @p0 where RelID = 5", true);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Session.As("admin");
+                    foreach (SelectPopupType t in new[] { SelectPopupType.客户地址, SelectPopupType.客户联系人, SelectPopupType.客户_地址_联系人,
+                        SelectPopupType.分销客户_地址_联系人, SelectPopupType.分销客户地址联系人 })
+                        using (F001 f = new F001(new SelectDataInfo(t), "", Params(t)))
+                        {
+                            f.InitData();
+                            // the address and contact lookups are for customer 4 (Params)
+                            string bad = t == SelectPopupType.客户地址 || t == SelectPopupType.客户联系人 ? "RelID <> 4" : "RelID = 5";
+                            if (Reflect.Get<DataSet>(f, "ds").Tables[0].Select(bad).Length > 0) failed.Add(t.ToString());
+                        }
+                });
+            }
+            finally { Pg.Execute("update FOT_RelatedUnit set IsDeleted = @p0 where RelID = 5", false); }
+            Assert.Empty(failed);
+        }
+
         /// <summary>Opens 采购入库单浏览 from the menu and lists March's receipts with F8; returns the list.</summary>
         static FormBase MarchReceipts(App app)
         {

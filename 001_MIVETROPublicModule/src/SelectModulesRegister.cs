@@ -856,7 +856,7 @@ namespace MIVETRO.PublicModule
             ModulesInfoList.Add(
                SelectPopupType.团购客户_地址_联系人, new SelectModulesInfo("选择客户", "FOT_RelatedUnit",
                "select Rel.RelID,Rel.RelCode,Rel.RelName,Rel.HelpCode,(select top 1 ContactName from FOT_RelatedUnitContact where IsDefault=1 and RelID=Rel.RelID) ContactName,(select top 1 AddressName from FOT_RelatedUnitAddress where IsDefault=1 and RelID=Rel.RelID) AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID",
-                " where Rel.IsDeleted = 0 and (Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 2 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 2 and Rel.IsLocked=0)",
+                " where Rel.IsDeleted = 0 and ((Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 2 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 2 and Rel.IsLocked=0))",
                "", new[]
                {
                         "RelCode:代码",
@@ -872,7 +872,7 @@ namespace MIVETRO.PublicModule
             ModulesInfoList.Add(
                SelectPopupType.分销客户_地址_联系人, new SelectModulesInfo("选择客户", "FOT_RelatedUnit",
                  "select Rel.RelID,Rel.RelCode,Rel.RelName,Rel.HelpCode,(select top 1 ContactName from FOT_RelatedUnitContact where IsDefault=1 and RelID=Rel.RelID) ContactName,(select top 1 AddressName from FOT_RelatedUnitAddress where IsDefault=1 and RelID=Rel.RelID) AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID",
-              " where Rel.IsDeleted = 0 and (Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) ",
+              " where Rel.IsDeleted = 0 and ((Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0)) ",
               "", new[]
               {
                         "RelCode:代码",
@@ -888,7 +888,7 @@ namespace MIVETRO.PublicModule
             ModulesInfoList.Add(
              SelectPopupType.客户_地址_联系人, new SelectModulesInfo("选择客户", "FOT_RelatedUnit",
                 "select Rel.RelID,Rel.RelCode,Rel.RelName,Rel.HelpCode,(select top 1 ContactName from FOT_RelatedUnitContact where IsDefault=1 and RelID=Rel.RelID) ContactName,(select top 1 AddressName from FOT_RelatedUnitAddress where IsDefault=1 and RelID=Rel.RelID) AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID",
-              " where Rel.IsDeleted = 0 and ((Rel.CSTypeID = 1 and Rel.UnitTypeID = 2) or (Rel.CSTypeID = 1 and Rel.UnitTypeID = 1) and Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.IsLocked=0) or ((Rel.CSTypeID = 1 and Rel.UnitTypeID = 2) or (Rel.CSTypeID = 1 and Rel.UnitTypeID = 1) and FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.IsLocked=0)",
+              " where Rel.IsDeleted = 0 and ((((Rel.CSTypeID = 1 and Rel.UnitTypeID = 2) or (Rel.CSTypeID = 1 and Rel.UnitTypeID = 1)) and Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.IsLocked=0) or (((Rel.CSTypeID = 1 and Rel.UnitTypeID = 2) or (Rel.CSTypeID = 1 and Rel.UnitTypeID = 1)) and FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.IsLocked=0))",
               "", new[]
               {
                         "RelCode:代码",
@@ -938,7 +938,7 @@ namespace MIVETRO.PublicModule
             ModulesInfoList.Add(
                SelectPopupType.分销客户地址联系人, new SelectModulesInfo("选择分销客户_地址_联系人", "FOT_RelatedUnit",
                   "select Rel.RelID,Rel.RelCode,Rel.HelpCode,Rel.RelName,(select top 1 ContactName from FOT_RelatedUnitContact where IsDefault=1 and RelID=Rel.RelID) ContactName,(select top 1 AddressName from FOT_RelatedUnitAddress where IsDefault=1 and RelID=Rel.RelID) AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID",
-              " where Rel.IsDeleted = 0 and (Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) ",
+              " where Rel.IsDeleted = 0 and ((Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0)) ",
               "",
                   new[]
                {
@@ -957,7 +957,7 @@ namespace MIVETRO.PublicModule
             ModulesInfoList.Add(
               SelectPopupType.客户地址, new SelectModulesInfo("选择客户地址", "FOT_RelatedUnit",
                   "select Rel.RelID,Rel.RelCode,Rel.HelpCode,Rel.RelName,Address.AddressCode,Address.AddressName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID Left Join FOT_RelatedUnitAddress Address on Address.RelID = Rel.RelID",
-                  " where Rel.RelID=#RelID and Rel.IsDeleted = 0 and (Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0)",
+                  " where Rel.RelID=#RelID and Rel.IsDeleted = 0 and ((Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0))",
                   "",
                   new[]
                   {
@@ -974,7 +974,7 @@ namespace MIVETRO.PublicModule
             ModulesInfoList.Add(
               SelectPopupType.客户联系人, new SelectModulesInfo("选择客户联系人", "FOT_RelatedUnit",
                   "select Rel.RelID,Rel.RelCode,Rel.HelpCode,Rel.RelName,Contact.ContactCode,Contact.ContactName from FOT_RelatedUnit Rel Left Join FOT_Location On Rel.LocID = FOT_Location.LocID Left Join FOT_RelatedUnitContact Contact on Contact.RelID = Rel.RelID",
-                  " where Rel.RelID=#RelID and Rel.IsDeleted = 0 and (Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0)",
+                  " where Rel.RelID=#RelID and Rel.IsDeleted = 0 and ((Rel.LocID=" + User.LocationID + " and Rel.IsShare=0 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0) or (FOT_Location.OrgID=" + User.OrganizationID + " and Rel.IsShare=1 and Rel.CSTypeID = 1 and Rel.UnitTypeID = 1 and Rel.IsLocked=0))",
                   "",
                   new[]
                   {
