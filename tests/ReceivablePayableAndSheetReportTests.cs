@@ -236,6 +236,9 @@ namespace MIVETRO.Tests
         {
             Report("F030_030_002", Dates(Mar1, Mar31, c => Type(c, "pceb_Area", "GZ")),
                 v => CheckFooters(v, 1, "Quantity", 9, "Amount", 1431, "DiscPrice", 858.6));
+            // the organisation alone narrows it too: ORG02's only sale is that one at L003
+            Report("F030_030_002", Dates(Mar1, Mar31, c => Type(c, "pceb_Org", "ORG02")),
+                v => CheckFooters(v, 1, "Quantity", 9, "Amount", 1431, "DiscPrice", 858.6));
         }
 
         [Fact]

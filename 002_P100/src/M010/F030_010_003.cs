@@ -216,6 +216,10 @@ namespace P100.M010{
                                 "@SheetTypeID"
                             };
                 ArrayList partvalue = new ArrayList();
+                if (pceb_Org.ValueList.Count != 0)
+                {
+                    QueryCond = QueryCond + " and FOT_Organization.OrgID='" + Convert.ToString(pceb_Org.ValueList["OrgID"]).Replace("'", "''") + "'";
+                }
                 if (pceb_Loc.ValueList.Count != 0)
                 {
                     // Each filter adds an " and ..." clause, so QueryCond is either empty or

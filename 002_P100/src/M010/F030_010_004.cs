@@ -296,6 +296,10 @@ namespace P100.M010
 
                 // Each filter is added only when its popup has a selection. Every clause starts
                 // with " and", so the stored procedure must supply its own leading condition.
+                if (pceb_Org.ValueList.Count != 0)
+                {
+                    strWhere += " and FOT_Organization.OrgID=" + SqlNumber(pceb_Org.ValueList["OrgID"]);
+                }
                 if (pceb_Loc.ValueList.Count != 0)
                 {
                     strWhere += " and BP_JXC.LocID=" + SqlText(pceb_Loc.ValueList["LocID"]);

@@ -302,14 +302,17 @@ namespace P100.M010
             {
                 // Each filter adds its own " and ..." clause, so an empty string means no extra
                 // conditions. The stored procedure has to accept the text as a continuation of its
-                // own WHERE clause. The organisation is not added directly; it only narrows which
-                // locations can be picked.
+                // own WHERE clause. The organisation also narrows which locations can be picked.
                 string queryCond = "";
                 ArrayList paramName = new ArrayList();
                 paramName.Add("@QueryCond");
                 paramName.Add("@SheetTypeID");
 
                 ArrayList paramValue = new ArrayList();
+                if (pceb_Org.ValueList.Count != 0)
+                {
+                    queryCond = queryCond + " and FOT_Organization.OrgID='" + Convert.ToString(pceb_Org.ValueList["OrgID"]).Replace("'", "''") + "'";
+                }
                 if (pceb_Loc.ValueList.Count != 0)
                 {
                     // Every selected ID is quote-doubled the same way as in the organisation

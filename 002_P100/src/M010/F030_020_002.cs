@@ -180,6 +180,10 @@ namespace P100.M010
                 spParam.Add("@SheetTypeID");
                 ArrayList varParam = new ArrayList();
 
+                if (pceb_Org.ValueList.Count != 0)
+                {
+                    whereStr = whereStr + " and FOT_Organization.OrgID='" + Convert.ToString(pceb_Org.ValueList["OrgID"]).Replace("'", "''") + "'";
+                }
                 if (pceb_Loc.ValueList.Count != 0)
                 {
                     whereStr = whereStr + " and SheetLocID=" + pceb_Loc.ValueList["LocID"];

@@ -128,8 +128,8 @@ namespace P100.M010
                                                                                                    });
 
                 pceb_Org.DisplayMember = "OrgName";
-                // The popup copies these fields into ValueList. Search reads "LocID" and "ID", and
-                // the org handler reads "OrgID", so those keys must stay in these lists.
+                // The popup copies these fields into ValueList. Search reads "OrgID", "LocID" and "ID",
+                // and the org handler reads "OrgID", so those keys must stay in these lists.
                 pceb_Org.FieldsList = new Fields[] { new Fields("OrgName", "OrgName"), new Fields("OrgCode", "OrgCode"), new Fields("OrgID", "OrgID") };
                 pceb_Org.PopupTypeStyle = PopupType.Client;
 
@@ -236,6 +236,10 @@ namespace P100.M010
                 alFrom.Add("@QueryCond");
                 alFrom.Add("@SheetTypeID");
                 ArrayList alTo = new ArrayList();
+                if (pceb_Org.ValueList.Count != 0)
+                {
+                    whereSTR = whereSTR + " and FOT_Organization.OrgID='" + Convert.ToString(pceb_Org.ValueList["OrgID"]).Replace("'", "''") + "'";
+                }
                 if (pceb_Loc.ValueList.Count != 0)
                 {
                     // Each filter appends " and ..." text, so the stored procedure must start its
