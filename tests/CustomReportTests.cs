@@ -182,7 +182,7 @@ namespace MIVETRO.Tests
         public void SearchByProcedureGivesTheStoresDailySales()
         {
             string expected = string.Join("\n", Db("select to_char(date_trunc('day', s.SheetDate), 'YYYY-MM-DD'), p.PosName, count(*), sum(s.SaleAmount)::numeric(18,2) from BRT_PosSheet s join FOT_Pos p on p.PosID = s.PosID where " + Month + " group by 1, p.PosCode, p.PosName order by 1, p.PosCode"));
-            string one = string.Join("\n", Db("select p.PosID, count(*) from BRT_PosSheet s join FOT_Pos p on p.PosID = s.PosID where " + Month + " group by p.PosID order by p.PosCode limit 1"));
+            string one = string.Join("\n", Db("select p.PosID, count(*), count(*) filter (where s.SheetDate < '2026-03-14') from BRT_PosSheet s join FOT_Pos p on p.PosID = s.PosID where " + Month + " group by p.PosID order by p.PosCode limit 1"));
             Ui.Run(() =>
             {
                 using (App app = new App("admin"))
@@ -192,6 +192,11 @@ namespace MIVETRO.Tests
                     ((LookUpEdit)Param(f, "PosID")).EditValue = int.Parse(one.Split('|')[0]);
                     App.Click(f, "btnSearch");
                     Assert.Equal(int.Parse(one.Split('|')[1]), Result(f).Rows.Cast<DataRow>().Sum(r => (int)r["SheetCount"]));
+                    // an empty start date is no bound: up to 03-13
+                    ((DateEdit)Param(f, "BeginDate")).EditValue = null;
+                    ((DateEdit)Param(f, "EndDate")).EditValue = new DateTime(2026, 3, 13);
+                    App.Click(f, "btnSearch");
+                    Assert.Equal(int.Parse(one.Split('|')[2]), Result(f).Rows.Cast<DataRow>().Sum(r => (int)r["SheetCount"]));
                 }
             });
         }

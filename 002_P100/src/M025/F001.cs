@@ -955,7 +955,8 @@ namespace P100.M025
                     if (dr.IsNull("DataType")) continue;
                     if (dr["ParaName"].ToString() != name) continue;
                     parName.Add(ctrl.Name.Replace("_", "@"));
-                    switch (dr["DataType"].ToString().ToLower())
+                    // An empty box goes as an empty value, as the SQL search skips it, not parsed.
+                    switch (value == "" ? "" : dr["DataType"].ToString().ToLower())
                     {
                         case "datetime": parValue.Add(DateTime.Parse(value)); break;
                         case "int": parValue.Add(int.Parse(value)); break;
