@@ -316,7 +316,7 @@ namespace MIVETRO.Tests
                     ranges.ShowPopup();
                     Assert.Equal(Db("select RangeID from BD_Rang").Rows.Count, ((DataTable)Reflect.Get<DataGridView>(ranges, "grid").DataSource).Rows.Count);
                     ranges.CancelPopup();
-                    foreach (string[] pick in new[] { new[] { "商品品牌", "都市丽影" }, new[] { "性别", "女" } })
+                    foreach (string[] pick in new[] { new[] { "商品品牌", "都市丽影" }, new[] { "性别", "男" } })
                     {
                         // what the range and object popups put into the row, from the ranges' own lists
                         DataRow range = Db("select RangeID, RangeName, RangeSql from BD_Rang").Select("RangeName = '" + pick[0] + "'")[0];
@@ -329,9 +329,10 @@ namespace MIVETRO.Tests
                         Reflect.Call(f, "FormKeyDown", gv, new KeyEventArgs(Keys.Return));
                     }
                     Assert.Equal(3, gv.RowCount);
-                    Click(f, "btnOK");
-                    Assert.Equal(" View_ArchiveGoods.BrandID=1 or  View_ArchiveGoods.GenderID=2", where);
-                    Assert.Equal(new[] { 1, 2, 3, 4 }, Db("select GoodsID from View_ArchiveGoods where" + where + " order by 1").Rows.Cast<DataRow>().Select(r => (int)r[0]));
+                    // brand 1 and gender 1 are two targets of different ranges, not a duplicate
+                    Assert.Empty(Answering(() => Click(f, "btnOK")));
+                    Assert.Equal(" View_ArchiveGoods.BrandID=1 or  View_ArchiveGoods.GenderID=1", where);
+                    Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, Db("select GoodsID from View_ArchiveGoods where" + where + " order by 1").Rows.Cast<DataRow>().Select(r => (int)r[0]));
                 }
             });
         }
@@ -371,6 +372,8 @@ namespace MIVETRO.Tests
                         Assert.Equal(new[] { Color.FromArgb(220, 101, 54), Color.FromArgb(136, 194, 54) }, new[] { colour(0, "F1"), colour(0, "F2") });
                         gv.GetDataRow(1)["F1S"] = DBNull.Value;   // a size without an open remainder
                         Assert.Equal(Color.FromArgb(136, 194, 54), colour(1, "F1T"));
+                        Reflect.Get<BindingSource>(f, "bsDetail").Position = 1;   // its footer counts that size as 0
+                        Assert.Equal("0,0,0,4", sizes(""));
                         gv.GetDataRow(1)["F1S"] = 0m;
                         Click(f, "btn_Order");
                     }

@@ -225,9 +225,9 @@ namespace MIVETRO.PublicModule.PublicForm
                 MessageBox.Show("在商品范围存在‘所有’的时候，不能存在其他范围，且只能存在一个为‘所有’的商品范围’");
                 return false;
             }
-            // Rows are compared by TypeID alone. Two rows with the same TypeID are rejected even
-            // when their range kinds differ.
-            DataTable dt = ds.Tables["SelectRange"].DefaultView.ToTable(true, "TypeID");
+            // Rows are compared by range kind and target, so brand 5 and supplier 5 are two
+            // targets.
+            DataTable dt = ds.Tables["SelectRange"].DefaultView.ToTable(true, "RangeID", "TypeID");
             // The view filter is cleared only after the distinct copy is taken, so any filter
             // active at that moment also limits the copy.
             ds.Tables["SelectRange"].DefaultView.RowFilter = "";

@@ -281,7 +281,7 @@ namespace MIVETRO.PublicModule.PublicForm
                 if (this.gv_Detail.Columns["F" + i] == null)
                     continue;
 
-                decimal dvalue = Convert.ToDecimal(drv["F" + i + "S"]);
+                decimal dvalue = drv["F" + i + "S"] != DBNull.Value ? Convert.ToDecimal(drv["F" + i + "S"]) : 0;
                 this.gv_Detail.Columns["F" + i].SummaryItem.SetSummary(DevExpress.Data.SummaryItemType.Custom, dvalue.ToString("N0"));
                 this.gv_Detail.Columns["F" + i].SummaryItem.Tag = dvalue;
 
