@@ -196,6 +196,8 @@ namespace MIVETRO.Tests
             Assert.DoesNotContain("备注", header);
             Assert.Equal(6, lines.Length);
             Assert.Equal(SheetCodes, lines.Skip(1).Select(l => l.Split(',')[9]));
+            // a folder where no file can be written: the export tells why it failed
+            Assert.Equal(new[] { "Could not find file \"/proc/mivetro-test.csv\"" }, GridMenu("导出CsvToolStripMenuItem", "/proc/mivetro-test.csv"));
         }
     }
 }

@@ -1324,7 +1324,7 @@ namespace MIVETRO.PublicModule
             }
             MessageBox.Show("导出成功！");
           }
-          catch { }
+          catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
 
@@ -1358,7 +1358,7 @@ namespace MIVETRO.PublicModule
                 // Drops the trailing comma.
                 s1.Remove(s1.Length - 1, 1);
                 sw.WriteLine(s1);
-                int RowCount = gv.RowCount;
+                int RowCount = gv.DataRowCount;
                 for (int i1 = 0; i1 < RowCount; i1++)
                 {
                     DataRow dr = gv.GetDataRow(i1);
@@ -1381,8 +1381,8 @@ namespace MIVETRO.PublicModule
                 sw.Close();
                 MessageBox.Show("导出成功！");
             }
-            catch
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); }
         }
 
 
@@ -1414,7 +1414,7 @@ namespace MIVETRO.PublicModule
                 }
                 s1.Remove(s1.Length - 1, 1);
                 sw.WriteLine(s1);
-                int RowCount = gv.RowCount;
+                int RowCount = gv.DataRowCount;
                 for (int i1 = 0; i1 < RowCount; i1++)
                 {
                     DataRow dr = gv.GetDataRow(i1);
@@ -1439,8 +1439,8 @@ namespace MIVETRO.PublicModule
                 sw.Close();
                 MessageBox.Show("导出成功！");
             }
-            catch
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); }
         }
 
         //权限控制编辑状态

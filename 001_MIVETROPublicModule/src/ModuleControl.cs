@@ -325,8 +325,9 @@ namespace MIVETRO.PublicModule
                 }
                 MessageBox.Show("导出成功！");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -369,15 +370,15 @@ namespace MIVETRO.PublicModule
                 }
 
                 // Drops the trailing comma. This needs at least one visible column: with none,
-                // Length - 1 is -1, Remove throws, and the export ends with no message.
+                // Length - 1 is -1, Remove throws, and the export ends with that error's message.
                 header.Remove(header.Length - 1, 1);
                 out_StreamWriter.WriteLine(header);
 
-                int count = gv.RowCount;
+                int count = gv.DataRowCount;
                 for (int j = 0; j < count; j++)
                 {
-                    // Rows are read by visible index, so the file follows the grid's current
-                    // filter and sort.
+                    // Rows are read by data row handle, which skips group rows and follows the
+                    // grid's current filter and sort.
                     DataRow dr = gv.GetDataRow(j);
                     data.Remove(0, data.Length);
                     for (int k = 0; k < gv.Columns.Count; k++)
@@ -404,8 +405,9 @@ namespace MIVETRO.PublicModule
 
                 MessageBox.Show("导出成功！");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
