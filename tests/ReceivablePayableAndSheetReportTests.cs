@@ -121,12 +121,18 @@ namespace MIVETRO.Tests
         [Fact]
         public void InnInInnSaleComparesTheInnShopsSalesWithItsPlan()
         {
-            Report("F020_010_005", c => { }, v =>
+            // a February plan of 1000 without sales: the total ratio is 477 over 3000, not the rows' ratios added
+            Pg.Execute("insert into FOT_PosSalePlan (PosID, PlanMonth, PlanAmount) values (2, @p0, 1000)", new DateTime(2026, 2, 1));
+            try
             {
-                CheckFooters(v, 1, "ActualSaleIncome", 477, "PlanSaleIncome", 2000, "DiscountAmount", 0);
-                Assert.Equal("P002", v.GetDataRow(0)["PosCode"]);
-                Assert.Equal(23.85m, (decimal)v.GetDataRow(0)["ActualPlanProportion"]);
-            });
+                Report("F020_010_005", c => { }, v =>
+                {
+                    CheckFooters(v, 2, "ActualSaleIncome", 477, "PlanSaleIncome", 3000, "DiscountAmount", 0, "ActualPlanProportion", 15.9);
+                    Assert.Equal("P002", v.GetDataRow(1)["PosCode"]);
+                    Assert.Equal(23.85m, (decimal)v.GetDataRow(1)["ActualPlanProportion"]);
+                });
+            }
+            finally { Pg.Execute("delete from FOT_PosSalePlan where PosID = 2 and PlanMonth = @p0", new DateTime(2026, 2, 1)); }
         }
 
         [Fact]

@@ -36,9 +36,9 @@ namespace P100.M010
                 gv_InnInInnSale.OptionsView.ShowFooter = true;
                 colActualSaleIncome.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                 colPlanSaleIncome.SummaryItem.SummaryType= DevExpress.Data.SummaryItemType.Sum;
-                // The ratio column is summed like the amount columns, so its footer and group
-                // totals add ratios together rather than recomputing actual over plan.
-                colActualPlanProportion.SummaryItem.SummaryType= DevExpress.Data.SummaryItemType.Sum;
+                // The ratio's footer and group totals are actual over plan of their rows, worked out
+                // in gv_InnInInnSale_CustomSummaryCalculate.
+                colActualPlanProportion.SummaryItem.SummaryType= DevExpress.Data.SummaryItemType.Custom;
                 colDiscountAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
 
                 // The null fallback keeps the format an empty string, so the footer still shows a
@@ -72,7 +72,27 @@ namespace P100.M010
             // grows.
             this.gv_InnInInnSale.IndicatorWidth = 30;//设置显示行号区域的宽度
             this.gv_InnInInnSale.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridView1_CustomDrawRowIndicator);
+            this.gv_InnInInnSale.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gv_InnInInnSale_CustomSummaryCalculate);
 
+        }
+        private decimal actualSum, planSum;
+        // Adds up the actual and planned income of the summed rows and gives their ratio in percent, as the rows show it.
+        private void gv_InnInInnSale_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        {
+            if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Start)
+            {
+                actualSum = 0;
+                planSum = 0;
+            }
+            else if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Calculate)
+            {
+                actualSum += Convert.ToDecimal(gv_InnInInnSale.GetRowCellValue(e.RowHandle, "ActualSaleIncome"));
+                planSum += Convert.ToDecimal(gv_InnInInnSale.GetRowCellValue(e.RowHandle, "PlanSaleIncome"));
+            }
+            else if (planSum != 0)
+            {
+                e.TotalValue = Math.Round(100 * actualSum / planSum, 2);
+            }
         }
         private void gridView1_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
         {
