@@ -353,12 +353,10 @@ namespace P100
                 // The points report has 18 columns, A to R, all of them FieldType.Row with the
                 // last flag false.
                 ArrayList arrStruct = new ArrayList();
-                // The first column reads VipName and the third reads VipCode. Their headings are
-                // assigned exactly as written, so check the pairing against the data before moving
-                // either one.
-                ExcelStruct struct_VipName = new ExcelStruct(1, "A", "VipName", "客户号", "", FieldType.Row, false);
+                // The first column reads VipName and the third reads VipCode, each under its own heading.
+                ExcelStruct struct_VipName = new ExcelStruct(1, "A", "VipName", "名称", "", FieldType.Row, false);
                 ExcelStruct struct_CardCode = new ExcelStruct(2, "B", "CardCode", "卡号", "", FieldType.Row, false);
-                ExcelStruct struct_VipCode = new ExcelStruct(3, "C", "VipCode", "名称", "", FieldType.Row, false);
+                ExcelStruct struct_VipCode = new ExcelStruct(3, "C", "VipCode", "客户号", "", FieldType.Row, false);
                 ExcelStruct struct_CreateDate = new ExcelStruct(4, "D", "CreateDate", "创建日期", "", FieldType.Row, false);
                 ExcelStruct struct_Grade = new ExcelStruct(5, "E", "Grade", "等级", "", FieldType.Row, false);
                 // This layout reads a Sex column. VIPBasicDataReport reads SexName for the same
