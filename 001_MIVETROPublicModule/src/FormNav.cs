@@ -186,8 +186,8 @@ namespace MIVETRO.PublicModule
                 string file = getStaticImagePath(name);
                 if (file == null) return;
                 // Downloads only on a cache miss, so an image already in StaticImages is never
-                // fetched again. Any failure is swallowed, and addImageList then finds no file and
-                // skips that entry.
+                // fetched again. The response is closed even when the body is no image. Any failure
+                // is swallowed, and addImageList then finds no file and skips that entry.
                 if (!System.IO.File.Exists(file))
                 {
 
@@ -195,13 +195,14 @@ namespace MIVETRO.PublicModule
 
                     HttpWebRequest myRequest = (HttpWebRequest)WebRequest.Create(url);
                     myRequest.Method = "GET";
-                    HttpWebResponse myResponse = myRequest.GetResponse() as HttpWebResponse;
-                    var getStream = myResponse.GetResponseStream();
+                    using (HttpWebResponse myResponse = myRequest.GetResponse() as HttpWebResponse)
+                    {
+                        var getStream = myResponse.GetResponseStream();
 
-                    Image i = System.Drawing.Image.FromStream(getStream);
-                    i.Save(file);
-                    i.Dispose();
-                    myResponse.Close();
+                        Image i = System.Drawing.Image.FromStream(getStream);
+                        i.Save(file);
+                        i.Dispose();
+                    }
                 }
             }
             catch (Exception)
